@@ -1,0 +1,7 @@
+namespace DORLAVEL.TalentTree
+{
+    public class ConditionCD:BaseConfigData
+    {
+     
+    }
+}

@@ -1,0 +1,517 @@
+using ProtoBuf.Meta;
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
+{
+private static void Write(UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj, ProtoBuf.ProtoWriter dest)
+{
+// A subclass would carry fields this writer does not know about, so any type other than the exact
+// one throws instead of silently losing data.
+if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4), ((object)obj).GetType());
+float val = obj.m00;
+// Zero is the implied default, so a zero element is omitted; the reader never writes to elements
+// that are absent, so they must already be zero on a new object.
+if(val != 0F)
+{
+// Elements go out in column-major order, m00, m10, m20, m30, then the next column, with field
+// numbers 256 through 271 following that same order.
+ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val, dest);
+}
+float val1 = obj.m10;
+if(val1 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+}
+float val2 = obj.m20;
+if(val2 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+}
+float val3 = obj.m30;
+if(val3 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
+}
+float val4 = obj.m01;
+if(val4 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val4, dest);
+}
+float val5 = obj.m11;
+if(val5 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val5, dest);
+}
+float val6 = obj.m21;
+if(val6 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val6, dest);
+}
+float val7 = obj.m31;
+if(val7 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val7, dest);
+}
+float val8 = obj.m02;
+if(val8 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val8, dest);
+}
+float val9 = obj.m12;
+if(val9 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val9, dest);
+}
+float val10 = obj.m22;
+if(val10 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+}
+float val11 = obj.m32;
+if(val11 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val11, dest);
+}
+float val12 = obj.m03;
+if(val12 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val12, dest);
+}
+float val13 = obj.m13;
+if(val13 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val13, dest);
+}
+float val14 = obj.m23;
+if(val14 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val14, dest);
+}
+float val15 = obj.m33;
+if(val15 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val15, dest);
+}
+}
+private static UnityEngine.Battlehub.SL2.PersistentMatrix4x4 Read(UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj, ProtoBuf.ProtoReader source)
+{
+int fieldNumber;
+// The loop ends when ReadFieldHeader returns zero or less, meaning the end of this message or of
+// its enclosing sub-item.
+while((fieldNumber = source.ReadFieldHeader()) > 0)
+switch(fieldNumber)
+{
+case 256:
+// The object is created lazily on the first field and registered with the reader so that
+// references to it can be resolved later in the stream.
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m00 = source.ReadSingle();
+continue;
+case 257:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m10 = source.ReadSingle();
+continue;
+case 258:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m20 = source.ReadSingle();
+continue;
+case 259:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m30 = source.ReadSingle();
+continue;
+case 260:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m01 = source.ReadSingle();
+continue;
+case 261:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m11 = source.ReadSingle();
+continue;
+case 262:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m21 = source.ReadSingle();
+continue;
+case 263:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m31 = source.ReadSingle();
+continue;
+case 264:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m02 = source.ReadSingle();
+continue;
+case 265:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m12 = source.ReadSingle();
+continue;
+case 266:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m22 = source.ReadSingle();
+continue;
+case 267:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m32 = source.ReadSingle();
+continue;
+case 268:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m03 = source.ReadSingle();
+continue;
+case 269:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m13 = source.ReadSingle();
+continue;
+case 270:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m23 = source.ReadSingle();
+continue;
+case 271:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m33 = source.ReadSingle();
+continue;
+default:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+// Unknown field numbers are skipped so that data written with extra fields still loads.
+source.SkipField();
+continue;
+}
+// An empty message still produces an object, so a matrix saved with all sixteen elements at zero
+// reads back as a new instance rather than null.
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+return obj;
+}
+private static void Write(UnityEngine.Matrix4x4 val, ProtoBuf.ProtoWriter dest)
+{
+UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj = (UnityEngine.Battlehub.SL2.PersistentMatrix4x4)val;
+if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4), ((object)obj).GetType());
+float val1 = obj.m00;
+if(val1 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+}
+float val2 = obj.m10;
+if(val2 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+}
+float val3 = obj.m20;
+if(val3 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
+}
+float val4 = obj.m30;
+if(val4 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val4, dest);
+}
+float val5 = obj.m01;
+if(val5 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val5, dest);
+}
+float val6 = obj.m11;
+if(val6 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val6, dest);
+}
+float val7 = obj.m21;
+if(val7 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val7, dest);
+}
+float val8 = obj.m31;
+if(val8 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val8, dest);
+}
+float val9 = obj.m02;
+if(val9 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val9, dest);
+}
+float val10 = obj.m12;
+if(val10 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+}
+float val11 = obj.m22;
+if(val11 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val11, dest);
+}
+float val12 = obj.m32;
+if(val12 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val12, dest);
+}
+float val13 = obj.m03;
+if(val13 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val13, dest);
+}
+float val14 = obj.m13;
+if(val14 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val14, dest);
+}
+float val15 = obj.m23;
+if(val15 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val15, dest);
+}
+float val16 = obj.m33;
+if(val16 != 0F)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, dest);
+ProtoBuf.ProtoWriter.WriteSingle(val16, dest);
+}
+}
+private static UnityEngine.Matrix4x4 Read(UnityEngine.Matrix4x4 val, ProtoBuf.ProtoReader source)
+{
+// A Matrix4x4 is converted into a fresh PersistentMatrix4x4 here, so any value already held in val
+// is carried over as the starting state before fields from the stream are applied.
+UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj = (UnityEngine.Battlehub.SL2.PersistentMatrix4x4)val;
+int fieldNumber;
+while((fieldNumber = source.ReadFieldHeader()) > 0)
+switch(fieldNumber)
+{
+case 256:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m00 = source.ReadSingle();
+continue;
+case 257:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m10 = source.ReadSingle();
+continue;
+case 258:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m20 = source.ReadSingle();
+continue;
+case 259:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m30 = source.ReadSingle();
+continue;
+case 260:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m01 = source.ReadSingle();
+continue;
+case 261:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m11 = source.ReadSingle();
+continue;
+case 262:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m21 = source.ReadSingle();
+continue;
+case 263:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m31 = source.ReadSingle();
+continue;
+case 264:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m02 = source.ReadSingle();
+continue;
+case 265:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m12 = source.ReadSingle();
+continue;
+case 266:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m22 = source.ReadSingle();
+continue;
+case 267:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m32 = source.ReadSingle();
+continue;
+case 268:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m03 = source.ReadSingle();
+continue;
+case 269:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m13 = source.ReadSingle();
+continue;
+case 270:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m23 = source.ReadSingle();
+continue;
+case 271:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+obj.m33 = source.ReadSingle();
+continue;
+default:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+source.SkipField();
+continue;
+}
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentMatrix4x4(), source); }
+// The result goes back through the conversion operator, so fields never present in the stream keep
+// whatever the conversion of the incoming val supplied.
+val = (UnityEngine.Matrix4x4)obj;
+return val;
+}
+private static void Write(UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj, ProtoBuf.ProtoWriter dest)
+{
+if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve), ((object)obj).GetType());
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] value = obj.keys;
+if(value != null)
+{
+foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in value)
+{
+// Null entries in the keys array are dropped rather than written, so a saved curve can reload with
+// fewer keys than it had in memory.
+if(item == null) continue;
+ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, dest);
+// Each keyframe is length-prefixed as a nested message, which is why the header uses
+// WireType.String even though the payload is a keyframe.
+ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+}
+}
+UnityEngine.WrapMode value1 = obj.preWrapMode;
+// WrapMode.Default is never written, so a reader that finds no field 257 must leave preWrapMode at
+// its default for the round trip to hold.
+if(value1 != UnityEngine.WrapMode.Default)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)value1, dest);
+}
+UnityEngine.WrapMode value2 = obj.postWrapMode;
+if(value2 != UnityEngine.WrapMode.Default)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)value2, dest);
+}
+}
+private static UnityEngine.Battlehub.SL2.PersistentAnimationCurve Read(UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj, ProtoBuf.ProtoReader source)
+{
+int fieldNumber;
+while((fieldNumber = source.ReadFieldHeader()) > 0)
+switch(fieldNumber)
+{
+case 256:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
+// Keyframes read here are appended after any existing keys rather than replacing them, so reading
+// into an object that already has two keys and finding three more yields five keys.
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] oldArr = obj.keys;
+System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe> newArr = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe>();
+// The field number is captured so the loop below keeps consuming consecutive entries with the same
+// number, which is how a repeated field is laid out on the wire.
+fieldNumber = source.FieldNumber;
+do {
+ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+// Each keyframe is read into a new object, because the cast null tells the keyframe reader to
+// allocate its own instance.
+UnityEngine.Battlehub.SL2.PersistentKeyframe actualItem = Read((UnityEngine.Battlehub.SL2.PersistentKeyframe)null, source);
+ProtoBuf.ProtoReader.EndSubItem(token, source);
+newArr.Add(actualItem);
+}
+while(source.TryReadFieldHeader(fieldNumber));
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] fromData = oldArr;
+int j;
+// A null existing array is treated as length zero, so the first batch of keyframes simply becomes
+// the whole array.
+if(oldArr == null) j = 0; else j = fromData.Length;
+// fieldNumber is reused here as the copy offset into the merged array; it no longer holds a field
+// number after this point.
+fieldNumber = j;
+// The merged array is sized to the old length plus the new count, for example 2 existing plus 3
+// read gives 5 slots.
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] newArrData = new UnityEngine.Battlehub.SL2.PersistentKeyframe[j + newArr.Count];
+if(fieldNumber != 0)
+{
+oldArr.CopyTo(newArrData, 0);
+}
+// New keyframes start at the offset just past the old ones, so their order matches the order they
+// appeared in the stream.
+newArr.CopyTo(newArrData, fieldNumber);
+oldArr = newArrData;
+if(oldArr != null)
+{
+// This assignment only happens after the merged array has been fully built, so keys is never left
+// partially filled if a nested read throws.
+obj.keys = oldArr;
+}
+continue;
+case 257:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
+// The stored integer is cast without range checking, so a value outside the defined WrapMode
+// members passes through unchanged.
+UnityEngine.WrapMode value = (UnityEngine.WrapMode)source.ReadInt32();
+obj.preWrapMode = value;
+continue;
+case 258:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
+UnityEngine.WrapMode value1 = (UnityEngine.WrapMode)source.ReadInt32();
+obj.postWrapMode = value1;
+continue;
+default:
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
+source.SkipField();
+continue;
+}
+// A curve with no keys and both wrap modes at Default writes nothing, and reading that back still
+// returns a fresh object here.
+if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
+return obj;
+}
+private static void Write(UnityEngine.AnimationCurve val, ProtoBuf.ProtoWriter dest)
+{
+UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj = (UnityEngine.Battlehub.SL2.PersistentAnimationCurve)val;
+// Only the exact PersistentAnimationCurve type is accepted; a derived type returned by the
+// conversion operator throws rather than being written with missing fields.
+if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve), ((object)obj).GetType());
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] value = obj.keys;
+if(value != null)
+{
+foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in value)
+{
+if(item == null) continue;
+ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, dest);
+ProtoBuf.SubItemToken tok = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
+Write(item, dest);
+ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
+}
+}
+UnityEngine.WrapMode value1 = obj.preWrapMode;
+if(value1 != UnityEngine.WrapMode.Default)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)value1, dest);
+}
+UnityEngine.WrapMode value2 = obj.postWrapMode;
+if(value2 != UnityEngine.WrapMode.Default)
+{
+ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)value2, dest);
+}
+}
+}

@@ -1,0 +1,771 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Battlehub.SL2;
+
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes only fields that differ from their defaults: false, zero, a zero enum value, or null.
+    /// Read assigns only the fields it finds, so a skipped field keeps whatever value the target
+    /// object already holds, not the default. The field numbers here must match the cases in Read.
+    /// </summary>
+    private static void Write(PersistentParticleSystemNestedCollisionModule a, ProtoBuf.ProtoWriter b)
+    {
+        // The check demands the exact type, so a subclass instance is rejected rather than written
+        // with only the base fields.
+        if ((object)((object)a).GetType() != (object)typeof(PersistentParticleSystemNestedCollisionModule))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedCollisionModule), ((object)a).GetType());
+        }
+        // A null m_planes and an empty m_planes both produce no bytes, so the reader cannot tell
+        // them apart and leaves the target's array untouched.
+        long[] f = a.m_planes;
+        if (f != null)
+        {
+            // Each element gets its own field-1 header (the unpacked form). Read also accepts the
+            // packed, length-delimited form, so either encoding round-trips.
+            foreach (long g in f)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteInt64(g, b);
+            }
+        }
+        bool h = a.enabled;
+        if (h != false)
+        {
+            // Field numbers from 256 up need a two-byte varint header. For example, (256 << 3) | 0
+            // = 2048, which is above 127. Fields 1 to 15 would fit in one byte.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(h, b);
+        }
+        ParticleSystemCollisionType i = a.type;
+        if (i != default(ParticleSystemCollisionType))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
+            // The enum is written as its int value. Any value outside the named members is written
+            // and read back unchanged.
+            ProtoBuf.ProtoWriter.WriteInt32((int)i, b);
+        }
+        ParticleSystemCollisionMode j = a.mode;
+        if (j != default(ParticleSystemCollisionMode))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)j, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve k = a.dampen;
+        if (k != null)
+        {
+            // Nested messages use the length-delimited wire type. StartSubItem and EndSubItem
+            // bracket the nested Write so the length prefix covers exactly its bytes, and every
+            // Start needs its matching End.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(k, b);
+            Write(k, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float l = a.dampenMultiplier;
+        // The test uses float equality, so -0.0f counts as zero and is skipped, while NaN never
+        // equals zero and is always written.
+        if (l != default(float))
+        {
+            // Fixed32 stores a single in exactly 4 bytes whatever its value. The Read cases call
+            // ReadSingle to match this wire type.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(l, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve m = a.bounce;
+        if (m != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(m, b);
+            Write(m, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float n = a.bounceMultiplier;
+        if (n != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(n, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve o = a.lifetimeLoss;
+        if (o != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(o, b);
+            Write(o, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float p = a.lifetimeLossMultiplier;
+        if (p != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(p, b);
+        }
+        float q = a.minKillSpeed;
+        if (q != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(q, b);
+        }
+        float r = a.maxKillSpeed;
+        if (r != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(r, b);
+        }
+        // collidesWith is nested the same way as the curves but goes through the
+        // PersistentLayerMask overload of Write.
+        PersistentLayerMask s = a.collidesWith;
+        if (s != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s, b);
+            Write(s, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        bool t = a.enableDynamicColliders;
+        if (t != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(t, b);
+        }
+        int u = a.maxCollisionShapes;
+        if (u != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32(u, b);
+        }
+        ParticleSystemCollisionQuality v = a.quality;
+        if (v != default(ParticleSystemCollisionQuality))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)v, b);
+        }
+        float w = a.voxelSize;
+        if (w != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(w, b);
+        }
+        float x = a.radiusScale;
+        if (x != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(x, b);
+        }
+        bool y = a.sendCollisionMessages;
+        if (y != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(y, b);
+        }
+        float z = a.colliderForce;
+        if (z != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(z, b);
+        }
+        bool aa = a.multiplyColliderForceByCollisionAngle;
+        if (aa != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(aa, b);
+        }
+        bool ab = a.multiplyColliderForceByParticleSpeed;
+        if (ab != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(ab, b);
+        }
+        bool ac = a.multiplyColliderForceByParticleSize;
+        if (ac != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(ac, b);
+        }
+    }
+
+    /// <summary>
+    /// Fills the object passed in, or creates one when it is null, and returns it. The result is
+    /// never null, even for an empty message. Fields may arrive in any order, and a repeated scalar
+    /// field ends with the last value read.
+    /// </summary>
+    private static PersistentParticleSystemNestedCollisionModule Read(PersistentParticleSystemNestedCollisionModule a, ProtoBuf.ProtoReader b)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop.
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                // Unknown field numbers are skipped. The object is still created first, so a
+                // message with only unknown fields still yields an instance.
+                default:
+                    {
+                        // The instance is created lazily inside every case and registered with
+                        // NoteObject before any field is assigned, so reference tracking sees it
+                        // as soon as it exists.
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ap = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ap, b);
+                            a = ap;
+                        }
+                        b.SkipField();
+                        break;
+                    }
+                case 1:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule p = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(p, b);
+                            a = p;
+                        }
+                        long[] array = a.m_planes;
+                        List<long> list = new List<long>();
+                        // A non-String wire type means the unpacked form: one value per header.
+                        if (b.WireType != ProtoBuf.WireType.String)
+                        {
+                            // TryReadFieldHeader consumes the next header only if it carries this
+                            // same field number, so consecutive field-1 entries are gathered in
+                            // one pass.
+                            int fieldNumber = b.FieldNumber;
+                            do
+                            {
+                                list.Add(b.ReadInt64());
+                            }
+                            while (b.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            // The String wire type means the packed form: a length-prefixed run of
+                            // varints, read until the sub-item is used up.
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b))
+                            {
+                                list.Add(b.ReadInt64());
+                            }
+                            ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        }
+                        // The values read are appended after any planes already present, not used
+                        // in their place. For example, 2 existing planes plus 3 read gives a new
+                        // array of 5, with the old ones at 0 to 1 and the new ones at 2 to 4.
+                        // Field-1 runs separated by other fields are joined the same way.
+                        long[] array2 = array;
+                        int num2;
+                        if (array == null)
+                        {
+                            num2 = 0;
+                        }
+                        else
+                        {
+                            num2 = array2.Length;
+                        }
+                        int num3 = num2;
+                        array2 = new long[num2 + list.Count];
+                        // The CopyTo is skipped when there is nothing to copy, which also covers a
+                        // null original array.
+                        if (num3 != 0)
+                        {
+                            array.CopyTo(array2, 0);
+                        }
+                        list.CopyTo(array2, num3);
+                        array = array2;
+                        // array2 was just allocated, so this assignment always happens, even when
+                        // zero planes were read.
+                        if (array != null)
+                        {
+                            a.m_planes = array;
+                        }
+                        break;
+                    }
+                case 256:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule t = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(t, b);
+                            a = t;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.enabled = flag;
+                        break;
+                    }
+                case 257:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule u = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(u, b);
+                            a = u;
+                        }
+                        // The int is cast to the enum without checking that it names a member.
+                        ParticleSystemCollisionType particleSystemCollisionType = (ParticleSystemCollisionType)b.ReadInt32();
+                        a.type = particleSystemCollisionType;
+                        break;
+                    }
+                case 258:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule v = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(v, b);
+                            a = v;
+                        }
+                        ParticleSystemCollisionMode particleSystemCollisionMode = (ParticleSystemCollisionMode)b.ReadInt32();
+                        a.mode = particleSystemCollisionMode;
+                        break;
+                    }
+                case 259:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule w = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(w, b);
+                            a = w;
+                        }
+                        // The existing curve is passed down so the nested Read can fill it in
+                        // place. When it is null, the nested Read builds a new one.
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule = a.dampen;
+                        // StartSubItem limits the nested Read to this field's length prefix.
+                        // EndSubItem then checks that the whole prefix was consumed and hands
+                        // control back to this message.
+                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(persistentParticleSystemNestedCollisionModule, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        persistentParticleSystemNestedCollisionModule = persistentParticleSystemNestedMinMaxCurve;
+                        // The value is assigned only when the nested Read returns something, so an
+                        // existing curve is never replaced with null.
+                        if (persistentParticleSystemNestedCollisionModule != null)
+                        {
+                            a.dampen = persistentParticleSystemNestedCollisionModule;
+                        }
+                        break;
+                    }
+                case 260:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule x = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(x, b);
+                            a = x;
+                        }
+                        // A negative zero or NaN read here is stored exactly as it was written.
+                        float num4 = b.ReadSingle();
+                        a.dampenMultiplier = num4;
+                        break;
+                    }
+                case 261:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule y = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(y, b);
+                            a = y;
+                        }
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule2 = a.bounce;
+                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedCollisionModule2, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        persistentParticleSystemNestedCollisionModule2 = persistentParticleSystemNestedMinMaxCurve2;
+                        if (persistentParticleSystemNestedCollisionModule2 != null)
+                        {
+                            a.bounce = persistentParticleSystemNestedCollisionModule2;
+                        }
+                        break;
+                    }
+                case 262:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule z = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(z, b);
+                            a = z;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.bounceMultiplier = num4;
+                        break;
+                    }
+                case 263:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule aa = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(aa, b);
+                            a = aa;
+                        }
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule3 = a.lifetimeLoss;
+                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedCollisionModule3, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        persistentParticleSystemNestedCollisionModule3 = persistentParticleSystemNestedMinMaxCurve3;
+                        if (persistentParticleSystemNestedCollisionModule3 != null)
+                        {
+                            a.lifetimeLoss = persistentParticleSystemNestedCollisionModule3;
+                        }
+                        break;
+                    }
+                case 264:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ab = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ab, b);
+                            a = ab;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.lifetimeLossMultiplier = num4;
+                        break;
+                    }
+                case 265:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ac = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ac, b);
+                            a = ac;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.minKillSpeed = num4;
+                        break;
+                    }
+                case 266:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ad = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ad, b);
+                            a = ad;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.maxKillSpeed = num4;
+                        break;
+                    }
+                case 267:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ae = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ae, b);
+                            a = ae;
+                        }
+                        PersistentLayerMask persistentLayerMask = a.collidesWith;
+                        ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
+                        // Works like the curve fields: the existing mask is filled in place, or a
+                        // new one is taken from the nested Read.
+                        PersistentLayerMask persistentLayerMask2 = Read(persistentLayerMask, b);
+                        ProtoBuf.ProtoReader.EndSubItem(token2, b);
+                        persistentLayerMask = persistentLayerMask2;
+                        if (persistentLayerMask != null)
+                        {
+                            a.collidesWith = persistentLayerMask;
+                        }
+                        break;
+                    }
+                case 268:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule af = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(af, b);
+                            a = af;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.enableDynamicColliders = flag;
+                        break;
+                    }
+                case 269:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ag = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ag, b);
+                            a = ag;
+                        }
+                        // maxCollisionShapes is read as a plain varint int32, matching WriteInt32
+                        // on the write side.
+                        int num5 = b.ReadInt32();
+                        a.maxCollisionShapes = num5;
+                        break;
+                    }
+                case 270:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ah = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ah, b);
+                            a = ah;
+                        }
+                        ParticleSystemCollisionQuality particleSystemCollisionQuality = (ParticleSystemCollisionQuality)b.ReadInt32();
+                        a.quality = particleSystemCollisionQuality;
+                        break;
+                    }
+                case 271:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ai = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ai, b);
+                            a = ai;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.voxelSize = num4;
+                        break;
+                    }
+                case 272:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule aj = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(aj, b);
+                            a = aj;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.radiusScale = num4;
+                        break;
+                    }
+                case 273:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ak = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ak, b);
+                            a = ak;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.sendCollisionMessages = flag;
+                        break;
+                    }
+                case 274:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule al = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(al, b);
+                            a = al;
+                        }
+                        float num4 = b.ReadSingle();
+                        a.colliderForce = num4;
+                        break;
+                    }
+                case 275:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule am = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(am, b);
+                            a = am;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.multiplyColliderForceByCollisionAngle = flag;
+                        break;
+                    }
+                case 276:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule an = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(an, b);
+                            a = an;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.multiplyColliderForceByParticleSpeed = flag;
+                        break;
+                    }
+                case 277:
+                    {
+                        if (a == null)
+                        {
+                            PersistentParticleSystemNestedCollisionModule ao = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(ao, b);
+                            a = ao;
+                        }
+                        bool flag = b.ReadBoolean();
+                        a.multiplyColliderForceByParticleSize = flag;
+                        break;
+                    }
+            }
+        }
+        // This runs when the message has no fields at all, so callers always get an instance,
+        // never null.
+        if (a == null)
+        {
+            PersistentParticleSystemNestedCollisionModule p = new PersistentParticleSystemNestedCollisionModule();
+            ProtoBuf.ProtoReader.NoteObject(p, b);
+            a = p;
+        }
+        return (PersistentParticleSystemNestedCollisionModule)a;
+    }
+
+    /// <summary>
+    /// Uses the same field numbers, wire types and default-skipping rules as the overload for
+    /// PersistentParticleSystemNestedCollisionModule, so both produce the same bytes for the same
+    /// values. Any change to one must be made in the other and in Read.
+    /// </summary>
+    private static void Write(ParticleSystem.CollisionModule a, ProtoBuf.ProtoWriter b)
+    {
+        // The fields are read from cm, the result of this conversion, not from a.
+        PersistentParticleSystemNestedCollisionModule cm = (PersistentParticleSystemNestedCollisionModule)a;
+        // The exact-type check is applied to cm, the converted value.
+        if ((object)((object)cm).GetType() != (object)typeof(PersistentParticleSystemNestedCollisionModule))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedCollisionModule), ((object)cm).GetType());
+        }
+        // As above, a null or empty plane array emits nothing and one header is written per
+        // element.
+        long[] f = cm.m_planes;
+        if (f != null)
+        {
+            foreach (long g in f)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteInt64(g, b);
+            }
+        }
+        bool h = cm.enabled;
+        if (h != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(h, b);
+        }
+        ParticleSystemCollisionType i = cm.type;
+        if (i != default(ParticleSystemCollisionType))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)i, b);
+        }
+        ParticleSystemCollisionMode j = cm.mode;
+        if (j != default(ParticleSystemCollisionMode))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)j, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve k = cm.dampen;
+        if (k != null)
+        {
+            // These nested fields must be bracketed by StartSubItem and EndSubItem, exactly as in
+            // the first Write.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(k, b);
+            Write(k, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float l = cm.dampenMultiplier;
+        if (l != default(float))
+        {
+            // The float is written as a 4-byte Fixed32, matching ReadSingle in Read.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(l, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve m = cm.bounce;
+        if (m != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(m, b);
+            Write(m, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float n = cm.bounceMultiplier;
+        if (n != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(n, b);
+        }
+        PersistentParticleSystemNestedMinMaxCurve o = cm.lifetimeLoss;
+        if (o != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(o, b);
+            Write(o, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        float p = cm.lifetimeLossMultiplier;
+        if (p != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(p, b);
+        }
+        float q = cm.minKillSpeed;
+        if (q != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(q, b);
+        }
+        float r = cm.maxKillSpeed;
+        if (r != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(r, b);
+        }
+        PersistentLayerMask s = cm.collidesWith;
+        if (s != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s, b);
+            Write(s, b);
+            ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
+        }
+        bool t = cm.enableDynamicColliders;
+        if (t != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(t, b);
+        }
+        int u = cm.maxCollisionShapes;
+        if (u != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32(u, b);
+        }
+        ParticleSystemCollisionQuality v = cm.quality;
+        if (v != default(ParticleSystemCollisionQuality))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)v, b);
+        }
+        float w = cm.voxelSize;
+        if (w != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(w, b);
+        }
+        float x = cm.radiusScale;
+        if (x != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(x, b);
+        }
+        bool y = cm.sendCollisionMessages;
+        if (y != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(y, b);
+        }
+        float z = cm.colliderForce;
+        if (z != default(float))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Fixed32, b);
+            ProtoBuf.ProtoWriter.WriteSingle(z, b);
+        }
+        bool aa = cm.multiplyColliderForceByCollisionAngle;
+        if (aa != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(aa, b);
+        }
+        bool ab = cm.multiplyColliderForceByParticleSpeed;
+        if (ab != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(ab, b);
+        }
+        bool ac = cm.multiplyColliderForceByParticleSize;
+        if (ac != false)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Variant, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(ac, b);
+        }
+    }
+}

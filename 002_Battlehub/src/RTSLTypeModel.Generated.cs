@@ -1,0 +1,558 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+
+/// <summary>
+/// Has to be used to serialize and deserialize all reflection based data, available at runtime
+/// </summary>
+public sealed partial class RTSLTypeModel : TypeModel {
+	private static global::UnityEngine.ParticleSystem.ColorOverLifetimeModule Read(global::UnityEngine.ParticleSystem.ColorOverLifetimeModule instance, global::ProtoBuf.ProtoReader source)
+	{
+		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule obj = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule)instance;
+		int num;
+		// This loop reads headers until ReadFieldHeader returns 0 at the end of the sub-message.
+		// Fields may come in any order, and a number seen twice overwrites the earlier value.
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+				case 256:
+					// The object is created lazily on the first field and registered with
+					// NoteObject before its fields are filled, so the reader's object tracking
+					// sees the same instance that is returned.
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
+					bool num2 = source.ReadBoolean();
+					obj.enabled = num2;
+					break;
+				case 257:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient value = obj.color;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					var tmp = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient obj1 = tmp;
+					// If the nested read returns null, the existing color is kept rather than
+					// cleared.
+					if (obj1 != null) 
+					{
+						obj.color = obj1;
+					}
+					break;
+				default:
+					// Unknown field numbers are skipped rather than rejected, so data holding
+					// extra fields still loads.
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		// An empty sub-message still yields a fresh object rather than null.
+		if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
+		// The surrogate is converted back to the Unity module type, so the caller receives the
+		// Unity value, not the surrogate.
+		instance = (global::UnityEngine.ParticleSystem.ColorOverLifetimeModule)obj;
+		return instance;
+	}
+	private static void Write(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule instance, global::ProtoBuf.ProtoWriter dest)
+	{
+		// Only the exact type is accepted. A subclass would carry members this writer doesn't
+		// emit, so it throws instead of writing partial data.
+		if (instance.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule), instance.GetType()); }
+		global::UnityEngine.ParticleSystemCustomDataMode prop = instance.m_mode1;
+		// Zero is treated as the default and omitted. The reader leaves the field untouched when
+		// it is absent, so an omitted 0 relies on the target already holding 0.
+		if (prop != (global::UnityEngine.ParticleSystemCustomDataMode)0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32((int) prop, dest);
+		}
+		global::UnityEngine.ParticleSystemCustomDataMode prop1 = instance.m_mode2;
+		if (prop1 != (global::UnityEngine.ParticleSystemCustomDataMode)0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32((int) prop1, dest);
+		}
+		global::UnityEngine.ParticleSystem.MinMaxGradient tmp = instance.m_color1;
+		// The gradients are written unconditionally, even at their default value, so fields 3 and
+		// 4 are always present in the output.
+		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+		// A null token object is passed because MinMaxGradient is written by value here, so there
+		// is no reference for the writer to track.
+		SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+		Write(tmp, dest);
+		ProtoWriter.EndSubItem(token, dest);
+		global::UnityEngine.ParticleSystem.MinMaxGradient tmp1 = instance.m_color2;
+		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+		token = ProtoWriter.StartSubItem(null, dest);
+		Write(tmp1, dest);
+		ProtoWriter.EndSubItem(token, dest);
+		int prop2 = instance.m_vectorComponentCount1;
+		if (prop2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(prop2, dest);
+		}
+		int prop3 = instance.m_vectorComponentCount2;
+		if (prop3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(prop3, dest);
+		}
+		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp2 = instance.m_vectors1;
+		if (tmp2 != null)
+		{
+			// Every array element gets its own field 7 header, unpacked, which the reader's
+			// do/while relies on. A null or empty array writes nothing, and on read the stored
+			// array then stays as it was.
+			foreach(var item in tmp2)
+			{
+				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+				token = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp3 = instance.m_vectors2;
+		if (tmp3 != null)
+		{
+			foreach(var item in tmp3)
+			{
+				ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+				token = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		// Field 256 is written only when true, so false is represented by absence. Reading into an
+		// instance that is already enabled would therefore leave it enabled.
+		bool prop4 = instance.enabled;
+		if (prop4)
+		{
+			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteBoolean(prop4, dest);
+		}
+	}
+	/// <summary>
+	/// Field numbers 1 to 8 and 256 must stay identical to those used by the matching Write.
+	/// Changing one makes old data land in the wrong member or be skipped.
+	/// </summary>
+	private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule instance, global::ProtoBuf.ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+				case 1:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystemCustomDataMode num17 = (global::UnityEngine.ParticleSystemCustomDataMode)source.ReadInt32();
+					instance.m_mode1 = num17;
+					break;
+				case 2:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystemCustomDataMode num16 = (global::UnityEngine.ParticleSystemCustomDataMode)source.ReadInt32();
+					instance.m_mode2 = num16;
+					break;
+				case 3:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					// The current value is passed in so the nested Read can merge onto it. The
+					// result is always assigned back, even when unchanged.
+					global::UnityEngine.ParticleSystem.MinMaxGradient value = instance.m_color1;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					var tmp = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					global::UnityEngine.ParticleSystem.MinMaxGradient num15 = tmp;
+					instance.m_color1 = num15;
+					break;
+				case 4:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxGradient value1 = instance.m_color2;
+					token = ProtoReader.StartSubItem(source);
+					var tmp1 = Read(value1, source);
+					ProtoReader.EndSubItem(token, source);
+					global::UnityEngine.ParticleSystem.MinMaxGradient num14 = tmp1;
+					instance.m_color2 = num14;
+					break;
+				case 5:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					int num13 = source.ReadInt32();
+					instance.m_vectorComponentCount1 = num13;
+					break;
+				case 6:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					int num12 = source.ReadInt32();
+					instance.m_vectorComponentCount2 = num12;
+					break;
+				case 7:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld = instance.m_vectors1;
+					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew1 = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
+					var token1 = source.FieldNumber;
+					// Repeated items arrive as one header per element. The do/while reads the
+					// first element, whose header the switch already consumed. TryReadFieldHeader
+					// then keeps taking elements only while the next header has the same field
+					// number.
+					do
+					{
+						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj = fieldNew1;
+						// Each curve element starts from default, so a sub-message with no fields
+						// yields a default MinMaxCurve rather than reusing anything.
+						global::UnityEngine.ParticleSystem.MinMaxCurve value2 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
+						var tmp2 = value2;
+						token = ProtoReader.StartSubItem(source);
+						var tmp3 = Read(tmp2, source);
+						ProtoReader.EndSubItem(token, source);
+						obj.Add(tmp3);
+					} while (source.TryReadFieldHeader(token1));
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array1 = fieldOld;
+					int newSize;
+					if (array1 == null)
+					{
+						newSize = 0;
+					} else {
+						newSize = array1.Length;
+					}
+					token1 = newSize;
+					// The array is rebuilt, not appended in place, so existing elements land first
+					// and the newly read ones follow. With 2 stored curves and 3 read here, the
+					// new array has 5, with the old ones at 0 and 1 and the new ones at 2 to 4. A
+					// null field counts as length 0.
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array2 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize + fieldNew1.Count];
+					if (token1 != 0)
+					{
+						fieldOld.CopyTo(array2, 0);
+					}
+					fieldNew1.CopyTo(array2, token1);
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
+					if (array != null) 
+					{
+						instance.m_vectors1 = array;
+					}
+					break;
+				case 8:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld1 = instance.m_vectors2;
+					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
+					var token2 = source.FieldNumber;
+					do
+					{
+						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
+						global::UnityEngine.ParticleSystem.MinMaxCurve value3 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
+						var tmp4 = value3;
+						token = ProtoReader.StartSubItem(source);
+						var tmp5 = Read(tmp4, source);
+						ProtoReader.EndSubItem(token, source);
+						obj1.Add(tmp5);
+					} while (source.TryReadFieldHeader(token2));
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array5 = fieldOld1;
+					int newSize1;
+					if (array5 == null)
+					{
+						newSize1 = 0;
+					} else {
+						newSize1 = array5.Length;
+					}
+					token2 = newSize1;
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array6 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize1 + fieldNew.Count];
+					if (token2 != 0)
+					{
+						fieldOld1.CopyTo(array6, 0);
+					}
+					fieldNew.CopyTo(array6, token2);
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
+					if (array4 != null) 
+					{
+						instance.m_vectors2 = array4;
+					}
+					break;
+				case 256:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					bool num2 = source.ReadBoolean();
+					instance.enabled = num2;
+					break;
+				default:
+					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+		return instance;
+	}
+	private static void Write(global::UnityEngine.ParticleSystem.CustomDataModule instance, global::ProtoBuf.ProtoWriter dest)
+	{
+		// A CustomDataModule is converted to the surrogate first, and all fields are written from
+		// the surrogate. This must emit exactly what the surrogate-typed Write above emits.
+		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule instance1 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule)instance;
+		if (instance1.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule), instance1.GetType()); }
+		global::UnityEngine.ParticleSystemCustomDataMode prop = instance1.m_mode1;
+		if (prop != (global::UnityEngine.ParticleSystemCustomDataMode)0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32((int) prop, dest);
+		}
+		global::UnityEngine.ParticleSystemCustomDataMode prop1 = instance1.m_mode2;
+		if (prop1 != (global::UnityEngine.ParticleSystemCustomDataMode)0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32((int) prop1, dest);
+		}
+		global::UnityEngine.ParticleSystem.MinMaxGradient tmp = instance1.m_color1;
+		ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+		SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+		Write(tmp, dest);
+		ProtoWriter.EndSubItem(token, dest);
+		global::UnityEngine.ParticleSystem.MinMaxGradient tmp1 = instance1.m_color2;
+		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+		token = ProtoWriter.StartSubItem(null, dest);
+		Write(tmp1, dest);
+		ProtoWriter.EndSubItem(token, dest);
+		int prop2 = instance1.m_vectorComponentCount1;
+		if (prop2 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(prop2, dest);
+		}
+		int prop3 = instance1.m_vectorComponentCount2;
+		if (prop3 != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(prop3, dest);
+		}
+		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp2 = instance1.m_vectors1;
+		if (tmp2 != null)
+		{
+			foreach(var item in tmp2)
+			{
+				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+				token = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp3 = instance1.m_vectors2;
+		if (tmp3 != null)
+		{
+			foreach(var item in tmp3)
+			{
+				ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+				token = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		bool prop4 = instance1.enabled;
+		if (prop4)
+		{
+			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteBoolean(prop4, dest);
+		}
+	}
+	private static global::UnityEngine.ParticleSystem.CustomDataModule Read(global::UnityEngine.ParticleSystem.CustomDataModule instance, global::ProtoBuf.ProtoReader source)
+	{
+		// This mirrors the surrogate Read above field for field. Any change to one must be made to
+		// the other, or the two entry points will disagree on the same bytes.
+		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule obj = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule)instance;
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			switch (num)
+			{
+				case 1:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystemCustomDataMode num17 = (global::UnityEngine.ParticleSystemCustomDataMode)source.ReadInt32();
+					obj.m_mode1 = num17;
+					break;
+				case 2:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystemCustomDataMode num16 = (global::UnityEngine.ParticleSystemCustomDataMode)source.ReadInt32();
+					obj.m_mode2 = num16;
+					break;
+				case 3:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxGradient value = obj.m_color1;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					var tmp = Read(value, source);
+					ProtoReader.EndSubItem(token, source);
+					global::UnityEngine.ParticleSystem.MinMaxGradient num15 = tmp;
+					obj.m_color1 = num15;
+					break;
+				case 4:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxGradient value1 = obj.m_color2;
+					token = ProtoReader.StartSubItem(source);
+					var tmp1 = Read(value1, source);
+					ProtoReader.EndSubItem(token, source);
+					global::UnityEngine.ParticleSystem.MinMaxGradient num14 = tmp1;
+					obj.m_color2 = num14;
+					break;
+				case 5:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					int num13 = source.ReadInt32();
+					obj.m_vectorComponentCount1 = num13;
+					break;
+				case 6:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					int num12 = source.ReadInt32();
+					obj.m_vectorComponentCount2 = num12;
+					break;
+				case 7:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld = obj.m_vectors1;
+					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew1 = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
+					var token1 = source.FieldNumber;
+					do
+					{
+						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew1;
+						global::UnityEngine.ParticleSystem.MinMaxCurve value2 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
+						var tmp2 = value2;
+						token = ProtoReader.StartSubItem(source);
+						var tmp3 = Read(tmp2, source);
+						ProtoReader.EndSubItem(token, source);
+						obj1.Add(tmp3);
+					} while (source.TryReadFieldHeader(token1));
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array1 = fieldOld;
+					int newSize;
+					if (array1 == null)
+					{
+						newSize = 0;
+					} else {
+						newSize = array1.Length;
+					}
+					token1 = newSize;
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array2 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize + fieldNew1.Count];
+					if (token1 != 0)
+					{
+						fieldOld.CopyTo(array2, 0);
+					}
+					fieldNew1.CopyTo(array2, token1);
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
+					if (array != null) 
+					{
+						obj.m_vectors1 = array;
+					}
+					break;
+				case 8:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld1 = obj.m_vectors2;
+					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
+					var token2 = source.FieldNumber;
+					do
+					{
+						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
+						global::UnityEngine.ParticleSystem.MinMaxCurve value3 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
+						var tmp4 = value3;
+						token = ProtoReader.StartSubItem(source);
+						var tmp5 = Read(tmp4, source);
+						ProtoReader.EndSubItem(token, source);
+						obj1.Add(tmp5);
+					} while (source.TryReadFieldHeader(token2));
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array5 = fieldOld1;
+					int newSize1;
+					if (array5 == null)
+					{
+						newSize1 = 0;
+					} else {
+						newSize1 = array5.Length;
+					}
+					token2 = newSize1;
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array6 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize1 + fieldNew.Count];
+					if (token2 != 0)
+					{
+						fieldOld1.CopyTo(array6, 0);
+					}
+					fieldNew.CopyTo(array6, token2);
+					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
+					if (array4 != null) 
+					{
+						obj.m_vectors2 = array4;
+					}
+					break;
+				case 256:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					bool num2 = source.ReadBoolean();
+					obj.enabled = num2;
+					break;
+				default:
+					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+					source.SkipField();
+					break;
+			}
+		}
+		if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
+		// The surrogate is converted back to the Unity module type, so callers receive the Unity
+		// value.
+		instance = (global::UnityEngine.ParticleSystem.CustomDataModule)obj;
+		return instance;
+	}
+	private static void Write(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedEmissionModule instance, global::ProtoBuf.ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedEmissionModule)) { TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedEmissionModule), instance.GetType()); }
+		// Each burst is its own field 1 element, written without a count. The number of elements
+		// is implied by how many field 1 entries follow.
+		global::UnityEngine.ParticleSystem.Burst[] tmp = instance.m_bursts;
+		if (tmp != null)
+		{
+			foreach(var item in tmp)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+				Write(item, dest);
+				ProtoWriter.EndSubItem(token, dest);
+			}
+		}
+		// As elsewhere, enabled is emitted only when true.
+		bool prop = instance.enabled;
+		if (prop)
+		{
+			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteBoolean(prop, dest);
+		}
+		// A null curve is omitted entirely instead of being written as an empty message, so on
+		// read the field stays whatever the target held.
+		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve value = instance.rateOverTime;
+		if(value != null)
+		{
+			ProtoWriter.WriteFieldHeader(257, WireType.String, dest);
+			// Here the curve object itself is handed to StartSubItem, unlike the by-value
+			// gradients, so the writer can track this reference while writing nested data.
+			SubItemToken token = ProtoWriter.StartSubItem(value, dest);
+			Write(value, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		float prop1 = instance.rateOverTimeMultiplier;
+		// An exact 0 multiplier is skipped. The value is written as Fixed32, a 4-byte float, so
+		// any nonzero value costs 4 bytes plus the header.
+		if (prop1 != 0F)
+		{
+			ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(prop1, dest);
+		}
+		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve value1 = instance.rateOverDistance;
+		if(value1 != null)
+		{
+			ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(value1, dest);
+			Write(value1, dest);
+			ProtoWriter.EndSubItem(token, dest);
+		}
+		float prop2 = instance.rateOverDistanceMultiplier;
+		if (prop2 != 0F)
+		{
+			ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest);
+			ProtoWriter.WriteSingle(prop2, dest);
+		}
+		// burstCount is written separately from the m_bursts elements. Nothing here checks that it
+		// equals the array length.
+		int prop3 = instance.burstCount;
+		if (prop3 != 0)
+		{
+			// Field numbers from 256 upward hold the module's own properties, while 1 to 8 hold
+			// the surrogate's m_ members. These two ranges must not overlap.
+			ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(prop3, dest);
+		}
+	}
+}

@@ -1,0 +1,343 @@
+using System;
+using UnityEngine;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using Battlehub.RTSL;
+using UnityEngine.Battlehub.SL2;
+
+public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Serializes a PersistentMesh as a flat protobuf message. Each field is written only when it
+    /// is set, so a reader gets the type's default for any field that is absent. The field numbers
+    /// are the wire contract: changing one makes existing data load into the wrong member or be
+    /// skipped.
+    /// </summary>
+    private static void Write(PersistentMesh obj, ProtoWriter dest)
+    {
+        // This is an exact type match. A subclass is rejected because this writer only knows
+        // PersistentMesh's own fields, and writing a subclass here would silently drop the extra
+        // data.
+        Type type = obj.GetType();
+        if (type != typeof(PersistentMesh))
+            TypeModel.ThrowUnexpectedSubtype(typeof(PersistentMesh), obj.GetType());
+        // Fields are written in ascending field-number order. Protobuf readers accept any order,
+        // but keeping this order keeps the output byte-for-byte stable for identical meshes.
+        Vector3[] vertices = obj.vertices;
+        if (vertices != null)
+        {
+            Vector3[] array = vertices;
+            int num = 0;
+            while (num < array.Length)
+            {
+                Vector3 vertex = array[num];
+                // Each vertex becomes its own length-delimited field 1 rather than a packed block.
+                // An array of n vertices therefore produces n headers, and an empty array writes
+                // nothing, which reads back the same as null.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                // Vector3 is a struct with no reference identity to track, so the sub-item is
+                // opened with null. The element types below pass the object itself.
+                SubItemToken token = ProtoWriter.StartSubItem(null, dest);
+                Write(vertex, dest);
+                // Every StartSubItem must be closed by its own token, in nesting order, before the
+                // next header is written. The length prefix of the sub-message is fixed up here.
+                ProtoWriter.EndSubItem(token, dest);
+                num++;
+            }
+        }
+        int num2 = obj.subMeshCount;
+        // A zero count is left out entirely, so it reads back as 0 either way.
+        if (num2 != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(num2, dest);
+        }
+        IntArray[] tris = obj.m_tris;
+        if (tris != null)
+        {
+            IntArray[] array2 = tris;
+            int num3 = 0;
+            while (num3 < array2.Length)
+            {
+                IntArray intArray = array2[num3];
+                // Null entries are skipped with no placeholder. A reader rebuilds a shorter array,
+                // so an element's index after a round trip can differ from its index here, for
+                // example [a, null, b] reads back as [a, b].
+                if (intArray != null)
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                    SubItemToken token2 = ProtoWriter.StartSubItem(intArray, dest);
+                    Write(intArray, dest);
+                    ProtoWriter.EndSubItem(token2, dest);
+                }
+                num3++;
+            }
+        }
+        UnityEngine.Rendering.IndexFormat indexFormat = obj.indexFormat;
+        // A value of 0 is not written and reads back as the default 0. Only other values reach the
+        // stream.
+        if ((int)indexFormat != 0)
+        {
+            // The enum is written as its underlying int. Reordering or renumbering the enum
+            // members changes what older data means.
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)indexFormat, dest);
+        }
+        PersistentBoneWeight[] boneWeights = obj.boneWeights;
+        if (boneWeights != null)
+        {
+            PersistentBoneWeight[] array3 = boneWeights;
+            int num4 = 0;
+            while (num4 < array3.Length)
+            {
+                PersistentBoneWeight persistentBoneWeight = array3[num4];
+                if (persistentBoneWeight != null)
+                {
+                    // Field numbers above 15 need a two-byte tag. For example, 257 with wire type
+                    // 2 gives the tag 257 << 3 | 2 = 2058, which is two varint bytes, where fields
+                    // 1 to 4 take one byte.
+                    ProtoWriter.WriteFieldHeader(257, WireType.String, dest);
+                    SubItemToken token3 = ProtoWriter.StartSubItem(persistentBoneWeight, dest);
+                    Write(persistentBoneWeight, dest);
+                    ProtoWriter.EndSubItem(token3, dest);
+                }
+                num4++;
+            }
+        }
+        // Bind poses follow the same rules as bone weights: one field-258 entry per non-null
+        // matrix, with nulls dropped.
+        PersistentMatrix4x4[] bindposes = obj.bindposes;
+        if (bindposes != null)
+        {
+            PersistentMatrix4x4[] array4 = bindposes;
+            int num5 = 0;
+            while (num5 < array4.Length)
+            {
+                PersistentMatrix4x4 persistentMatrix4x = array4[num5];
+                if (persistentMatrix4x != null)
+                {
+                    ProtoWriter.WriteFieldHeader(258, WireType.String, dest);
+                    SubItemToken token4 = ProtoWriter.StartSubItem(persistentMatrix4x, dest);
+                    Write(persistentMatrix4x, dest);
+                    ProtoWriter.EndSubItem(token4, dest);
+                }
+                num5++;
+            }
+        }
+        PersistentBounds bounds = obj.bounds;
+        // Bounds is a single optional sub-message. When it is null, nothing is written and the
+        // reader sees no bounds.
+        if (bounds != null)
+        {
+            ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
+            SubItemToken token5 = ProtoWriter.StartSubItem(bounds, dest);
+            Write(bounds, dest);
+            ProtoWriter.EndSubItem(token5, dest);
+        }
+        // Normals, tangents, the eight uv channels and the colours each repeat the same pattern,
+        // and only the field number and element type differ. Keep each channel on its own number,
+        // 260 to 270, so the channels cannot be confused on read.
+        Battlehub.RTSL.PersistentVector3[] normals = obj.normals;
+        if (normals != null)
+        {
+            Battlehub.RTSL.PersistentVector3[] array5 = normals;
+            int num6 = 0;
+            while (num6 < array5.Length)
+            {
+                Battlehub.RTSL.PersistentVector3 persistentVector = array5[num6];
+                if (persistentVector != null)
+                {
+                    ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
+                    SubItemToken token6 = ProtoWriter.StartSubItem(persistentVector, dest);
+                    Write(persistentVector, dest);
+                    ProtoWriter.EndSubItem(token6, dest);
+                }
+                num6++;
+            }
+        }
+        Battlehub.RTSL.PersistentVector4[] tangents = obj.tangents;
+        if (tangents != null)
+        {
+            Battlehub.RTSL.PersistentVector4[] array6 = tangents;
+            int num7 = 0;
+            while (num7 < array6.Length)
+            {
+                Battlehub.RTSL.PersistentVector4 persistentVector2 = array6[num7];
+                if (persistentVector2 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(261, WireType.String, dest);
+                    SubItemToken token7 = ProtoWriter.StartSubItem(persistentVector2, dest);
+                    Write(persistentVector2, dest);
+                    ProtoWriter.EndSubItem(token7, dest);
+                }
+                num7++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv = obj.uv;
+        if (uv != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array7 = uv;
+            int num8 = 0;
+            while (num8 < array7.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector3 = array7[num8];
+                if (persistentVector3 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(262, WireType.String, dest);
+                    SubItemToken token8 = ProtoWriter.StartSubItem(persistentVector3, dest);
+                    Write(persistentVector3, dest);
+                    ProtoWriter.EndSubItem(token8, dest);
+                }
+                num8++;
+            }
+        }
+        // uv through uv8 map to the consecutive fields 262 to 269. Inserting a channel in the
+        // middle would shift the meaning of every later one.
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv2 = obj.uv2;
+        if (uv2 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array8 = uv2;
+            int num9 = 0;
+            while (num9 < array8.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector4 = array8[num9];
+                if (persistentVector4 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(263, WireType.String, dest);
+                    SubItemToken token9 = ProtoWriter.StartSubItem(persistentVector4, dest);
+                    Write(persistentVector4, dest);
+                    ProtoWriter.EndSubItem(token9, dest);
+                }
+                num9++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv3 = obj.uv3;
+        if (uv3 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array9 = uv3;
+            int num10 = 0;
+            while (num10 < array9.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector5 = array9[num10];
+                if (persistentVector5 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(264, WireType.String, dest);
+                    SubItemToken token10 = ProtoWriter.StartSubItem(persistentVector5, dest);
+                    Write(persistentVector5, dest);
+                    ProtoWriter.EndSubItem(token10, dest);
+                }
+                num10++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv4 = obj.uv4;
+        if (uv4 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array10 = uv4;
+            int num11 = 0;
+            while (num11 < array10.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector6 = array10[num11];
+                if (persistentVector6 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(265, WireType.String, dest);
+                    SubItemToken token11 = ProtoWriter.StartSubItem(persistentVector6, dest);
+                    Write(persistentVector6, dest);
+                    ProtoWriter.EndSubItem(token11, dest);
+                }
+                num11++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv5 = obj.uv5;
+        if (uv5 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array11 = uv5;
+            int num12 = 0;
+            while (num12 < array11.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector7 = array11[num12];
+                if (persistentVector7 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(266, WireType.String, dest);
+                    SubItemToken token12 = ProtoWriter.StartSubItem(persistentVector7, dest);
+                    Write(persistentVector7, dest);
+                    ProtoWriter.EndSubItem(token12, dest);
+                }
+                num12++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv6 = obj.uv6;
+        if (uv6 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array12 = uv6;
+            int num13 = 0;
+            while (num13 < array12.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector8 = array12[num13];
+                if (persistentVector8 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(267, WireType.String, dest);
+                    SubItemToken token13 = ProtoWriter.StartSubItem(persistentVector8, dest);
+                    Write(persistentVector8, dest);
+                    ProtoWriter.EndSubItem(token13, dest);
+                }
+                num13++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv7 = obj.uv7;
+        if (uv7 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array13 = uv7;
+            int num14 = 0;
+            while (num14 < array13.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector9 = array13[num14];
+                if (persistentVector9 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(268, WireType.String, dest);
+                    SubItemToken token14 = ProtoWriter.StartSubItem(persistentVector9, dest);
+                    Write(persistentVector9, dest);
+                    ProtoWriter.EndSubItem(token14, dest);
+                }
+                num14++;
+            }
+        }
+        UnityEngine.Battlehub.SL2.PersistentVector2[] uv8 = obj.uv8;
+        if (uv8 != null)
+        {
+            UnityEngine.Battlehub.SL2.PersistentVector2[] array14 = uv8;
+            int num15 = 0;
+            while (num15 < array14.Length)
+            {
+                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector10 = array14[num15];
+                if (persistentVector10 != null)
+                {
+                    ProtoWriter.WriteFieldHeader(269, WireType.String, dest);
+                    SubItemToken token15 = ProtoWriter.StartSubItem(persistentVector10, dest);
+                    Write(persistentVector10, dest);
+                    ProtoWriter.EndSubItem(token15, dest);
+                }
+                num15++;
+            }
+        }
+        // Colours use field 270, the last number in this message. Any new field needs a number not
+        // used above.
+        Battlehub.RTSL.PersistentColor[] colors = obj.colors;
+        if (colors != null)
+        {
+            Battlehub.RTSL.PersistentColor[] array15 = colors;
+            int num16 = 0;
+            while (num16 < array15.Length)
+            {
+                Battlehub.RTSL.PersistentColor color = array15[num16];
+                if (color != null)
+                {
+                    ProtoWriter.WriteFieldHeader(270, WireType.String, dest);
+                    SubItemToken token16 = ProtoWriter.StartSubItem(color, dest);
+                    Write(color, dest);
+                    ProtoWriter.EndSubItem(token16, dest);
+                }
+                num16++;
+            }
+        }
+    }
+}
