@@ -24,7 +24,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         LightShadows shadows = obj.shadows;
         if (shadows != LightShadows.None)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) shadows, dest);
         }
         float shadowStrength = obj.shadowStrength;
@@ -39,7 +39,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         LightShadowResolution shadowResolution = obj.shadowResolution;
         if (shadowResolution != LightShadowResolution.Low)
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) shadowResolution, dest);
         }
         // A null array and an empty array both write nothing, so on read the member stays as it
@@ -64,13 +64,13 @@ public sealed partial class RTSLTypeModel : TypeModel
         long cookieId = obj.cookie;
         if (cookieId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
             ProtoWriter.WriteInt64(cookieId, dest);
         }
         LightRenderMode renderMode = obj.renderMode;
         if (renderMode != LightRenderMode.Auto)
         {
-            ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) renderMode, dest);
         }
         LightType type = obj.type;
@@ -78,7 +78,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // which type reads back on objects whose type was never written.
         if (type != LightType.Spot)
         {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) type, dest);
         }
         float spotAngle = obj.spotAngle;
@@ -119,7 +119,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         int shadowCustomResolution = obj.shadowCustomResolution;
         if (shadowCustomResolution != 0)
         {
-            ProtoWriter.WriteFieldHeader(277, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(277, WireType.Variant, dest);
             ProtoWriter.WriteInt32(shadowCustomResolution, dest);
         }
         float shadowBias = obj.shadowBias;
@@ -149,7 +149,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         long flare = obj.flare;
         if (flare != 0L)
         {
-            ProtoWriter.WriteFieldHeader(282, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(282, WireType.Variant, dest);
             ProtoWriter.WriteInt64(flare, dest);
         }
         PersistentLightBakingOutput bakingOutput = obj.bakingOutput;
@@ -163,7 +163,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         int cullingMask = obj.cullingMask;
         if (cullingMask != 0)
         {
-            ProtoWriter.WriteFieldHeader(284, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(284, WireType.Variant, dest);
             ProtoWriter.WriteInt32(cullingMask, dest);
         }
         // This is the last field, so the method returns early when it holds the default. Any field
@@ -172,7 +172,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         LightShadowCasterMode shadowCasterMode = obj.lightShadowCasterMode;
         if (shadowCasterMode == LightShadowCasterMode.Default)
             return;
-        ProtoWriter.WriteFieldHeader(285, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(285, WireType.Variant, dest);
         ProtoWriter.WriteInt32((int) shadowCasterMode, dest);
     }
 
@@ -526,19 +526,19 @@ public sealed partial class RTSLTypeModel : TypeModel
         // object that already holds true keeps true.
         if (applyRootMotion)
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(applyRootMotion, dest);
         }
         AnimatorUpdateMode updateMode = obj.updateMode;
         if (updateMode != AnimatorUpdateMode.Normal)
         {
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) updateMode, dest);
         }
         bool stabilizeFeet = obj.stabilizeFeet;
         if (stabilizeFeet)
         {
-            ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(stabilizeFeet, dest);
         }
         float feetPivotActive = obj.feetPivotActive;
@@ -558,7 +558,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // integer value.
         if (cullingMode != AnimatorCullingMode.AlwaysAnimate)
         {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int) cullingMode, dest);
         }
         float recorderStartTime = obj.recorderStartTime;
@@ -578,31 +578,31 @@ public sealed partial class RTSLTypeModel : TypeModel
         long animatorController = obj.runtimeAnimatorController;
         if (animatorController != 0L)
         {
-            ProtoWriter.WriteFieldHeader(271, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(271, WireType.Variant, dest);
             ProtoWriter.WriteInt64(animatorController, dest);
         }
         long avatarId = obj.avatar;
         if (avatarId != 0L)
         {
-            ProtoWriter.WriteFieldHeader(272, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
             ProtoWriter.WriteInt64(avatarId, dest);
         }
         bool affectMassCenter = obj.layersAffectMassCenter;
         if (affectMassCenter)
         {
-            ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(affectMassCenter, dest);
         }
         bool logWarnings = obj.logWarnings;
         if (logWarnings)
         {
-            ProtoWriter.WriteFieldHeader(274, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(274, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(logWarnings, dest);
         }
         bool fireEvents = obj.fireEvents;
         if (fireEvents)
         {
-            ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(fireEvents, dest);
         }
         // This is the last field, so the method returns early when it is false. A field added
@@ -610,7 +610,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         bool animatorControllerOnDisable = obj.keepAnimatorControllerStateOnDisable;
         if (!animatorControllerOnDisable)
             return;
-        ProtoWriter.WriteFieldHeader(276, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(animatorControllerOnDisable, dest);
     }
 

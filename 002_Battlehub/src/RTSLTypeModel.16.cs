@@ -123,7 +123,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         long aFont = obj.font;
         if (aFont != default(long))
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
             ProtoWriter.WriteInt64(aFont, writer);
         }
 
@@ -142,63 +142,63 @@ public sealed partial class RTSLTypeModel : TypeModel
         bool aSupportRichText = obj.supportRichText;
         if (aSupportRichText != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aSupportRichText, writer);
         }
 
         bool aResizeTextForBestFit = obj.resizeTextForBestFit;
         if (aResizeTextForBestFit != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aResizeTextForBestFit, writer);
         }
 
         int aResizeTextMinSize = obj.resizeTextMinSize;
         if (aResizeTextMinSize != default(int))
         {
-            ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
             ProtoWriter.WriteInt32(aResizeTextMinSize, writer);
         }
 
         int aResizeTextMaxSize = obj.resizeTextMaxSize;
         if (aResizeTextMaxSize != default(int))
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
             ProtoWriter.WriteInt32(aResizeTextMaxSize, writer);
         }
 
         global::UnityEngine.TextAnchor aAlignment = obj.alignment;
         if (aAlignment != default(global::UnityEngine.TextAnchor))
         {
-            ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)aAlignment, writer);
         }
 
         bool aAlignByGeometry = obj.alignByGeometry;
         if (aAlignByGeometry != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(265, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(265, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aAlignByGeometry, writer);
         }
 
         int aFontSize = obj.fontSize;
         if (aFontSize != default(int))
         {
-            ProtoWriter.WriteFieldHeader(266, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(266, WireType.Variant, writer);
             ProtoWriter.WriteInt32(aFontSize, writer);
         }
 
         global::UnityEngine.HorizontalWrapMode aHorizontalOverflow = obj.horizontalOverflow;
         if (aHorizontalOverflow != default(global::UnityEngine.HorizontalWrapMode))
         {
-            ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)aHorizontalOverflow, writer);
         }
 
         global::UnityEngine.VerticalWrapMode aVerticalOverflow = obj.verticalOverflow;
         if (aVerticalOverflow != default(global::UnityEngine.VerticalWrapMode))
         {
-            ProtoWriter.WriteFieldHeader(268, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(268, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)aVerticalOverflow, writer);
         }
 
@@ -215,7 +215,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         global::UnityEngine.FontStyle aFontStyle = obj.fontStyle;
         if (aFontStyle != default(global::UnityEngine.FontStyle))
         {
-            ProtoWriter.WriteFieldHeader(270, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(270, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)aFontStyle, writer);
         }
     }
@@ -347,14 +347,14 @@ public sealed partial class RTSLTypeModel : TypeModel
         long aBoundsObject = obj.BoundsObject;
         if (aBoundsObject != default(long))
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
             ProtoWriter.WriteInt64(aBoundsObject, writer);
         }
 
         global::Battlehub.RTCommon.BoundsType aBoundsType = obj.BoundsType;
         if (aBoundsType != default(global::Battlehub.RTCommon.BoundsType))
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)aBoundsType, writer);
         }
 
@@ -370,21 +370,21 @@ public sealed partial class RTSLTypeModel : TypeModel
         bool aCanSelect = obj.CanSelect;
         if (aCanSelect != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aCanSelect, writer);
         }
 
         bool aCanSnap = obj.CanSnap;
         if (aCanSnap != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aCanSnap, writer);
         }
 
         bool aAddColliders = obj.AddColliders;
         if (aAddColliders != default(bool))
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(aAddColliders, writer);
         }
 
@@ -396,7 +396,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             for (int index = 0; index < aColliders.Length; index++)
             {
                 long elem = aColliders[index];
-                ProtoWriter.WriteFieldHeader(266, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(266, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(elem, writer);
             }
         }
@@ -495,7 +495,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     else
                     {
                         SubItemToken packedToken = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             values.Add(reader.ReadInt64());
                         }
@@ -553,7 +553,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         int aDepth = obj.Depth;
         if (aDepth != default(int))
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
             ProtoWriter.WriteInt32(aDepth, writer);
         }
     }

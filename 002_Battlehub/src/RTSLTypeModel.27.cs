@@ -3,10 +3,8 @@ using ProtoBuf.Serializers;
 using ProtoBuf.Meta;
 using System;
 using UnityEngine;
-using UnityEngine.AI;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
-using UnityEngine.U2D;
 using UnityEngine.UI;
 public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 {
@@ -28,7 +26,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     {
         // Field numbers of 256 and above need a two-byte key. For example, 256 << 3 | 0 (varint) =
         // 2048, which encodes as two varint bytes.
-        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_Enabled, dest);
     }
     float var_Ratio = obj.ratio;
@@ -43,7 +41,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_UseRandomDistribution = obj.useRandomDistribution;
     if (var_UseRandomDistribution)
     {
-        ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_UseRandomDistribution, dest);
     }
     long var_Light = obj.light;
@@ -51,25 +49,25 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     // small positive value takes one.
     if (var_Light != 0L)
     {
-        ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(var_Light, dest);
     }
     bool var_UseParticleColor = obj.useParticleColor;
     if (var_UseParticleColor)
     {
-        ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_UseParticleColor, dest);
     }
     bool var_SizeAffectsRange = obj.sizeAffectsRange;
     if (var_SizeAffectsRange)
     {
-        ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_SizeAffectsRange, dest);
     }
     bool var_AlphaAffectsIntensity = obj.alphaAffectsIntensity;
     if (var_AlphaAffectsIntensity)
     {
-        ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_AlphaAffectsIntensity, dest);
     }
     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve var_Range = obj.range;
@@ -109,7 +107,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     // bytes.
     if (var_MaxLights != 0)
     {
-        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(var_MaxLights, dest);
     }
   }
@@ -281,7 +279,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_Enabled = subject.enabled;
     if (var_Enabled)
     {
-        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_Enabled, dest);
     }
     float var_Ratio = subject.ratio;
@@ -293,31 +291,31 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_UseRandomDistribution = subject.useRandomDistribution;
     if (var_UseRandomDistribution)
     {
-        ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_UseRandomDistribution, dest);
     }
     long var_Light = subject.light;
     if (var_Light != 0L)
     {
-        ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(var_Light, dest);
     }
     bool var_UseParticleColor = subject.useParticleColor;
     if (var_UseParticleColor)
     {
-        ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_UseParticleColor, dest);
     }
     bool var_SizeAffectsRange = subject.sizeAffectsRange;
     if (var_SizeAffectsRange)
     {
-        ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_SizeAffectsRange, dest);
     }
     bool var_AlphaAffectsIntensity = subject.alphaAffectsIntensity;
     if (var_AlphaAffectsIntensity)
     {
-        ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_AlphaAffectsIntensity, dest);
     }
     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve var_Range = subject.range;
@@ -351,7 +349,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     int var_MaxLights = subject.maxLights;
     if (var_MaxLights != 0)
     {
-        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(var_MaxLights, dest);
     }
   }
@@ -507,7 +505,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_Enabled = obj.enabled;
     if (var_Enabled)
     {
-        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_Enabled, dest);
     }
     // Each axis curve is followed by its own multiplier under the next field number, from 257 to
@@ -580,7 +578,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_SeparateAxes = obj.separateAxes;
     if (var_SeparateAxes)
     {
-        ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_SeparateAxes, dest);
     }
     // Local is treated as the default and is omitted. A loaded object that does not start as Local
@@ -588,7 +586,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     UnityEngine.ParticleSystemSimulationSpace var_Space = obj.space;
     if (var_Space != UnityEngine.ParticleSystemSimulationSpace.Local)
     {
-        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, dest);
         // The enum is stored by its integer value. Changing the numeric values of
         // ParticleSystemSimulationSpace would make old saves load as a different space.
         ProtoWriter.WriteInt32((int)var_Space, dest);
@@ -612,13 +610,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     bool var_MultiplyDragByParticleSize = obj.multiplyDragByParticleSize;
     if (var_MultiplyDragByParticleSize)
     {
-        ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_MultiplyDragByParticleSize, dest);
     }
     bool var_MultiplyDragByParticleVelocity = obj.multiplyDragByParticleVelocity;
     if (var_MultiplyDragByParticleVelocity)
     {
-        ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteBoolean(var_MultiplyDragByParticleVelocity, dest);
     }
   }

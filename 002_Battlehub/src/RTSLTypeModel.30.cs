@@ -1,4 +1,3 @@
-using Battlehub.Utils;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ProtoBuf.Serializers;

@@ -162,7 +162,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 // Zero, the enum's default, is not written. Read then leaves mode at its existing
                 // value, which is zero for a newly created instance.
                 if ((val != ((global::UnityEngine.ParticleSystemCurveMode)(0)))) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(val)), writer);
                 }
                 else {
@@ -379,7 +379,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 // A zero mode is omitted, and Read restores zero only by leaving a fresh instance
                 // untouched.
                 if ((val != ((global::UnityEngine.ParticleSystemGradientMode)(0)))) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(val)), writer);
                 }
                 else {
@@ -585,7 +585,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             {
                 global::UnityEngine.ParticleSystemGradientMode val = concreteTypedInst.mode;
                 if ((val != ((global::UnityEngine.ParticleSystemGradientMode)(0)))) {
-                    ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, writer);
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(((int)(val)), writer);
                 }
                 else {

@@ -211,13 +211,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 		{
 			// Booleans use the Varint wire type; writing true only means false is encoded by
 			// absence.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, dest);
 		}
 		bool separateAxes = value.separateAxes;
 		if (separateAxes)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(separateAxes, dest);
 		}
 		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve strength = value.strength;
@@ -293,7 +293,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		bool damping = value.damping;
 		if (damping)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(267, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(267, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(damping, dest);
 		}
 		// Zero octaves is treated as the default and skipped; negative counts are written as
@@ -301,7 +301,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		int octaveCount = value.octaveCount;
 		if (octaveCount != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(268, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(268, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32(octaveCount, dest);
 		}
 		float octaveMultiplier = value.octaveMultiplier;
@@ -321,7 +321,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		// first-declared quality level is encoded by absence.
 		if (quality != 0)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(271, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(271, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteInt32((int)quality, dest);
 		}
 		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve scrollSpeed = value.scrollSpeed;
@@ -343,7 +343,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		bool remapEnabled = value.remapEnabled;
 		if (remapEnabled)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(274, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(274, global::ProtoBuf.WireType.Variant, dest);
 			global::ProtoBuf.ProtoWriter.WriteBoolean(remapEnabled, dest);
 		}
 		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve remap = value.remap;

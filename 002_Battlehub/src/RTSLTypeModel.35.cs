@@ -428,12 +428,12 @@ public sealed partial class RTSLTypeModel : TypeModel
 		// enabled = false writes nothing, and reading into an object whose enabled is true leaves
 		// it true.
 		if(tmpEnabled != default(bool)) {
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpEnabled, protoWriter_);
 		}
 		bool tmpSeparateAxes = derived_.separateAxes;
 		if(tmpSeparateAxes != default(bool)) {
-			ProtoWriter.WriteFieldHeader(257, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(257, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpSeparateAxes, protoWriter_);
 		}
 		var tmpStrength = derived_.strength;
@@ -497,14 +497,14 @@ public sealed partial class RTSLTypeModel : TypeModel
 		}
 		bool tmpDamping = derived_.damping;
 		if(tmpDamping != default(bool)) {
-			ProtoWriter.WriteFieldHeader(267, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(267, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpDamping, protoWriter_);
 		}
 		int tmpOctaveCount = derived_.octaveCount;
 		// A zero octave count is not written. A negative count is still written, and as a varint
 		// it takes 10 bytes on the wire, since protobuf sign-extends negative int32 values.
 		if(tmpOctaveCount != default(int)) {
-			ProtoWriter.WriteFieldHeader(268, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(268, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteInt32(tmpOctaveCount, protoWriter_);
 		}
 		float tmpOctaveMultiplier = derived_.octaveMultiplier;
@@ -521,7 +521,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		// The enum is compared with its zero value and stored as a plain int32 varint. Renumbering
 		// the enum would change the meaning of already saved data.
 		if(tmpQuality != default(UnityEngine.ParticleSystemNoiseQuality)) {
-			ProtoWriter.WriteFieldHeader(271, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(271, WireType.Variant, protoWriter_);
 			// The cast to int must match the cast back in Read for field 271.
 			ProtoWriter.WriteInt32((int)tmpQuality, protoWriter_);
 		}
@@ -539,7 +539,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 		}
 		bool tmpRemapEnabled = derived_.remapEnabled;
 		if(tmpRemapEnabled != default(bool)) {
-			ProtoWriter.WriteFieldHeader(274, WireType.Varint, protoWriter_);
+			ProtoWriter.WriteFieldHeader(274, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpRemapEnabled, protoWriter_);
 		}
 		var tmpRemap = derived_.remap;

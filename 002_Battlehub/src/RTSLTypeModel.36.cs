@@ -530,7 +530,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // the target already holds.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(flag, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve x = instance.x;
@@ -589,7 +589,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         // strengthYMultiplier in the noise module. Keep each type's own numbering.
         if (flag2)
         {
-            ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(flag2, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentVector2 range = instance.range;

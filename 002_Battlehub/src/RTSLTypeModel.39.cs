@@ -1,9 +1,7 @@
 using UnityEngine;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using Battlehub.Utils;
 using Battlehub.RTSL.Interface;
-using Battlehub.RTSL.Internal;
 using Battlehub.RTSL;
 
 public sealed partial class RTSLTypeModel : TypeModel

@@ -80,7 +80,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             UnityEngine.PhysicMaterialCombine val = obj.frictionCombine;
             if (val != default(UnityEngine.PhysicMaterialCombine)) {
-                ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
                 // Enums are stored as their int value. The read casts back without range checks,
                 // so an unknown number survives as an undefined enum value.
                 ProtoWriter.WriteInt32((int)val, writer);
@@ -89,7 +89,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             UnityEngine.PhysicMaterialCombine val = obj.bounceCombine;
             if (val != default(UnityEngine.PhysicMaterialCombine)) {
-                ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val, writer);
             }
         }
@@ -343,7 +343,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                 for (int i = 0; i < vals.Length; ++i) {
                     long val = vals[i];
                     {
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                         ProtoWriter.WriteInt64(val, writer);
                     }
                 }
@@ -355,7 +355,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                 for (int i = 0; i < vals.Length; ++i) {
                     long val = vals[i];
                     {
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt64(val, writer);
                     }
                 }
@@ -460,7 +460,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Inside a packed block, values are read until the sub-item's length is
                         // used up. There is no per-value header.
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             long item;
                             item = (long)reader.ReadInt64();
@@ -499,7 +499,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     else
                     {
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             long item;
                             item = (long)reader.ReadInt64();
@@ -614,42 +614,42 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             bool val = instance.enabled;
             if (val != default(bool)) {
-                ProtoWriter.WriteFieldHeader(261, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(261, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
         {
             UnityEngine.Rendering.ShadowCastingMode val = instance.shadowCastingMode;
             if (val != default(UnityEngine.Rendering.ShadowCastingMode)) {
-                ProtoWriter.WriteFieldHeader(262, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val, writer);
             }
         }
         {
             bool val = instance.receiveShadows;
             if (val != default(bool)) {
-                ProtoWriter.WriteFieldHeader(263, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(263, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
         {
             UnityEngine.MotionVectorGenerationMode val = instance.motionVectorGenerationMode;
             if (val != default(UnityEngine.MotionVectorGenerationMode)) {
-                ProtoWriter.WriteFieldHeader(264, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(264, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val, writer);
             }
         }
         {
             UnityEngine.Rendering.LightProbeUsage val = instance.lightProbeUsage;
             if (val != default(UnityEngine.Rendering.LightProbeUsage)) {
-                ProtoWriter.WriteFieldHeader(265, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(265, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val, writer);
             }
         }
         {
             UnityEngine.Rendering.ReflectionProbeUsage val = instance.reflectionProbeUsage;
             if (val != default(UnityEngine.Rendering.ReflectionProbeUsage)) {
-                ProtoWriter.WriteFieldHeader(266, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(266, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val, writer);
             }
         }
@@ -658,7 +658,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // bits rather than becoming negative.
             uint val = instance.renderingLayerMask;
             if (val != default(uint)) {
-                ProtoWriter.WriteFieldHeader(267, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(267, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(val, writer);
             }
         }
@@ -674,21 +674,21 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             int val = instance.sortingLayerID;
             if (val != default(int)) {
-                ProtoWriter.WriteFieldHeader(269, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(269, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
             int val = instance.sortingOrder;
             if (val != default(int)) {
-                ProtoWriter.WriteFieldHeader(270, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(270, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
             bool val = instance.allowOcclusionWhenDynamic;
             if (val != default(bool)) {
-                ProtoWriter.WriteFieldHeader(271, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(271, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(val, writer);
             }
         }
@@ -697,28 +697,28 @@ public sealed partial class RTSLTypeModel : TypeModel
             // indistinguishable from an unset one.
             long val = instance.lightProbeProxyVolumeOverride;
             if (val != default(long)) {
-                ProtoWriter.WriteFieldHeader(272, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(272, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         }
         {
             long val = instance.probeAnchor;
             if (val != default(long)) {
-                ProtoWriter.WriteFieldHeader(273, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(273, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(val, writer);
             }
         }
         {
             int val = instance.lightmapIndex;
             if (val != default(int)) {
-                ProtoWriter.WriteFieldHeader(274, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(274, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
         {
             int val = instance.realtimeLightmapIndex;
             if (val != default(int)) {
-                ProtoWriter.WriteFieldHeader(275, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(275, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -750,7 +750,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                 for (int i = 0; i < vals.Length; ++i) {
                     long val = vals[i];
                     {
-                        ProtoWriter.WriteFieldHeader(281, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(281, WireType.Variant, writer);
                         ProtoWriter.WriteInt64(val, writer);
                     }
                 }

@@ -27,7 +27,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         {
             // False is the default, so only true is written. The same holds for every bool field
             // below.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(enabled, writer);
         }
         ParticleSystemShapeType shapeType = obj.shapeType;
@@ -35,7 +35,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // must therefore read back as Sphere, not as the enum's zero value if the two differ.
         if (shapeType != ParticleSystemShapeType.Sphere)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)shapeType, writer);
         }
         float randomDirectionAmount = obj.randomDirectionAmount;
@@ -61,7 +61,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         bool alignToDirection = obj.alignToDirection;
         if (alignToDirection)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(alignToDirection, writer);
         }
         float radius = obj.radius;
@@ -75,7 +75,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // Field numbers 263, 282 and 300 each carry their own mode.
         if (radiusMode != ParticleSystemShapeMultiModeValue.Random)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)radiusMode, writer);
         }
         float radiusSpread = obj.radiusSpread;
@@ -135,7 +135,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         ParticleSystemMeshShapeType meshShapeType = obj.meshShapeType;
         if (meshShapeType != ParticleSystemMeshShapeType.Vertex)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)meshShapeType, writer);
         }
         // Object references such as mesh, renderers, sprite and texture are stored as 64-bit ids,
@@ -144,37 +144,37 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         long mesh = obj.mesh;
         if (mesh != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(mesh, writer);
         }
         long meshRenderer = obj.meshRenderer;
         if (meshRenderer != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(meshRenderer, writer);
         }
         long skinnedMeshRenderer = obj.skinnedMeshRenderer;
         if (skinnedMeshRenderer != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(skinnedMeshRenderer, writer);
         }
         long sprite = obj.sprite;
         if (sprite != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(sprite, writer);
         }
         long spriteRenderer = obj.spriteRenderer;
         if (spriteRenderer != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(spriteRenderer, writer);
         }
         bool useMeshMaterialIndex = obj.useMeshMaterialIndex;
         if (useMeshMaterialIndex)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(useMeshMaterialIndex, writer);
         }
         int meshMaterialIndex = obj.meshMaterialIndex;
@@ -182,13 +182,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // indistinguishable on read. This is why useMeshMaterialIndex is stored separately at 277.
         if (meshMaterialIndex != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(278, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(278, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(meshMaterialIndex, writer);
         }
         bool useMeshColors = obj.useMeshColors;
         if (useMeshColors)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(useMeshColors, writer);
         }
         float normalOffset = obj.normalOffset;
@@ -206,7 +206,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         ParticleSystemShapeMultiModeValue arcMode = obj.arcMode;
         if (arcMode != ParticleSystemShapeMultiModeValue.Random)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(282, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(282, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)arcMode, writer);
         }
         float arcSpread = obj.arcSpread;
@@ -262,7 +262,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         long texture = obj.texture;
         if (texture != 0L)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(290, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(290, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt64(texture, writer);
         }
         ParticleSystemShapeTextureChannel textureClipChannel = obj.textureClipChannel;
@@ -270,7 +270,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // int32 cast, so renumbering the enum would change how saved records are read back.
         if (textureClipChannel != ParticleSystemShapeTextureChannel.Red)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(291, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(291, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)textureClipChannel, writer);
         }
         float textureClipThreshold = obj.textureClipThreshold;
@@ -282,26 +282,26 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         bool textureColorAffectsParticles = obj.textureColorAffectsParticles;
         if (textureColorAffectsParticles)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(293, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(293, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(textureColorAffectsParticles, writer);
         }
         bool textureAlphaAffectsParticles = obj.textureAlphaAffectsParticles;
         if (textureAlphaAffectsParticles)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(294, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(294, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(textureAlphaAffectsParticles, writer);
         }
         bool textureBilinearFiltering = obj.textureBilinearFiltering;
         if (textureBilinearFiltering)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(295, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(295, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteBoolean(textureBilinearFiltering, writer);
         }
         int textureUVChannel = obj.textureUVChannel;
         // UV channel 0 is the default and is not written.
         if (textureUVChannel != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(296, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(296, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(textureUVChannel, writer);
         }
         ParticleSystemShapeMultiModeValue meshSpawnMode = obj.meshSpawnMode;
@@ -310,7 +310,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             // Field numbers jump from 296 to 300 here. Numbers 297 to 299 are not written by this
             // method and should not be reused for a different meaning without checking the read
             // side.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(300, ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(300, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32((int)meshSpawnMode, writer);
         }
         float meshSpawnSpread = obj.meshSpawnSpread;

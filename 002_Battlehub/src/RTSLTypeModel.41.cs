@@ -3,32 +3,13 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using UnityEngine;
 using UnityEngine.Battlehub.SL2;
-using UnityEngine.Battlehub.RTHandles;
-using UnityEngine.AI;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.UI;
-using UnityEngine.U2D;
-using Battlehub.RTHandles;
 using Battlehub.RTSL;
 using Battlehub.RTCommon;
-using Battlehub.Dispatcher;
 using Battlehub.RTEditor;
-using Battlehub.RTHierarchy;
-using Battlehub.RTInspector;
-using Battlehub.Storage;
-using Battlehub.UIControls;
-using Battlehub.UIControls.Dialogs;
-using Battlehub.UIControls.DockPanels;
-using Battlehub.RTGizmos;
-using Battlehub.UIControls.Examples;
-using Battlehub.RTSaveLoad;
-using Battlehub.RTSaveLoad2;
-using Battlehub.RTSaveLoad2.Interface;
-using Battlehub.RTSaveLoad2.RemoteFileSystem;
-using Battlehub.Utils;
 
 public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
 {

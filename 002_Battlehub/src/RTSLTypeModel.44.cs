@@ -83,7 +83,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             // floats of field 1.
             if(source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 lst.Add((UnityEngine.ParticleSystemSubEmitterProperties)source.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -121,7 +121,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             int count;
             if(source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 lst.Add((UnityEngine.ParticleSystemSubEmitterType)source.ReadInt32());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -157,7 +157,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             int count;
             if(source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 lst.Add(source.ReadInt64());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -234,14 +234,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
       {
           foreach (long arrayItem in arrayValue)
           {
-              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+              ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
               ProtoBuf.ProtoWriter.WriteInt64(arrayItem, dest);
           }
       }
       {
         bool writeValue = obj.enabled;
         if(writeValue) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
       }
@@ -250,35 +250,35 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // Enum zero is treated as the default and omitted. A mode whose underlying value is 0 is
         // never on the wire.
         if((writeValue != (UnityEngine.ParticleSystemAnimationMode)0)) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32((int)writeValue, dest);
         }
       }
       {
         int writeValue = obj.numTilesX;
         if(writeValue != 0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
       }
       {
         int writeValue = obj.numTilesY;
         if(writeValue != 0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
       }
       {
         UnityEngine.ParticleSystemAnimationType writeValue = obj.animation;
         if((writeValue != (UnityEngine.ParticleSystemAnimationType)0)) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32((int)writeValue, dest);
         }
       }
       {
         bool writeValue = obj.useRandomRow;
         if(writeValue) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteBoolean(writeValue, dest);
         }
       }
@@ -316,14 +316,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
       {
         int writeValue = obj.cycleCount;
         if(writeValue != 0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
       }
       {
         int writeValue = obj.rowIndex;
         if(writeValue != 0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(writeValue, dest);
         }
       }
@@ -332,7 +332,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // The flag combination is written as one Int32, so several channels travel in a single
         // Varint.
         if((writeValue != (UnityEngine.Rendering.UVChannelFlags)0)) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32((int)writeValue, dest);
         }
       }
@@ -341,7 +341,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // The field number jumps from 268 to 271, and Read uses the same gap. Reusing 269 or 270
         // for another member would let older streams feed it unexpected data.
         if((writeValue != (UnityEngine.ParticleSystemAnimationTimeMode)0)) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32((int)writeValue, dest);
         }
       }
@@ -385,7 +385,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             // encoding loads.
             if(source.WireType == ProtoBuf.WireType.String) {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+              while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                 lst.Add(source.ReadInt64());
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);

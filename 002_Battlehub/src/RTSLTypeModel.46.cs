@@ -178,14 +178,14 @@ public sealed partial class RTSLTypeModel : TypeModel
         if(tmp) {
         // Bools go out as varints. The header packs the field number and the wire type: (256 << 3)
         // | 0 = 2048, which takes two bytes on the wire.
-        ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp, dest);
         }
         var tmp13 = val.mode;
         // Enum value 0 is treated as the default and omitted. On load it comes back as 0 only when
         // the target is a new instance.
         if(tmp13 != (global::UnityEngine.ParticleSystemTrailMode)0) {
-        ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
         ProtoWriter.WriteInt32((Int32)tmp13, dest);
         }
         var tmp17 = val.ratio;
@@ -223,32 +223,32 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         var tmp25 = val.textureMode;
         if(tmp25 != (global::UnityEngine.ParticleSystemTrailTextureMode)0) {
-        ProtoWriter.WriteFieldHeader(262, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(262, WireType.Variant, dest);
         ProtoWriter.WriteInt32((Int32)tmp25, dest);
         }
         var tmp26 = val.worldSpace;
         if(tmp26) {
-        ProtoWriter.WriteFieldHeader(263, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp26, dest);
         }
         var tmp28 = val.dieWithParticles;
         if(tmp28) {
-        ProtoWriter.WriteFieldHeader(264, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(264, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp28, dest);
         }
         var tmp30 = val.sizeAffectsWidth;
         if(tmp30) {
-        ProtoWriter.WriteFieldHeader(265, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(265, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp30, dest);
         }
         var tmp31 = val.sizeAffectsLifetime;
         if(tmp31) {
-        ProtoWriter.WriteFieldHeader(266, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(266, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp31, dest);
         }
         var tmp32 = val.inheritParticleColor;
         if(tmp32) {
-        ProtoWriter.WriteFieldHeader(267, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(267, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp32, dest);
         }
         var tmp33 = val.colorOverLifetime;
@@ -282,14 +282,14 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         var tmp45 = val.generateLightingData;
         if(tmp45) {
-        ProtoWriter.WriteFieldHeader(272, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(272, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp45, dest);
         }
         var tmp46 = val.ribbonCount;
         // A nonzero count is written as a signed varint. A negative count takes ten bytes, and 5
         // takes one.
         if(tmp46 != default(int)) {
-        ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
         ProtoWriter.WriteInt32(tmp46, dest);
         }
         var tmp48 = val.shadowBias;
@@ -299,12 +299,12 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         var tmp49 = val.splitSubEmitterRibbons;
         if(tmp49) {
-        ProtoWriter.WriteFieldHeader(275, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(275, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp49, dest);
         }
         var tmp51 = val.attachRibbonsToTransform;
         if(tmp51) {
-        ProtoWriter.WriteFieldHeader(276, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(tmp51, dest);
         }
     }

@@ -22,7 +22,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         {
             foreach(global::System.Int64 elem in arr_m_colliders)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(elem, writer);
             }
         }
@@ -32,14 +32,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
         // already held for any field that is absent.
         if (val_enabled != default(global::System.Boolean))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val_enabled, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_inside = obj.inside;
         if (val_inside != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer);
                 // The enum goes out as its underlying int. Its default member is never written,
                 // and the reader restores it by leaving the member untouched.
                 ProtoWriter.WriteInt32((int)val_inside, writer);
@@ -48,21 +48,21 @@ public sealed partial class RTSLTypeModel : TypeModel {
         global::UnityEngine.ParticleSystemOverlapAction val_outside = obj.outside;
         if (val_outside != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_outside, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_enter = obj.enter;
         if (val_enter != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_enter, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_exit = obj.exit;
         if (val_exit != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_exit, writer);
         }
 
@@ -110,7 +110,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         if (reader.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                             list.Add(reader.ReadInt64());
                             }
@@ -267,42 +267,42 @@ public sealed partial class RTSLTypeModel : TypeModel {
         {
             foreach(global::System.Int64 elem in arr_m_colliders)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(elem, writer);
             }
         }
         global::System.Boolean val_enabled = obj.enabled;
         if (val_enabled != default(global::System.Boolean))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val_enabled, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_inside = obj.inside;
         if (val_inside != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(257, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_inside, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_outside = obj.outside;
         if (val_outside != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(258, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_outside, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_enter = obj.enter;
         if (val_enter != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(259, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_enter, writer);
         }
 
         global::UnityEngine.ParticleSystemOverlapAction val_exit = obj.exit;
         if (val_exit != default(global::UnityEngine.ParticleSystemOverlapAction))
         {
-            ProtoWriter.WriteFieldHeader(260, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_exit, writer);
         }
 
@@ -342,7 +342,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         if (reader.WireType == WireType.String)
                         {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
-                            while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                            while (ProtoReader.HasSubValue(WireType.Variant, reader))
                             {
                             list.Add(reader.ReadInt64());
                             }
@@ -483,7 +483,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         global::System.Boolean val_enabled = obj.enabled;
         if (val_enabled != default(global::System.Boolean))
         {
-            ProtoWriter.WriteFieldHeader(256, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val_enabled, writer);
         }
 
@@ -674,7 +674,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         global::UnityEngine.ParticleSystemSimulationSpace val_space = obj.space;
         if (val_space != default(global::UnityEngine.ParticleSystemSimulationSpace))
         {
-            ProtoWriter.WriteFieldHeader(279, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(279, WireType.Variant, writer);
                 ProtoWriter.WriteInt32((int)val_space, writer);
         }
 

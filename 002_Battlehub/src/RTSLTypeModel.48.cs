@@ -249,7 +249,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             // flag, a 0 multiplier or the first enum member is therefore never written. On load,
             // that field then keeps the reader's current value, which is the default only for a
             // freshly created object.
-            if (tmp != default(bool)) { ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest); ProtoWriter.WriteBoolean(tmp, dest); };
+            if (tmp != default(bool)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest); ProtoWriter.WriteBoolean(tmp, dest); };
         }
         // Null curves are omitted entirely, and the reader keeps its existing curve for a missing
         // field. Each nested curve is written as a length-delimited sub-message, hence
@@ -316,7 +316,7 @@ public sealed partial class RTSLTypeModel : TypeModel
             global::UnityEngine.ParticleSystemSimulationSpace tmp = obj.space;
             // The enum is stored as its integer value using varint encoding. The member whose
             // value is 0 is the default and is not written.
-            if (tmp != default(global::UnityEngine.ParticleSystemSimulationSpace)) { ProtoWriter.WriteFieldHeader(279, WireType.Varint, dest); ProtoWriter.WriteInt32((int)tmp, dest); };
+            if (tmp != default(global::UnityEngine.ParticleSystemSimulationSpace)) { ProtoWriter.WriteFieldHeader(279, WireType.Variant, dest); ProtoWriter.WriteInt32((int)tmp, dest); };
         }
     }
 }

@@ -233,7 +233,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
                     // element per field header.
                     if (source.WireType == WireType.String) {
                         var tmp2 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                             list.Add(source.ReadInt64());
                         }
                         ProtoReader.EndSubItem(tmp2, source);
@@ -347,7 +347,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
             // Zero is not written. On read, a missing field leaves the default, so an id of 0 and
             // an absent id look the same.
             if ((val != default(global::System.Int64))) {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -400,7 +400,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
         {
             global::UnityEngine.SkinQuality val = obj.quality;
             if (val != default(global::UnityEngine.SkinQuality)) {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((System.Int32)val, dest);
             }
         }
@@ -409,14 +409,14 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
             // Only true is written. A false value is absent from the output, and on read that
             // leaves whatever the object already holds.
             if (val == true) {
-                ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
         {
             long val = obj.rootBone;
             if ((val != default(global::System.Int64))) {
-                ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -429,7 +429,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
                     global::System.Int64 elem = arr[i];
                     // Each bone is written as its own field header and varint, not packed. The
                     // reader accepts both layouts.
-                    ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(elem, dest);
                 }
             }
@@ -437,14 +437,14 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
         {
             long val = obj.sharedMesh;
             if ((val != default(global::System.Int64))) {
-                ProtoWriter.WriteFieldHeader(260, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(260, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             bool val = obj.skinnedMotionVectors;
             if (val == true) {
-                ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -511,7 +511,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
                     var list = new System.Collections.Generic.List<System.Int64>();
                     if (source.WireType == WireType.String) {
                         var tmp2 = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                             list.Add(source.ReadInt64());
                         }
                         ProtoReader.EndSubItem(tmp2, source);
@@ -597,28 +597,28 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
         {
             long val = obj.mesh;
             if ((val != default(global::System.Int64))) {
-                ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
         {
             global::UnityEngine.ParticleSystemRenderSpace val = obj.alignment;
             if (val != default(global::UnityEngine.ParticleSystemRenderSpace)) {
-                ProtoWriter.WriteFieldHeader(257, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(257, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((System.Int32)val, dest);
             }
         }
         {
             global::UnityEngine.ParticleSystemRenderMode val = obj.renderMode;
             if (val != default(global::UnityEngine.ParticleSystemRenderMode)) {
-                ProtoWriter.WriteFieldHeader(258, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(258, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((System.Int32)val, dest);
             }
         }
         {
             global::UnityEngine.ParticleSystemSortMode val = obj.sortMode;
             if (val != default(global::UnityEngine.ParticleSystemSortMode)) {
-                ProtoWriter.WriteFieldHeader(259, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((System.Int32)val, dest);
             }
         }
@@ -687,14 +687,14 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
         {
             global::UnityEngine.SpriteMaskInteraction val = obj.maskInteraction;
             if (val != default(global::UnityEngine.SpriteMaskInteraction)) {
-                ProtoWriter.WriteFieldHeader(268, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(268, WireType.Variant, dest);
                 ProtoWriter.WriteInt32((System.Int32)val, dest);
             }
         }
         {
             long val = obj.trailMaterial;
             if ((val != default(global::System.Int64))) {
-                ProtoWriter.WriteFieldHeader(269, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(269, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(val, dest);
             }
         }
@@ -702,7 +702,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
             bool val = obj.enableGPUInstancing;
             // A false value for GPU instancing is left out, in the same way as the other flags.
             if (val == true) {
-                ProtoWriter.WriteFieldHeader(270, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(270, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }
@@ -726,7 +726,7 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
         {
             bool val = obj.allowRoll;
             if (val == true) {
-                ProtoWriter.WriteFieldHeader(273, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(273, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
         }

@@ -11,7 +11,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// value's type, since no check beyond the cast is made. Each case returns straight after its
     /// Write, so exactly one writer runs per call, or none for an unknown key.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoWriter writer)
+    protected override void Serialize(int key, object value, ProtoWriter writer)
     {
         // Each cast selects a Write overload at compile time, so the key decides which writer
         // runs, not the object's runtime type. An object passed under one of its base types' keys

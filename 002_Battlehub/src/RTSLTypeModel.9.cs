@@ -722,7 +722,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // default is false.
         if (enabled)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteBoolean(enabled, b);
         }
     }

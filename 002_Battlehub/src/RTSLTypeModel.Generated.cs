@@ -8,53 +8,6 @@ using ProtoBuf.Meta;
 /// Has to be used to serialize and deserialize all reflection based data, available at runtime
 /// </summary>
 public sealed partial class RTSLTypeModel : TypeModel {
-	private static global::UnityEngine.ParticleSystem.ColorOverLifetimeModule Read(global::UnityEngine.ParticleSystem.ColorOverLifetimeModule instance, global::ProtoBuf.ProtoReader source)
-	{
-		global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule obj = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule)instance;
-		int num;
-		// This loop reads headers until ReadFieldHeader returns 0 at the end of the sub-message.
-		// Fields may come in any order, and a number seen twice overwrites the earlier value.
-		while ((num = source.ReadFieldHeader()) > 0)
-		{
-			switch (num)
-			{
-				case 256:
-					// The object is created lazily on the first field and registered with
-					// NoteObject before its fields are filled, so the reader's object tracking
-					// sees the same instance that is returned.
-					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
-					bool num2 = source.ReadBoolean();
-					obj.enabled = num2;
-					break;
-				case 257:
-					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient value = obj.color;
-					SubItemToken token = ProtoReader.StartSubItem(source);
-					var tmp = Read(value, source);
-					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient obj1 = tmp;
-					// If the nested read returns null, the existing color is kept rather than
-					// cleared.
-					if (obj1 != null) 
-					{
-						obj.color = obj1;
-					}
-					break;
-				default:
-					// Unknown field numbers are skipped rather than rejected, so data holding
-					// extra fields still loads.
-					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
-					source.SkipField();
-					break;
-			}
-		}
-		// An empty sub-message still yields a fresh object rather than null.
-		if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedColorOverLifetimeModule(), source); }
-		// The surrogate is converted back to the Unity module type, so the caller receives the
-		// Unity value, not the surrogate.
-		instance = (global::UnityEngine.ParticleSystem.ColorOverLifetimeModule)obj;
-		return instance;
-	}
 	private static void Write(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule instance, global::ProtoBuf.ProtoWriter dest)
 	{
 		// Only the exact type is accepted. A subclass would carry members this writer doesn't
@@ -65,13 +18,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		// it is absent, so an omitted 0 relies on the target already holding 0.
 		if (prop != (global::UnityEngine.ParticleSystemCustomDataMode)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int) prop, dest);
 		}
 		global::UnityEngine.ParticleSystemCustomDataMode prop1 = instance.m_mode2;
 		if (prop1 != (global::UnityEngine.ParticleSystemCustomDataMode)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int) prop1, dest);
 		}
 		global::UnityEngine.ParticleSystem.MinMaxGradient tmp = instance.m_color1;
@@ -91,13 +44,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		int prop2 = instance.m_vectorComponentCount1;
 		if (prop2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prop2, dest);
 		}
 		int prop3 = instance.m_vectorComponentCount2;
 		if (prop3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prop3, dest);
 		}
 		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp2 = instance.m_vectors1;
@@ -130,7 +83,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		bool prop4 = instance.enabled;
 		if (prop4)
 		{
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(prop4, dest);
 		}
 	}
@@ -290,13 +243,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		global::UnityEngine.ParticleSystemCustomDataMode prop = instance1.m_mode1;
 		if (prop != (global::UnityEngine.ParticleSystemCustomDataMode)0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int) prop, dest);
 		}
 		global::UnityEngine.ParticleSystemCustomDataMode prop1 = instance1.m_mode2;
 		if (prop1 != (global::UnityEngine.ParticleSystemCustomDataMode)0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32((int) prop1, dest);
 		}
 		global::UnityEngine.ParticleSystem.MinMaxGradient tmp = instance1.m_color1;
@@ -312,13 +265,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		int prop2 = instance1.m_vectorComponentCount1;
 		if (prop2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prop2, dest);
 		}
 		int prop3 = instance1.m_vectorComponentCount2;
 		if (prop3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prop3, dest);
 		}
 		global::UnityEngine.ParticleSystem.MinMaxCurve[] tmp2 = instance1.m_vectors1;
@@ -346,7 +299,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		bool prop4 = instance1.enabled;
 		if (prop4)
 		{
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(prop4, dest);
 		}
 	}
@@ -507,7 +460,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		bool prop = instance.enabled;
 		if (prop)
 		{
-			ProtoWriter.WriteFieldHeader(256, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
 			ProtoWriter.WriteBoolean(prop, dest);
 		}
 		// A null curve is omitted entirely instead of being written as an empty message, so on
@@ -551,7 +504,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 		{
 			// Field numbers from 256 upward hold the module's own properties, while 1 to 8 hold
 			// the surrogate's m_ members. These two ranges must not overlap.
-			ProtoWriter.WriteFieldHeader(261, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(261, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(prop3, dest);
 		}
 	}

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Battlehub.RTCommon.Battlehub.SL2;
 using Battlehub.RTEditor.Battlehub.SL2;
 using Battlehub.RTSL;
-using Battlehub.RTSL.Battlehub.SL2;
 using Battlehub.RTSL.Interface;
 using ProtoBuf;
 using ProtoBuf.Meta;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using UnityEngine;
-using DORLAVEL.Resource;
-using DORLAVEL.UI;
 using Object = UnityEngine.Object;
 
 namespace DORLAVEL.Inventory

@@ -1,12 +1,11 @@
 using System;
 using System.Collections.Generic;
-using MEC;
 using UnityEngine;
 using Random = UnityEngine.Random;
 
 namespace DORLAVEL.Inventory
 {
-    public abstract class InventorySystemBase
+    public abstract class InventorySystemBase : ISystem
     {
         public System.Action<ItemCellInventory> CellSelectEvent;   // cell中的东西变动 
 

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using MEC;
 using Newtonsoft.Json;
 using UnityEngine;
-using DORLAVEL.Resource;
-using DORLAVEL.UI;
 using Object = UnityEngine.Object;
 
 namespace DORLAVEL.Inventory

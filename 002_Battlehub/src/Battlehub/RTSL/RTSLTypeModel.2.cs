@@ -4,8 +4,6 @@ using Battlehub.RTSL;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace Battlehub.RTSL
-{
     public sealed partial class RTSLTypeModel : TypeModel
     {
         /// <summary>
@@ -950,4 +948,3 @@ namespace Battlehub.RTSL
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace Battlehub.RTSL {
     using System;
     using System.Collections.Generic;
     using ProtoBuf;
@@ -826,4 +825,3 @@ namespace Battlehub.RTSL {
             return obj;
         }
     }
-}

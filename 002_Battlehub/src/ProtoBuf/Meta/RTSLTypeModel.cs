@@ -1,7 +1,6 @@
 using ProtoBuf.Meta;
 
-namespace ProtoBuf.Meta
-{
+using ProtoBuf;
 	/// <summary>
 	/// Represents a model that can be used to with Unity
 	/// </summary>
@@ -262,4 +261,3 @@ namespace ProtoBuf.Meta
 		}
 		#endregion
 	}
-}

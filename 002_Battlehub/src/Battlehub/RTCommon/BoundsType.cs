@@ -1,0 +1,6 @@
+namespace Battlehub.RTCommon
+{
+    public enum BoundsType
+    {
+    }
+}
