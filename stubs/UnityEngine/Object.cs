@@ -73,6 +73,11 @@ namespace UnityEngine
         static GameObject Clone(GameObject source, Dictionary<Object, Object> map)
         {
             var go = new GameObject(source.name, true);
+            if (source.transform is RectTransform)
+            {
+                go.AddComponent<RectTransform>();
+            }
+
             go.activeSelf = source.activeSelf;
             map[source] = go;
             go.transform.localPosition = source.transform.localPosition;
@@ -244,7 +249,7 @@ namespace UnityEngine
             }
 
             components.Add(component);
-            if (component is MonoBehaviour behaviour && activeInHierarchy)
+            if (component is MonoBehaviour behaviour && activeInHierarchy && EngineLoop.loading == 0)
             {
                 behaviour.Wake();
             }

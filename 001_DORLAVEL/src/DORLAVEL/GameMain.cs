@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DORLAVEL.Inventory;
+using GS2;
 using UnityEngine;
 
 namespace DORLAVEL
@@ -19,6 +20,7 @@ namespace DORLAVEL
             systems.Add(new BagInventory());
             systems.Add(new ToolsInventory());
             systems.Add(new MergeItemSys());
+            systems.Add(new GS2System());
 
             foreach (var system in systems)
             {

@@ -97,6 +97,7 @@ namespace GS2.UI
                 // skipping.
                 if (unitItems[i].Unit.unitID == unit.unitID)
                 {
+                    selectCDs.Remove(unitItems[i]);
                     unitItems[i].ReturnGO();
 
                     unitItems.RemoveAt(i);

@@ -61,6 +61,7 @@ namespace GS2.UI
 
         public void ReturnGO()
         {
+            SetSeletct(false);
             poolGo.ReturnGo();
         }
     }
