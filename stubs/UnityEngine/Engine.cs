@@ -53,7 +53,6 @@ namespace UnityEngine
             }
 
             Updating?.Invoke();
-            Time.time += deltaTime;
             foreach (var obj in destroyQueue.ToArray())
             {
                 Object.DestroyImmediate(obj);
@@ -87,7 +86,6 @@ namespace UnityEngine
             Updating = null;
             Resources.assets.Clear();
             Input.held.Clear();
-            Time.time = 0;
         }
 
         /// <summary>The scene's live objects (not the registered assets).</summary>
@@ -100,7 +98,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; }
-        public static float time { get; internal set; }
     }
 
     public static class Debug
