@@ -204,6 +204,7 @@ public class InventoryTests : GameFixture
 
         Assert.Null(cell.PopItem(out var msg, 0));
         Assert.Null(cell.PopItem(out msg, 4));
+        Assert.Null(BagInventory.Instance.PopItem(11, out msg));
         Assert.Equal(3u, cell.item.amountStack);
         Assert.Equal(2u, cell.PopItem(out msg, 2).amountStack);
 

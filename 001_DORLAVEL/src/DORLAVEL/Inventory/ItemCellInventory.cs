@@ -69,9 +69,9 @@ namespace DORLAVEL.Inventory
                 return null;
             }
 
-            if (item.amountStack < amount)
+            if (item == null || item.amountStack < amount)
             {
-                msg = "数量不足,当前量=" + item.amountStack + " , 需要获取的量=" + amount;
+                msg = "数量不足,当前量=" + (item == null ? 0 : item.amountStack) + " , 需要获取的量=" + amount;
 
                 return null;
             }
