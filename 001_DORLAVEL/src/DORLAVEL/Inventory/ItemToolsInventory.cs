@@ -74,6 +74,7 @@ namespace DORLAVEL.Inventory
         {
             var item = new ItemToolsInventory(itemItem.itemID)
             {
+                amountStack = this.amountStack
               
             };
 
