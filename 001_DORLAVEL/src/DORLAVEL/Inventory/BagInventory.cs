@@ -20,7 +20,7 @@ namespace DORLAVEL.Inventory
         const string bagListKey = "bagListKey";
 
         private static JsonSerializerSettings Settings = new JsonSerializerSettings
-            {TypeNameHandling = TypeNameHandling.All};
+            {TypeNameHandling = TypeNameHandling.All, SerializationBinder = new InventoryTypeBinder()};
 
         public BagInventory()
         {
