@@ -42,6 +42,7 @@ namespace DORLAVEL.Inventory
         public override ItemInventoryBase Copy()
         {
             var item = new ItemItemVH(this.csv);
+            item.amountStack = this.amountStack;
           
             return item;
         }

@@ -73,6 +73,7 @@ namespace DORLAVEL.Inventory
         {
             var item = new ItemShopVH(itemItem.itemID)
             {
+                amountStack = this.amountStack
               
             };
 
