@@ -26,7 +26,7 @@ public class AssetBundleLoaderTests : IDisposable
     }
 
     [Fact]
-    public void J12_ListsBundlesWithAManifest_AndLoadsOneOnALaterFrame()
+    public void ListsBundlesWithAManifest_AndLoadsOneOnALaterFrame()
     {
         string[] names = null;
         new AssetBundleLoader().GetAssetBundles(n => names = n);

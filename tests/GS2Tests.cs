@@ -37,7 +37,7 @@ public class GS2Tests : GameFixture
     static bool Selected(string row) => PlayerHost.Find(row).transform.GetChild(0).gameObject.activeInHierarchy;
 
     [Fact]
-    public void J9_ThePanelListsUnitConfigs_AndItsMenuCreatesDuplicatesAndDeletes()
+    public void ThePanelListsUnitConfigs_AndItsMenuCreatesDuplicatesAndDeletes()
     {
         Run("click CDListPanel CreateUnitConfigData", "click CDItem(Clone)#1 OpenCDInfoPanel");
         Assert.True(Selected("CDItem(Clone)#1"));
@@ -53,7 +53,7 @@ public class GS2Tests : GameFixture
     }
 
     [Fact]
-    public void J10_ARowSpawnsAUnitOfItsConfigAt0_0_10()
+    public void ARowSpawnsAUnitOfItsConfigAt0_0_10()
     {
         Configs("Tank");
         Run("click CDItem(Clone)#1 CreateUnit", "click CDItem(Clone)#1 CreateUnit");
@@ -66,7 +66,7 @@ public class GS2Tests : GameFixture
     }
 
     [Fact]
-    public void J11_RowsFollowUnits_AClickSelectsInTheEditor_AndARowDeletesItsUnit()
+    public void RowsFollowUnits_AClickSelectsInTheEditor_AndARowDeletesItsUnit()
     {
         Configs("Tank", "Jeep");
         Run("click CDItem(Clone)#1 CreateUnit", "click CDItem(Clone)#2 CreateUnit");

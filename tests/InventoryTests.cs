@@ -45,7 +45,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J1_StartLoadsTablesFillsShopAndCreatesBagAndToolBar()
+    public void StartLoadsTablesFillsShopAndCreatesBagAndToolBar()
     {
         Assert.Equal("Crystal", ItemVHCsv.instance.GetItem(5).itemName);
         Assert.Equal(5, ShopVHInventory.Instance.cells.Count);
@@ -58,7 +58,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J2_ShopHandsOutCopiesRefillsAndRefusesPushes()
+    public void ShopHandsOutCopiesRefillsAndRefusesPushes()
     {
         var shop = ShopVHInventory.Instance;
         var item = shop.PopItem(2, out var msg);
@@ -72,7 +72,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J3_BuyPutsTheNextGoodInTheFirstEmptyBagCell_ThenLogsTheShopsMessage()
+    public void BuyPutsTheNextGoodInTheFirstEmptyBagCell_ThenLogsTheShopsMessage()
     {
         for (int i = 0; i < 5; i++)
         {
@@ -88,7 +88,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J3_AFullBagLogsItsMessage()
+    public void AFullBagLogsItsMessage()
     {
         foreach (var cell in BagInventory.Instance.cells)
         {
@@ -101,7 +101,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J4_J5_BagAndToolBarAreSavedOnChangeAndRestoredAtTheNextStart()
+    public void BagAndToolBarAreSavedOnChangeAndRestoredAtTheNextStart()
     {
         PlayerHost.Command("click BuyButton BuyReco2Bag");
         PlayerHost.Command("click BuyButton BuyReco2Bag");
@@ -118,7 +118,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J6_SwapCellMergesNeighbouringIds()
+    public void SwapCellMergesNeighbouringIds()
     {
         var bag = BagInventory.Instance;
         bag.PushItem(1, 1, 0);
@@ -169,7 +169,7 @@ public class InventoryTests : GameFixture
     }
 
     [Fact]
-    public void J7_SelectKeepsOneCellSelected_AndASecondClickUnselects()
+    public void SelectKeepsOneCellSelected_AndASecondClickUnselects()
     {
         var bag = BagInventory.Instance;
         int events = 0;

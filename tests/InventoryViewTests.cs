@@ -15,7 +15,7 @@ public class InventoryViewTests : GameFixture
     }
 
     [Fact]
-    public void J5_ToolBarViewShowsFilledCellsNameAndCount_AndHidesEmptyOnes()
+    public void ToolBarViewShowsFilledCellsNameAndCount_AndHidesEmptyOnes()
     {
         var view = PlayerHost.Find("ToolsInventoryUI").GetComponent<ToolsInventoryUI>();
         Assert.Null(PlayerHost.Find("Tool1"));
@@ -30,7 +30,7 @@ public class InventoryViewTests : GameFixture
     }
 
     [Fact]
-    public void J8_FlyTextStartsAtTheScreenPlace_MovesByDirAndFades_ThenGoesBackToThePool()
+    public void FlyTextStartsAtTheScreenPlace_MovesByDirAndFades_ThenGoesBackToThePool()
     {
         var world = new Vector3(1, 2, 10);
         Vector3 screen = Camera.main.WorldToScreenPoint(world);

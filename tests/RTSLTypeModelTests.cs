@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.Battlehub.SL2;
 using Xunit;
 
-// J13: objects saved and loaded through new RTSLTypeModel().
+// Objects saved and loaded through new RTSLTypeModel().
 public class RTSLTypeModelTests
 {
     static readonly RTSLTypeModel Model = new RTSLTypeModel();
