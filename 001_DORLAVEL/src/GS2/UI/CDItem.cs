@@ -25,9 +25,9 @@ namespace GS2.UI
             this.panelList = panelList;
         }
 
-        public void SetCD(BaseConfigData cdd)
+        public void SetCD(BaseConfigData cd)
         {
-            _cd = cdd;
+            _cd = cd;
             Refresh();
         }
 

@@ -32,7 +32,7 @@ namespace GS2.UI
             {
                 foreach (var cd in SingleBase<ConfigDataManager>.Instance.cds)
                 {
-                    if (CanFliterType(cd.Value))
+                    if (CanFilterType(cd.Value))
                     {
                         var go = GameObject.Instantiate(demo.gameObject);
 
@@ -48,8 +48,7 @@ namespace GS2.UI
                         item.Initial(this);
                         cdItems.Add(item);
 
-                        var _cd = SingleBase<ConfigDataManager>.Instance.cds[cd.Key];
-                        item.SetCD(_cd);
+                        item.SetCD(cd.Value);
                     }
                 }
             }
@@ -78,7 +77,7 @@ namespace GS2.UI
         {
         }
 
-        private bool CanFliterType(BaseConfigData cd)
+        private bool CanFilterType(BaseConfigData cd)
         {
             if (!(cd is UnitConfigData)) return false;
             return true;
@@ -95,24 +94,24 @@ namespace GS2.UI
 
         public void TestPurificationCDManager()
         {
-            List<string> remvoeIDS = new List<string>();
+            List<string> removeIDs = new List<string>();
             foreach (var cd in SingleBase<ConfigDataManager>.Instance.cds)
             {
-                if (CanFliterType(cd.Value))
+                if (CanFilterType(cd.Value))
                 {
                 }
                 else
                 {
-                    remvoeIDS.Add(cd.Key);
+                    removeIDs.Add(cd.Key);
                 }
             }
 
-            for (int i = 0; i < remvoeIDS.Count; i++)
+            for (int i = 0; i < removeIDs.Count; i++)
             {
-                SingleBase<ConfigDataManager>.Instance.cds.Remove(remvoeIDS[i]);
+                SingleBase<ConfigDataManager>.Instance.cds.Remove(removeIDs[i]);
             }
 
-            remvoeIDS.Clear();
+            removeIDs.Clear();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace GS2.UI
 
         public Transform itemPivot;
         public List<SceneUnitItem> unitItems = new List<SceneUnitItem>();
-        List<SceneUnitItem> selectCDs = new List<SceneUnitItem>();
+        List<SceneUnitItem> selectItems = new List<SceneUnitItem>();
 
         public vhPool pool;
 
@@ -57,8 +57,7 @@ namespace GS2.UI
                     item.Initial(this);
                     unitItems.Add(item);
 
-                    var _unit = units[i];
-                    item.SetCD(_unit);
+                    item.SetCD(units[i]);
                 }
             } //刷新当前UNIT
         }
@@ -66,7 +65,7 @@ namespace GS2.UI
         private void ClearList()
         {
             // Selection is dropped together with the rows.
-            selectCDs.Clear();
+            selectItems.Clear();
             for (int i = unitItems.Count - 1; i >= 0; i--)
             {
                 unitItems[i].ReturnGO();
@@ -97,7 +96,7 @@ namespace GS2.UI
                 // skipping.
                 if (unitItems[i].Unit.unitID == unit.unitID)
                 {
-                    selectCDs.Remove(unitItems[i]);
+                    selectItems.Remove(unitItems[i]);
                     unitItems[i].ReturnGO();
 
                     unitItems.RemoveAt(i);
@@ -105,9 +104,9 @@ namespace GS2.UI
             }
         }
 
-        public void ClickUnitPanel(SceneUnitItem cdItem)
+        public void ClickUnitPanel(SceneUnitItem unitItem)
         {
-            ClickSelect(cdItem);
+            ClickSelect(unitItem);
         }
 
         public SceneUnitItem GetItem(Unit unit)
@@ -127,44 +126,44 @@ namespace GS2.UI
         /// <summary>
         /// 选择
         /// </summary>
-        /// <param name="cdItem"></param>
-        public void ClickSelect(SceneUnitItem cdItem)
+        /// <param name="unitItem"></param>
+        public void ClickSelect(SceneUnitItem unitItem)
         {
             // Ctrl toggles both the row and the editor selection; a plain click clears both and
             // selects only this unit.
             if (Input.GetKey(KeyCode.LeftControl))
             {
-                if (selectCDs.Contains(cdItem))
+                if (selectItems.Contains(unitItem))
                 {
-                    selectCDs.Remove(cdItem);
-                    cdItem.SetSeletct(false);
-                    AutoSelectUnit.SelectUnityEditorDel(cdItem.Unit.gameObject);
+                    selectItems.Remove(unitItem);
+                    unitItem.SetSeletct(false);
+                    AutoSelectUnit.SelectUnityEditorDel(unitItem.Unit.gameObject);
                 }
                 else
                 {
-                    selectCDs.Add(cdItem);
-                    cdItem.SetSeletct(true);
-                    AutoSelectUnit.SelectUnityEditorAdd(cdItem.Unit.gameObject);
+                    selectItems.Add(unitItem);
+                    unitItem.SetSeletct(true);
+                    AutoSelectUnit.SelectUnityEditorAdd(unitItem.Unit.gameObject);
                 }
             }
             else
             {
                 ClearSelect();
-                selectCDs.Add(cdItem);
-                cdItem.SetSeletct(true);
+                selectItems.Add(unitItem);
+                unitItem.SetSeletct(true);
                 AutoSelectUnit.ClearUnityEditorSelect();
-                AutoSelectUnit.SelectUnityEditor(cdItem.Unit.gameObject);
+                AutoSelectUnit.SelectUnityEditor(unitItem.Unit.gameObject);
             }
         }
 
         void ClearSelect()
         {
-            for (int i = 0; i < selectCDs.Count; i++)
+            for (int i = 0; i < selectItems.Count; i++)
             {
-                selectCDs[i].SetSeletct(false);
+                selectItems[i].SetSeletct(false);
             }
 
-            selectCDs.Clear();
+            selectItems.Clear();
         }
 
         void UnityEditorSelect()
@@ -188,9 +187,9 @@ namespace GS2.UI
 
         public void DeleteItem(SceneUnitItem item)
         {
-            if (selectCDs.Contains(item))
+            if (selectItems.Contains(item))
             {
-                selectCDs.Remove(item);
+                selectItems.Remove(item);
             }
 
             unitItems.Remove(item);

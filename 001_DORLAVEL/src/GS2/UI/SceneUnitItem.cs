@@ -27,9 +27,9 @@ namespace GS2.UI
             poolGo = GetComponent<vhPoolGo>();
         }
 
-        public void SetCD(Unit cdd)
+        public void SetCD(Unit unit)
         {
-            _unit = cdd;
+            _unit = unit;
             Refresh();
         }
 
