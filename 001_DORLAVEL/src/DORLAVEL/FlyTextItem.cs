@@ -29,7 +29,7 @@ namespace DORLAVEL
             endPos = pos + dir;
             transform.localPosition = startPos;
 
-            var sequence = DOTween.To(
+            var moveTween = DOTween.To(
                 () => transform.localPosition,
                 x => transform.localPosition = x,
                 endPos, durationTime).SetEase(Ease.OutQuint);
@@ -37,12 +37,12 @@ namespace DORLAVEL
             text.color = color;
 
             var endColor = new Color(color.r, color.g, color.b, 0);
-            var tween1 = DOTween.To(
+            var fadeTween = DOTween.To(
                 () => text.color,
                 x => text.color = x,
                 endColor,durationTime);
 
-            DOTween.Sequence().Append(sequence).Insert(0, tween1).OnComplete(HideItem).Play();
+            DOTween.Sequence().Append(moveTween).Insert(0, fadeTween).OnComplete(HideItem).Play();
             
             this.text.text = str;
             this.text.fontSize = size;

@@ -30,10 +30,10 @@ namespace DORLAVEL
 
         private static FlyTextManager LoadFlyTextManager()
         {
-            var flyTextMananger =
+            var flyTextManager =
                 Object.Instantiate(Resources.Load<GameObject>("FlyText"));
-            flyTextMananger.transform.SetParent(UI2D.Instance.tipRoot,false);
-            return flyTextMananger.GetComponent<FlyTextManager>();
+            flyTextManager.transform.SetParent(UI2D.Instance.tipRoot,false);
+            return flyTextManager.GetComponent<FlyTextManager>();
         }
 
         public static void SetDefautClor(Color color, Color outLineColor)
