@@ -6,11 +6,11 @@ using UnityEngine;
 public sealed partial class RTSLTypeModel:TypeModel
 {
 /// <summary>
-/// Reads one saved particle-system main-module message into single, or into a new instance when
-/// single is null, and returns it. When an instance is passed in, the stream is merged into it, so
+/// Reads one saved particle-system main-module message into value, or into a new instance when
+/// value is null, and returns it. When an instance is passed in, the stream is merged into it, so
 /// members with no field in the stream keep their current values.
 /// </summary>
-private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule single, ProtoReader source)
+private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule value, ProtoReader source)
 {
 	int fieldNumber;
 	// ReadFieldHeader returns 0 at the end of this message or of the enclosing sub-item, which
@@ -28,47 +28,47 @@ private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedM
 					// The instance is created only when a field actually arrives, and it is noted
 					// with the reader before any of its data or nested data is read. Every case
 					// repeats this guard because any field may be the first one in the stream.
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float duration = source.ReadSingle();
-					single.duration = duration;
+					value.duration = duration;
 					continue;
 				}
 			case 257:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool loop = source.ReadBoolean();
-					single.loop = loop;
+					value.loop = loop;
 					continue;
 				}
 			case 258:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool prewarm = source.ReadBoolean();
-					single.prewarm = prewarm;
+					value.prewarm = prewarm;
 					continue;
 				}
 			case 259:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// The current value is passed in so the nested reader can fill it in place.
 					// Members that the nested payload leaves out keep what they already held.
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startDelay = single.startDelay;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startDelay = value.startDelay;
 					// StartSubItem and EndSubItem must stay paired with the same token. They mark
 					// the bounds of the nested payload, so the nested Read stops at its end. The
 					// outer loop then resumes at the next field of this message.
@@ -77,485 +77,485 @@ private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedM
 					ProtoReader.EndSubItem(token, source);
 					// When the nested read returns null, the existing startDelay is kept. It is
 					// not cleared.
-					if (tmp != null) single.startDelay = tmp;
+					if (tmp != null) value.startDelay = tmp;
 					continue;
 				}
 			case 260:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startDelayMultiplier = source.ReadSingle();
-					single.startDelayMultiplier = startDelayMultiplier;
+					value.startDelayMultiplier = startDelayMultiplier;
 					continue;
 				}
 			case 261:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// Same pattern as startDelay: merge into the current curve, bracket the
 					// payload with its own token, and keep the old curve on a null result.
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startLifetime = single.startLifetime;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startLifetime = value.startLifetime;
 					SubItemToken token2 = ProtoReader.StartSubItem(source);
 					var tmp2 = Read(startLifetime, source);
 					ProtoReader.EndSubItem(token2, source);
-					if (tmp2 != null) single.startLifetime = tmp2;
+					if (tmp2 != null) value.startLifetime = tmp2;
 					continue;
 				}
 			case 262:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startLifetimeMultiplier = source.ReadSingle();
-					single.startLifetimeMultiplier = startLifetimeMultiplier;
+					value.startLifetimeMultiplier = startLifetimeMultiplier;
 					continue;
 				}
 			case 263:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSpeed = single.startSpeed;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSpeed = value.startSpeed;
 					SubItemToken token3 = ProtoReader.StartSubItem(source);
 					var tmp3 = Read(startSpeed, source);
 					ProtoReader.EndSubItem(token3, source);
-					if (tmp3 != null) single.startSpeed = tmp3;
+					if (tmp3 != null) value.startSpeed = tmp3;
 					continue;
 				}
 			case 264:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startSpeedMultiplier = source.ReadSingle();
-					single.startSpeedMultiplier = startSpeedMultiplier;
+					value.startSpeedMultiplier = startSpeedMultiplier;
 					continue;
 				}
 			case 265:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool startSize3D = source.ReadBoolean();
-					single.startSize3D = startSize3D;
+					value.startSize3D = startSize3D;
 					continue;
 				}
 			case 266:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSize = single.startSize;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSize = value.startSize;
 					SubItemToken token4 = ProtoReader.StartSubItem(source);
 					var tmp4 = Read(startSize, source);
 					ProtoReader.EndSubItem(token4, source);
-					if (tmp4 != null) single.startSize = tmp4;
+					if (tmp4 != null) value.startSize = tmp4;
 					continue;
 				}
 			case 267:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startSizeMultiplier = source.ReadSingle();
-					single.startSizeMultiplier = startSizeMultiplier;
+					value.startSizeMultiplier = startSizeMultiplier;
 					continue;
 				}
 			case 268:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeX = single.startSizeX;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeX = value.startSizeX;
 					SubItemToken token5 = ProtoReader.StartSubItem(source);
 					var tmp5 = Read(startSizeX, source);
 					ProtoReader.EndSubItem(token5, source);
-					if (tmp5 != null) single.startSizeX = tmp5;
+					if (tmp5 != null) value.startSizeX = tmp5;
 					continue;
 				}
 			case 269:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startSizeXMultiplier = source.ReadSingle();
-					single.startSizeXMultiplier = startSizeXMultiplier;
+					value.startSizeXMultiplier = startSizeXMultiplier;
 					continue;
 				}
 			case 270:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeY = single.startSizeY;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeY = value.startSizeY;
 					SubItemToken token6 = ProtoReader.StartSubItem(source);
 					var tmp6 = Read(startSizeY, source);
 					ProtoReader.EndSubItem(token6, source);
-					if (tmp6 != null) single.startSizeY = tmp6;
+					if (tmp6 != null) value.startSizeY = tmp6;
 					continue;
 				}
 			case 271:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startSizeYMultiplier = source.ReadSingle();
-					single.startSizeYMultiplier = startSizeYMultiplier;
+					value.startSizeYMultiplier = startSizeYMultiplier;
 					continue;
 				}
 			case 272:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeZ = single.startSizeZ;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startSizeZ = value.startSizeZ;
 					SubItemToken token7 = ProtoReader.StartSubItem(source);
 					var tmp7 = Read(startSizeZ, source);
 					ProtoReader.EndSubItem(token7, source);
-					if (tmp7 != null) single.startSizeZ = tmp7;
+					if (tmp7 != null) value.startSizeZ = tmp7;
 					continue;
 				}
 			case 273:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startSizeZMultiplier = source.ReadSingle();
-					single.startSizeZMultiplier = startSizeZMultiplier;
+					value.startSizeZMultiplier = startSizeZMultiplier;
 					continue;
 				}
 			case 274:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool startRotation3D = source.ReadBoolean();
-					single.startRotation3D = startRotation3D;
+					value.startRotation3D = startRotation3D;
 					continue;
 				}
 			case 275:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotation = single.startRotation;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotation = value.startRotation;
 					SubItemToken token8 = ProtoReader.StartSubItem(source);
 					var tmp8 = Read(startRotation, source);
 					ProtoReader.EndSubItem(token8, source);
-					if (tmp8 != null) single.startRotation = tmp8;
+					if (tmp8 != null) value.startRotation = tmp8;
 					continue;
 				}
 			case 276:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startRotationMultiplier = source.ReadSingle();
-					single.startRotationMultiplier = startRotationMultiplier;
+					value.startRotationMultiplier = startRotationMultiplier;
 					continue;
 				}
 			case 277:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationX = single.startRotationX;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationX = value.startRotationX;
 					SubItemToken token9 = ProtoReader.StartSubItem(source);
 					var tmp9 = Read(startRotationX, source);
 					ProtoReader.EndSubItem(token9, source);
-					if (tmp9 != null) single.startRotationX = tmp9;
+					if (tmp9 != null) value.startRotationX = tmp9;
 					continue;
 				}
 			case 278:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startRotationXMultiplier = source.ReadSingle();
-					single.startRotationXMultiplier = startRotationXMultiplier;
+					value.startRotationXMultiplier = startRotationXMultiplier;
 					continue;
 				}
 			case 279:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationY = single.startRotationY;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationY = value.startRotationY;
 					SubItemToken token10 = ProtoReader.StartSubItem(source);
 					var tmp10 = Read(startRotationY, source);
 					ProtoReader.EndSubItem(token10, source);
-					if (tmp10 != null) single.startRotationY = tmp10;
+					if (tmp10 != null) value.startRotationY = tmp10;
 					continue;
 				}
 			case 280:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startRotationYMultiplier = source.ReadSingle();
-					single.startRotationYMultiplier = startRotationYMultiplier;
+					value.startRotationYMultiplier = startRotationYMultiplier;
 					continue;
 				}
 			case 281:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationZ = single.startRotationZ;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve startRotationZ = value.startRotationZ;
 					SubItemToken token11 = ProtoReader.StartSubItem(source);
 					var tmp11 = Read(startRotationZ, source);
 					ProtoReader.EndSubItem(token11, source);
-					if (tmp11 != null) single.startRotationZ = tmp11;
+					if (tmp11 != null) value.startRotationZ = tmp11;
 					continue;
 				}
 			case 282:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float startRotationZMultiplier = source.ReadSingle();
-					single.startRotationZMultiplier = startRotationZMultiplier;
+					value.startRotationZMultiplier = startRotationZMultiplier;
 					continue;
 				}
 			case 283:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float flipRotation = source.ReadSingle();
-					single.flipRotation = flipRotation;
+					value.flipRotation = flipRotation;
 					continue;
 				}
 			case 284:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// startColor goes through the gradient overload of Read but follows the same
 					// merge and sub-item pattern as the curve fields.
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient startColor = single.startColor;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxGradient startColor = value.startColor;
 					SubItemToken token12 = ProtoReader.StartSubItem(source);
 					var tmp12 = Read(startColor, source);
 					ProtoReader.EndSubItem(token12, source);
-					if (tmp12 != null) single.startColor = tmp12;
+					if (tmp12 != null) value.startColor = tmp12;
 					continue;
 				}
 			case 285:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
-					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve gravityModifier = single.gravityModifier;
+					global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve gravityModifier = value.gravityModifier;
 					SubItemToken token13 = ProtoReader.StartSubItem(source);
 					var tmp13 = Read(gravityModifier, source);
 					ProtoReader.EndSubItem(token13, source);
-					if (tmp13 != null) single.gravityModifier = tmp13;
+					if (tmp13 != null) value.gravityModifier = tmp13;
 					continue;
 				}
 			case 286:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float gravityModifierMultiplier = source.ReadSingle();
-					single.gravityModifierMultiplier = gravityModifierMultiplier;
+					value.gravityModifierMultiplier = gravityModifierMultiplier;
 					continue;
 				}
 			case 287:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// Enums are stored as their int32 value and cast straight back. Saved data
 					// depends on the numeric values of the Unity enum members, not on their names.
 					ParticleSystemSimulationSpace simulationSpace = (ParticleSystemSimulationSpace)source.ReadInt32();
-					single.simulationSpace = simulationSpace;
+					value.simulationSpace = simulationSpace;
 					continue;
 				}
 			case 288:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// customSimulationSpace is read as a plain 64-bit integer, not as a nested
 					// object, so no sub-item bracketing is needed.
 					long customSimulationSpace = source.ReadInt64();
-					single.customSimulationSpace = customSimulationSpace;
+					value.customSimulationSpace = customSimulationSpace;
 					continue;
 				}
 			case 289:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					float simulationSpeed = source.ReadSingle();
-					single.simulationSpeed = simulationSpeed;
+					value.simulationSpeed = simulationSpeed;
 					continue;
 				}
 			case 290:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool useUnscaledTime = source.ReadBoolean();
-					single.useUnscaledTime = useUnscaledTime;
+					value.useUnscaledTime = useUnscaledTime;
 					continue;
 				}
 			case 291:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					ParticleSystemScalingMode scalingMode = (ParticleSystemScalingMode)source.ReadInt32();
-					single.scalingMode = scalingMode;
+					value.scalingMode = scalingMode;
 					continue;
 				}
 			case 292:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					bool playOnAwake = source.ReadBoolean();
-					single.playOnAwake = playOnAwake;
+					value.playOnAwake = playOnAwake;
 					continue;
 				}
 			case 293:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					int maxParticles = source.ReadInt32();
-					single.maxParticles = maxParticles;
+					value.maxParticles = maxParticles;
 					continue;
 				}
 			case 294:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					ParticleSystemEmitterVelocityMode emitterVelocityMode = (ParticleSystemEmitterVelocityMode)source.ReadInt32();
-					single.emitterVelocityMode = emitterVelocityMode;
+					value.emitterVelocityMode = emitterVelocityMode;
 					continue;
 				}
 			case 295:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					ParticleSystemStopAction stopAction = (ParticleSystemStopAction)source.ReadInt32();
-					single.stopAction = stopAction;
+					value.stopAction = stopAction;
 					continue;
 				}
 			case 297:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					ParticleSystemCullingMode cullingMode = (ParticleSystemCullingMode)source.ReadInt32();
-					single.cullingMode = cullingMode;
+					value.cullingMode = cullingMode;
 					continue;
 				}
 			case 298:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					ParticleSystemRingBufferMode ringBufferMode = (ParticleSystemRingBufferMode)source.ReadInt32();
-					single.ringBufferMode = ringBufferMode;
+					value.ringBufferMode = ringBufferMode;
 					continue;
 				}
 			case 299:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					// ringBufferLoopRange goes through the vector overload of Read, with the same
 					// merge and sub-item pattern.
-					global::UnityEngine.Battlehub.SL2.PersistentVector2 ringBufferLoopRange = single.ringBufferLoopRange;
+					global::UnityEngine.Battlehub.SL2.PersistentVector2 ringBufferLoopRange = value.ringBufferLoopRange;
 					SubItemToken token14 = ProtoReader.StartSubItem(source);
 					var tmp14 = Read(ringBufferLoopRange, source);
 					ProtoReader.EndSubItem(token14, source);
-					if (tmp14 != null) single.ringBufferLoopRange = tmp14;
+					if (tmp14 != null) value.ringBufferLoopRange = tmp14;
 					continue;
 				}
 			// Unknown field numbers, including 296 which has no case here, are skipped together
@@ -563,10 +563,10 @@ private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedM
 			// only of unknown fields produces an instance.
 			default:
 				{
-					if (single == null)
+					if (value == null)
 					{
-						single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-						ProtoReader.NoteObject(single, source);
+						value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+						ProtoReader.NoteObject(value, source);
 					}
 					source.SkipField();
 					continue;
@@ -575,11 +575,11 @@ private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedM
 	}
 	// An empty message, or one that ends before any field, still yields a new instance. This
 	// method therefore never returns null.
-	if (single == null)
+	if (value == null)
 	{
-		single = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
-		ProtoReader.NoteObject(single, source);
+		value = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMainModule();
+		ProtoReader.NoteObject(value, source);
 	}
-	return single;
+	return value;
 }
 }

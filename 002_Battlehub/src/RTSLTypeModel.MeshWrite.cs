@@ -144,12 +144,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num6 = 0;
             while (num6 < array5.Length)
             {
-                Battlehub.RTSL.PersistentVector3 persistentVector = array5[num6];
-                if (persistentVector != null)
+                Battlehub.RTSL.PersistentVector3 normal = array5[num6];
+                if (normal != null)
                 {
                     ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
-                    SubItemToken token6 = ProtoWriter.StartSubItem(persistentVector, dest);
-                    Write(persistentVector, dest);
+                    SubItemToken token6 = ProtoWriter.StartSubItem(normal, dest);
+                    Write(normal, dest);
                     ProtoWriter.EndSubItem(token6, dest);
                 }
                 num6++;
@@ -162,12 +162,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num7 = 0;
             while (num7 < array6.Length)
             {
-                Battlehub.RTSL.PersistentVector4 persistentVector2 = array6[num7];
-                if (persistentVector2 != null)
+                Battlehub.RTSL.PersistentVector4 tangent = array6[num7];
+                if (tangent != null)
                 {
                     ProtoWriter.WriteFieldHeader(261, WireType.String, dest);
-                    SubItemToken token7 = ProtoWriter.StartSubItem(persistentVector2, dest);
-                    Write(persistentVector2, dest);
+                    SubItemToken token7 = ProtoWriter.StartSubItem(tangent, dest);
+                    Write(tangent, dest);
                     ProtoWriter.EndSubItem(token7, dest);
                 }
                 num7++;
@@ -180,12 +180,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num8 = 0;
             while (num8 < array7.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector3 = array7[num8];
-                if (persistentVector3 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uvCoord = array7[num8];
+                if (uvCoord != null)
                 {
                     ProtoWriter.WriteFieldHeader(262, WireType.String, dest);
-                    SubItemToken token8 = ProtoWriter.StartSubItem(persistentVector3, dest);
-                    Write(persistentVector3, dest);
+                    SubItemToken token8 = ProtoWriter.StartSubItem(uvCoord, dest);
+                    Write(uvCoord, dest);
                     ProtoWriter.EndSubItem(token8, dest);
                 }
                 num8++;
@@ -200,12 +200,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num9 = 0;
             while (num9 < array8.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector4 = array8[num9];
-                if (persistentVector4 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv2Coord = array8[num9];
+                if (uv2Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(263, WireType.String, dest);
-                    SubItemToken token9 = ProtoWriter.StartSubItem(persistentVector4, dest);
-                    Write(persistentVector4, dest);
+                    SubItemToken token9 = ProtoWriter.StartSubItem(uv2Coord, dest);
+                    Write(uv2Coord, dest);
                     ProtoWriter.EndSubItem(token9, dest);
                 }
                 num9++;
@@ -218,12 +218,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num10 = 0;
             while (num10 < array9.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector5 = array9[num10];
-                if (persistentVector5 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv3Coord = array9[num10];
+                if (uv3Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(264, WireType.String, dest);
-                    SubItemToken token10 = ProtoWriter.StartSubItem(persistentVector5, dest);
-                    Write(persistentVector5, dest);
+                    SubItemToken token10 = ProtoWriter.StartSubItem(uv3Coord, dest);
+                    Write(uv3Coord, dest);
                     ProtoWriter.EndSubItem(token10, dest);
                 }
                 num10++;
@@ -236,12 +236,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num11 = 0;
             while (num11 < array10.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector6 = array10[num11];
-                if (persistentVector6 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv4Coord = array10[num11];
+                if (uv4Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(265, WireType.String, dest);
-                    SubItemToken token11 = ProtoWriter.StartSubItem(persistentVector6, dest);
-                    Write(persistentVector6, dest);
+                    SubItemToken token11 = ProtoWriter.StartSubItem(uv4Coord, dest);
+                    Write(uv4Coord, dest);
                     ProtoWriter.EndSubItem(token11, dest);
                 }
                 num11++;
@@ -254,12 +254,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num12 = 0;
             while (num12 < array11.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector7 = array11[num12];
-                if (persistentVector7 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv5Coord = array11[num12];
+                if (uv5Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(266, WireType.String, dest);
-                    SubItemToken token12 = ProtoWriter.StartSubItem(persistentVector7, dest);
-                    Write(persistentVector7, dest);
+                    SubItemToken token12 = ProtoWriter.StartSubItem(uv5Coord, dest);
+                    Write(uv5Coord, dest);
                     ProtoWriter.EndSubItem(token12, dest);
                 }
                 num12++;
@@ -272,12 +272,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num13 = 0;
             while (num13 < array12.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector8 = array12[num13];
-                if (persistentVector8 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv6Coord = array12[num13];
+                if (uv6Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(267, WireType.String, dest);
-                    SubItemToken token13 = ProtoWriter.StartSubItem(persistentVector8, dest);
-                    Write(persistentVector8, dest);
+                    SubItemToken token13 = ProtoWriter.StartSubItem(uv6Coord, dest);
+                    Write(uv6Coord, dest);
                     ProtoWriter.EndSubItem(token13, dest);
                 }
                 num13++;
@@ -290,12 +290,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num14 = 0;
             while (num14 < array13.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector9 = array13[num14];
-                if (persistentVector9 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv7Coord = array13[num14];
+                if (uv7Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(268, WireType.String, dest);
-                    SubItemToken token14 = ProtoWriter.StartSubItem(persistentVector9, dest);
-                    Write(persistentVector9, dest);
+                    SubItemToken token14 = ProtoWriter.StartSubItem(uv7Coord, dest);
+                    Write(uv7Coord, dest);
                     ProtoWriter.EndSubItem(token14, dest);
                 }
                 num14++;
@@ -308,12 +308,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             int num15 = 0;
             while (num15 < array14.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector10 = array14[num15];
-                if (persistentVector10 != null)
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv8Coord = array14[num15];
+                if (uv8Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(269, WireType.String, dest);
-                    SubItemToken token15 = ProtoWriter.StartSubItem(persistentVector10, dest);
-                    Write(persistentVector10, dest);
+                    SubItemToken token15 = ProtoWriter.StartSubItem(uv8Coord, dest);
+                    Write(uv8Coord, dest);
                     ProtoWriter.EndSubItem(token15, dest);
                 }
                 num15++;

@@ -20,52 +20,52 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel
         // protobuf-net's unexpected-subtype error is raised instead of writing a partial message.
         if(obj.GetType() != typeof(PersistentStandaloneInputModule))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentStandaloneInputModule), obj.GetType());
-        bool num1 = obj.forceModuleActive;
-        if (num1) 
+        bool forceModuleActive = obj.forceModuleActive;
+        if (forceModuleActive) 
         {
             ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(num1, dest);
+            ProtoWriter.WriteBoolean(forceModuleActive, dest);
         }
-        float num2 = obj.inputActionsPerSecond;
+        float inputActionsPerSecond = obj.inputActionsPerSecond;
         // A value of exactly 0 is skipped, while NaN and negative zero are still written. On read,
         // an absent field leaves the existing value in place, so a non-zero default set by the
         // constructor is not overwritten by 0.
-        if (num2 != 0)
+        if (inputActionsPerSecond != 0)
         {
             ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num2, dest);
+            ProtoWriter.WriteSingle(inputActionsPerSecond, dest);
         }
-        float num3 = obj.repeatDelay;
-        if (num3 != 0)
+        float repeatDelay = obj.repeatDelay;
+        if (repeatDelay != 0)
         {
             ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num3, dest);
+            ProtoWriter.WriteSingle(repeatDelay, dest);
         }
-        string str1 = obj.horizontalAxis;
+        string horizontalAxis = obj.horizontalAxis;
         // A null string is omitted, but an empty string is still written with a zero length. This
         // keeps "no axis" and "empty axis name" distinct.
-        if (str1 != null)
+        if (horizontalAxis != null)
         {
             ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(str1, dest);
+            ProtoWriter.WriteString(horizontalAxis, dest);
         }
-        string str2 = obj.verticalAxis;
-        if (str2 != null)
+        string verticalAxis = obj.verticalAxis;
+        if (verticalAxis != null)
         {
             ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(str2, dest);
+            ProtoWriter.WriteString(verticalAxis, dest);
         }
-        string str3 = obj.submitButton;
-        if (str3 != null)
+        string submitButton = obj.submitButton;
+        if (submitButton != null)
         {
             ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(str3, dest);
+            ProtoWriter.WriteString(submitButton, dest);
         }
-        string str4 = obj.cancelButton;
-        if (str4 != null)
+        string cancelButton = obj.cancelButton;
+        if (cancelButton != null)
         {
             ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteString(str4, dest);
+            ProtoWriter.WriteString(cancelButton, dest);
         }
     }
 
@@ -188,70 +188,70 @@ private static PersistentStandaloneInputModule Read(PersistentStandaloneInputMod
         if(obj.GetType() != typeof(PersistentRectTransform))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentRectTransform), obj.GetType());
         SubItemToken val;
-        PersistentVector2 num1 = obj.anchorMin;
-        if (num1 != null) 
+        PersistentVector2 anchorMin = obj.anchorMin;
+        if (anchorMin != null) 
         {
             ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num1, dest);
-            Write(num1, dest);
+            val = ProtoWriter.StartSubItem(anchorMin, dest);
+            Write(anchorMin, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num2 = obj.anchorMax;
-        if (num2 != null)
+        PersistentVector2 anchorMax = obj.anchorMax;
+        if (anchorMax != null)
         {
             ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num2, dest);
-            Write(num2, dest);
+            val = ProtoWriter.StartSubItem(anchorMax, dest);
+            Write(anchorMax, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num3 = obj.anchoredPosition;
-        if (num3 != null)
+        PersistentVector2 anchoredPosition = obj.anchoredPosition;
+        if (anchoredPosition != null)
         {
             ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num3, dest);
-            Write(num3, dest);
+            val = ProtoWriter.StartSubItem(anchoredPosition, dest);
+            Write(anchoredPosition, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num4 = obj.sizeDelta;
-        if (num4 != null)
+        PersistentVector2 sizeDelta = obj.sizeDelta;
+        if (sizeDelta != null)
         {
             ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num4, dest);
-            Write(num4, dest);
+            val = ProtoWriter.StartSubItem(sizeDelta, dest);
+            Write(sizeDelta, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num5 = obj.pivot;
-        if (num5 != null)
+        PersistentVector2 pivot = obj.pivot;
+        if (pivot != null)
         {
             ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num5, dest);
-            Write(num5, dest);
+            val = ProtoWriter.StartSubItem(pivot, dest);
+            Write(pivot, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
         // The 3D anchored position uses its own Write overload for PersistentVector3. It is still
         // nested as a sub-item under field 261.
-        Battlehub.RTSL.PersistentVector3 val1 = obj.anchoredPosition3D;
-        if (val1 != null)
+        Battlehub.RTSL.PersistentVector3 anchoredPosition3D = obj.anchoredPosition3D;
+        if (anchoredPosition3D != null)
         {
             ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(val1, dest);
-            Write(val1, dest);
+            val = ProtoWriter.StartSubItem(anchoredPosition3D, dest);
+            Write(anchoredPosition3D, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num6 = obj.offsetMin;
-        if (num6 != null)
+        PersistentVector2 offsetMin = obj.offsetMin;
+        if (offsetMin != null)
         {
             ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num6, dest);
-            Write(num6, dest);
+            val = ProtoWriter.StartSubItem(offsetMin, dest);
+            Write(offsetMin, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
-        PersistentVector2 num7 = obj.offsetMax;
-        if (num7 != null)
+        PersistentVector2 offsetMax = obj.offsetMax;
+        if (offsetMax != null)
         {
             ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, dest);
-            val = ProtoWriter.StartSubItem(num7, dest);
-            Write(num7, dest);
+            val = ProtoWriter.StartSubItem(offsetMax, dest);
+            Write(offsetMax, dest);
             ProtoWriter.EndSubItem(val, dest);
         }
     }
@@ -451,19 +451,19 @@ private static PersistentRenderTexture Read(PersistentRenderTexture obj, ProtoRe
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentTexture2D), obj.GetType());
         // Field 1 holds the raw byte array as length-delimited data. A null array is omitted,
         // while an empty array is written with a zero length.
-        byte[] num1 = obj.m_bytes;
-        if (num1 != null)
+        byte[] bytes = obj.m_bytes;
+        if (bytes != null)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoWriter.WriteBytes(num1, dest);
+            ProtoWriter.WriteBytes(bytes, dest);
         }
         // Only true is written. On read, an absent field 2 leaves the flag unchanged rather than
         // forcing it to false.
-        bool num2 = obj.m_isReadable;
-        if (num2)
+        bool isReadable = obj.m_isReadable;
+        if (isReadable)
         {
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(num2, dest);
+            ProtoWriter.WriteBoolean(isReadable, dest);
         }
     }
 
@@ -555,26 +555,26 @@ private static PersistentTexture3D Read(PersistentTexture3D obj, ProtoReader sou
         // Each non-null asset is written as its own field-1 sub-item. Null entries are dropped, so
         // positions in Assets after a null shift on read. Assets and AssetIdentifiers are then no
         // longer aligned by index.
-        Battlehub.RTSL.PersistentObject[] num1 = obj.Assets;
-        if (num1 != null)
-            foreach (Battlehub.RTSL.PersistentObject val2 in num1)
+        Battlehub.RTSL.PersistentObject[] assets = obj.Assets;
+        if (assets != null)
+            foreach (Battlehub.RTSL.PersistentObject asset in assets)
             {
-                if (val2 != null)
+                if (asset != null)
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    SubItemToken val3 = ProtoWriter.StartSubItem(val2, dest);
-                    Write(val2, dest);
-                    ProtoWriter.EndSubItem(val3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(asset, dest);
+                    Write(asset, dest);
+                    ProtoWriter.EndSubItem(token, dest);
                 }
             }
         // Identifiers are written unpacked, as one Variant field 2 per element. Every element is
         // written, including zeros.
-        int[] num2 = obj.AssetIdentifiers;
-        if (num2 != null)
-            foreach (int num3 in num2)
+        int[] assetIdentifiers = obj.AssetIdentifiers;
+        if (assetIdentifiers != null)
+            foreach (int assetIdentifier in assetIdentifiers)
             {
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-                ProtoWriter.WriteInt32(num3, dest);
+                ProtoWriter.WriteInt32(assetIdentifier, dest);
             }
     }
 
@@ -595,11 +595,11 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                 // Consecutive field-1 entries are gathered in one pass. TryReadFieldHeader
                 // consumes the next header only when it carries the same field number. Assets
                 // split by another field are handled by a later pass through this case.
-                List<Battlehub.RTSL.PersistentObject> tagHeader = new List<Battlehub.RTSL.PersistentObject>();
+                List<Battlehub.RTSL.PersistentObject> readAssets = new List<Battlehub.RTSL.PersistentObject>();
                 int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<Battlehub.RTSL.PersistentObject> val24 = tagHeader;
+                    List<Battlehub.RTSL.PersistentObject> val24 = readAssets;
                     SubItemToken val25 = ProtoReader.StartSubItem(source);
                     // Each asset is read fresh from null rather than reusing existing elements, so
                     // every sub-item creates its own instance.
@@ -621,10 +621,10 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                 // to 4.
                 fieldNumber = num1;
                 Battlehub.RTSL.PersistentObject[] val1 =
-                    new Battlehub.RTSL.PersistentObject[num1 + tagHeader.Count];
+                    new Battlehub.RTSL.PersistentObject[num1 + readAssets.Count];
                 if (fieldNumber != 0)
                     Array.Copy(reuse, val1, fieldNumber);
-                tagHeader.CopyTo(val1, fieldNumber);
+                readAssets.CopyTo(val1, fieldNumber);
                 Battlehub.RTSL.PersistentObject[] val2 = val1;
                 if (val2 != null)
                     obj.Assets = val2;
@@ -669,11 +669,11 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                 // As with the assets, the identifiers read are appended after any already on the
                 // object rather than replacing them. For example, existing [7] plus read [1, 2]
                 // gives [7, 1, 2].
-                int fieldNumber3 = num2;
+                int oldCount = num2;
                 int[] val32 = new int[num2 + val28.Count];
-                if (fieldNumber3 != 0)
-                    Array.Copy(assetIdentifiers, val32, fieldNumber3);
-                val28.CopyTo(val32, fieldNumber3);
+                if (oldCount != 0)
+                    Array.Copy(assetIdentifiers, val32, oldCount);
+                val28.CopyTo(val32, oldCount);
                 int[] val33 = val32;
                 if (val33 != null)
                     obj.AssetIdentifiers = val33;

@@ -487,27 +487,27 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               }
               ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
-            float[] num = m_subEmitProbability;
+            float[] array = m_subEmitProbability;
             // The new array is the old length plus the number read. For example, an existing array
             // of 2 values plus 3 newly read values gives a 5-element array, with the old values at
             // indices 0 and 1 and the new ones at 2 through 4.
-            int num2 = ((num == null) ? 0 : num.Length);
+            int num2 = ((array == null) ? 0 : array.Length);
             int num3 = num2;
-            float[] item = new float[(num2 + global::System.Linq.Enumerable.Count<float>(list))];
+            float[] value = new float[(num2 + global::System.Linq.Enumerable.Count<float>(list))];
             // The copy is skipped when there is no earlier array. In that case a null array is
             // treated as empty.
             if ((num3 != 0))
             {
-              m_subEmitProbability.CopyTo(item, 0);
+              m_subEmitProbability.CopyTo(value, 0);
             }
-            list.CopyTo(item, num3);
-            item = item;
+            list.CopyTo(value, num3);
+            value = value;
             // The array was just allocated, so it is never null here, and the assignment always
             // happens. A field present with zero packed elements therefore still leaves a non-null
             // array behind.
-            if ((item != null))
+            if ((value != null))
             {
-              obj.m_subEmitProbability = item;
+              obj.m_subEmitProbability = value;
             }
             continue;
           }
@@ -540,19 +540,19 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoReader.EndSubItem(token2, source);
             }
             global::UnityEngine.ParticleSystemSubEmitterProperties[] array = m_subProperties;
-            int dest;
+            int length;
             if ((array == null))
             {
-              dest = 0;
+              length = 0;
             }
             else
             {
-              dest = array.Length;
+              length = array.Length;
             }
-            int index = dest;
+            int index = length;
             // The existing elements come first and the new ones follow, which preserves the order
             // of the stream across repeated occurrences of the field.
-            value = new global::UnityEngine.ParticleSystemSubEmitterProperties[(dest + list2.Count)];
+            value = new global::UnityEngine.ParticleSystemSubEmitterProperties[(length + list2.Count)];
             if ((index != 0))
             {
               m_subProperties.CopyTo(value, 0);
@@ -592,17 +592,17 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoReader.EndSubItem(token3, source);
             }
             global::UnityEngine.ParticleSystemSubEmitterType[] array2 = m_subTypes;
-            int dest2;
+            int length;
             if ((array2 == null))
             {
-              dest2 = 0;
+              length = 0;
             }
             else
             {
-              dest2 = array2.Length;
+              length = array2.Length;
             }
-            int index2 = dest2;
-            value2 = new global::UnityEngine.ParticleSystemSubEmitterType[(dest2 + list3.Count)];
+            int index2 = length;
+            value2 = new global::UnityEngine.ParticleSystemSubEmitterType[(length + list3.Count)];
             if ((index2 != 0))
             {
               m_subTypes.CopyTo(value2, 0);
@@ -641,17 +641,17 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoReader.EndSubItem(token4, source);
             }
             long[] array3 = m_subSystems;
-            int dest3;
+            int length;
             if ((array3 == null))
             {
-              dest3 = 0;
+              length = 0;
             }
             else
             {
-              dest3 = array3.Length;
+              length = array3.Length;
             }
-            int index3 = dest3;
-            value3 = new long[(dest3 + list4.Count)];
+            int index3 = length;
+            value3 = new long[(length + list4.Count)];
             if ((index3 != 0))
             {
               m_subSystems.CopyTo(value3, 0);
