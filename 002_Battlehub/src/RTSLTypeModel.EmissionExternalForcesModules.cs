@@ -48,7 +48,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         do {
                             UnityEngine.ParticleSystem.Burst item = default(UnityEngine.ParticleSystem.Burst);
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            item = Read((UnityEngine.ParticleSystem.Burst)item, source);
+                            item = Read(item, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         } while (source.TryReadFieldHeader(field));
@@ -84,10 +84,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         }
                         // The existing curve is passed into the nested Read so it is merged into
                         // rather than replaced, and it is kept when the nested Read yields null.
-                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)value.rateOverTime;
+                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = value.rateOverTime;
                         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve newValue;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newValue = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)oldValue, source);
+                        newValue = Read(oldValue, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         if (newValue != null) value.rateOverTime = newValue;
@@ -113,10 +113,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                             value = newItem;
                         }
-                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)value.rateOverDistance;
+                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = value.rateOverDistance;
                         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve newValue;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newValue = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)oldValue, source);
+                        newValue = Read(oldValue, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         if (newValue != null) value.rateOverDistance = newValue;
@@ -252,7 +252,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         do {
                             UnityEngine.ParticleSystem.Burst item = default(UnityEngine.ParticleSystem.Burst);
                             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                            item = Read((UnityEngine.ParticleSystem.Burst)item, source);
+                            item = Read(item, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                             list.Add(item);
                         } while (source.TryReadFieldHeader(field));
@@ -282,10 +282,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                             castValue = newItem;
                         }
-                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)castValue.rateOverTime;
+                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = castValue.rateOverTime;
                         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve newValue;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newValue = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)oldValue, source);
+                        newValue = Read(oldValue, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         if (newValue != null) castValue.rateOverTime = newValue;
@@ -309,10 +309,10 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             global::ProtoBuf.ProtoReader.NoteObject(newItem, source);
                             castValue = newItem;
                         }
-                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)castValue.rateOverDistance;
+                        UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = castValue.rateOverDistance;
                         UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve newValue;
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        newValue = Read((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)oldValue, source);
+                        newValue = Read(oldValue, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         if (newValue != null) castValue.rateOverDistance = newValue;

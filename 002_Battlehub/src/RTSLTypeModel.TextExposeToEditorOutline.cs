@@ -427,7 +427,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // reader's outer limit. Otherwise the later fields would be read as part of
                     // the sub-item.
                     ProtoReader.EndSubItem(token, reader);
-                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newSelected = (global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)readSelected;
+                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newSelected = readSelected;
                     if (newSelected != null) { obj.Selected = newSelected; }
                     break;
                 case 257:
@@ -436,7 +436,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     token = ProtoReader.StartSubItem(reader);
                     global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent readUnselected = (global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)Read((PersistentUnityEventBase)unselected, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newUnselected = (global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)readUnselected;
+                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newUnselected = readUnselected;
                     if (newUnselected != null) { obj.Unselected = newUnselected; }
                     break;
                 case 258:
@@ -457,7 +457,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // and a missing one is created by the nested Read.
                     global::UnityEngine.Battlehub.SL2.PersistentBounds readBounds = Read(customBounds, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::UnityEngine.Battlehub.SL2.PersistentBounds newBounds = (global::UnityEngine.Battlehub.SL2.PersistentBounds)readBounds;
+                    global::UnityEngine.Battlehub.SL2.PersistentBounds newBounds = readBounds;
                     if (newBounds != null) { obj.CustomBounds = newBounds; }
                     break;
                 case 261:
@@ -517,7 +517,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         colliders.CopyTo(merged, 0);
                     }
                     values.CopyTo(merged, number);
-                    long[] result = (long[])merged;
+                    long[] result = merged;
                     if (result != null) { obj.Colliders = result; }
                     break;
                 default: if ((object)obj == null) { global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor created = new global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -575,7 +575,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     global::UnityEngine.Battlehub.SL2.PersistentRect readRect = Read(rect, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::UnityEngine.Battlehub.SL2.PersistentRect newRect = (global::UnityEngine.Battlehub.SL2.PersistentRect)readRect;
+                    global::UnityEngine.Battlehub.SL2.PersistentRect newRect = readRect;
                     if (newRect != null) { obj.Rect = newRect; }
                     break;
                 case 259:
