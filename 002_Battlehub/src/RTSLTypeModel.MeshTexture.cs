@@ -44,9 +44,8 @@
                         do {
                             global::System.Collections.Generic.List<UnityEngine.Vector3> tmp5 = list;
                             value = default(UnityEngine.Vector3);
-                            UnityEngine.Vector3 tmp7 = value;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            UnityEngine.Vector3 tmp8 = Read(tmp7, source);
+                            UnityEngine.Vector3 tmp8 = Read(value, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
                             tmp5.Add(tmp8);
                         }

@@ -26,11 +26,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         Vector3[] vertices = obj.vertices;
         if (vertices != null)
         {
-            Vector3[] array = vertices;
             int num = 0;
-            while (num < array.Length)
+            while (num < vertices.Length)
             {
-                Vector3 vertex = array[num];
+                Vector3 vertex = vertices[num];
                 // Each vertex becomes its own length-delimited field 1 rather than a packed block.
                 // An array of n vertices therefore produces n headers, and an empty array writes
                 // nothing, which reads back the same as null.
@@ -55,11 +54,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         IntArray[] tris = obj.m_tris;
         if (tris != null)
         {
-            IntArray[] array2 = tris;
             int num3 = 0;
-            while (num3 < array2.Length)
+            while (num3 < tris.Length)
             {
-                IntArray intArray = array2[num3];
+                IntArray intArray = tris[num3];
                 // Null entries are skipped with no placeholder. A reader rebuilds a shorter array,
                 // so an element's index after a round trip can differ from its index here, for
                 // example [a, null, b] reads back as [a, b].
@@ -86,11 +84,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         PersistentBoneWeight[] boneWeights = obj.boneWeights;
         if (boneWeights != null)
         {
-            PersistentBoneWeight[] array3 = boneWeights;
             int num4 = 0;
-            while (num4 < array3.Length)
+            while (num4 < boneWeights.Length)
             {
-                PersistentBoneWeight persistentBoneWeight = array3[num4];
+                PersistentBoneWeight persistentBoneWeight = boneWeights[num4];
                 if (persistentBoneWeight != null)
                 {
                     // Field numbers above 15 need a two-byte tag. For example, 257 with wire type
@@ -109,11 +106,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         PersistentMatrix4x4[] bindposes = obj.bindposes;
         if (bindposes != null)
         {
-            PersistentMatrix4x4[] array4 = bindposes;
             int num5 = 0;
-            while (num5 < array4.Length)
+            while (num5 < bindposes.Length)
             {
-                PersistentMatrix4x4 persistentMatrix4x = array4[num5];
+                PersistentMatrix4x4 persistentMatrix4x = bindposes[num5];
                 if (persistentMatrix4x != null)
                 {
                     ProtoWriter.WriteFieldHeader(258, WireType.String, dest);
@@ -140,11 +136,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         Battlehub.RTSL.PersistentVector3[] normals = obj.normals;
         if (normals != null)
         {
-            Battlehub.RTSL.PersistentVector3[] array5 = normals;
             int num6 = 0;
-            while (num6 < array5.Length)
+            while (num6 < normals.Length)
             {
-                Battlehub.RTSL.PersistentVector3 normal = array5[num6];
+                Battlehub.RTSL.PersistentVector3 normal = normals[num6];
                 if (normal != null)
                 {
                     ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
@@ -158,11 +153,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         Battlehub.RTSL.PersistentVector4[] tangents = obj.tangents;
         if (tangents != null)
         {
-            Battlehub.RTSL.PersistentVector4[] array6 = tangents;
             int num7 = 0;
-            while (num7 < array6.Length)
+            while (num7 < tangents.Length)
             {
-                Battlehub.RTSL.PersistentVector4 tangent = array6[num7];
+                Battlehub.RTSL.PersistentVector4 tangent = tangents[num7];
                 if (tangent != null)
                 {
                     ProtoWriter.WriteFieldHeader(261, WireType.String, dest);
@@ -176,11 +170,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv = obj.uv;
         if (uv != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array7 = uv;
             int num8 = 0;
-            while (num8 < array7.Length)
+            while (num8 < uv.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uvCoord = array7[num8];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uvCoord = uv[num8];
                 if (uvCoord != null)
                 {
                     ProtoWriter.WriteFieldHeader(262, WireType.String, dest);
@@ -196,11 +189,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv2 = obj.uv2;
         if (uv2 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array8 = uv2;
             int num9 = 0;
-            while (num9 < array8.Length)
+            while (num9 < uv2.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv2Coord = array8[num9];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv2Coord = uv2[num9];
                 if (uv2Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(263, WireType.String, dest);
@@ -214,11 +206,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv3 = obj.uv3;
         if (uv3 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array9 = uv3;
             int num10 = 0;
-            while (num10 < array9.Length)
+            while (num10 < uv3.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv3Coord = array9[num10];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv3Coord = uv3[num10];
                 if (uv3Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(264, WireType.String, dest);
@@ -232,11 +223,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv4 = obj.uv4;
         if (uv4 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array10 = uv4;
             int num11 = 0;
-            while (num11 < array10.Length)
+            while (num11 < uv4.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv4Coord = array10[num11];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv4Coord = uv4[num11];
                 if (uv4Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(265, WireType.String, dest);
@@ -250,11 +240,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv5 = obj.uv5;
         if (uv5 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array11 = uv5;
             int num12 = 0;
-            while (num12 < array11.Length)
+            while (num12 < uv5.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv5Coord = array11[num12];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv5Coord = uv5[num12];
                 if (uv5Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(266, WireType.String, dest);
@@ -268,11 +257,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv6 = obj.uv6;
         if (uv6 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array12 = uv6;
             int num13 = 0;
-            while (num13 < array12.Length)
+            while (num13 < uv6.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv6Coord = array12[num13];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv6Coord = uv6[num13];
                 if (uv6Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(267, WireType.String, dest);
@@ -286,11 +274,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv7 = obj.uv7;
         if (uv7 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array13 = uv7;
             int num14 = 0;
-            while (num14 < array13.Length)
+            while (num14 < uv7.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv7Coord = array13[num14];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv7Coord = uv7[num14];
                 if (uv7Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(268, WireType.String, dest);
@@ -304,11 +291,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         UnityEngine.Battlehub.SL2.PersistentVector2[] uv8 = obj.uv8;
         if (uv8 != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2[] array14 = uv8;
             int num15 = 0;
-            while (num15 < array14.Length)
+            while (num15 < uv8.Length)
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 uv8Coord = array14[num15];
+                UnityEngine.Battlehub.SL2.PersistentVector2 uv8Coord = uv8[num15];
                 if (uv8Coord != null)
                 {
                     ProtoWriter.WriteFieldHeader(269, WireType.String, dest);
@@ -324,11 +310,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         Battlehub.RTSL.PersistentColor[] colors = obj.colors;
         if (colors != null)
         {
-            Battlehub.RTSL.PersistentColor[] array15 = colors;
             int num16 = 0;
-            while (num16 < array15.Length)
+            while (num16 < colors.Length)
             {
-                Battlehub.RTSL.PersistentColor color = array15[num16];
+                Battlehub.RTSL.PersistentColor color = colors[num16];
                 if (color != null)
                 {
                     ProtoWriter.WriteFieldHeader(270, WireType.String, dest);

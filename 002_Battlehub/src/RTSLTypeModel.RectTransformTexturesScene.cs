@@ -277,9 +277,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 // follow before the next outer header is read, or the outer stream position would
                 // be wrong.
                 SubItemToken val12 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val13 = Read(persistentVector21, source);
+                PersistentVector2 val14 = Read(persistentVector21, source);
                 ProtoReader.EndSubItem(val12, source);
-                PersistentVector2 val14 = val13;
                 if (val14 != null)
                     obj.anchorMin = val14;
                 break;
@@ -292,9 +291,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector22 = obj.anchorMax;
                 SubItemToken val15 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val16 = Read(persistentVector22, source);
+                PersistentVector2 val17 = Read(persistentVector22, source);
                 ProtoReader.EndSubItem(val15, source);
-                PersistentVector2 val17 = val16;
                 if (val17 != null)
                     obj.anchorMax = val17;
                 break;
@@ -307,9 +305,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector23 = obj.anchoredPosition;
                 SubItemToken val18 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val19 = Read(persistentVector23, source);
+                PersistentVector2 val20 = Read(persistentVector23, source);
                 ProtoReader.EndSubItem(val18, source);
-                PersistentVector2 val20 = val19;
                 if (val20 != null)
                     obj.anchoredPosition = val20;
                 break;
@@ -322,9 +319,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector24 = obj.sizeDelta;
                 SubItemToken val21 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val22 = Read(persistentVector24, source);
+                PersistentVector2 val23 = Read(persistentVector24, source);
                 ProtoReader.EndSubItem(val21, source);
-                PersistentVector2 val23 = val22;
                 if (val23 != null)
                     obj.sizeDelta = val23;
                 break;
@@ -337,9 +333,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector25 = obj.pivot;
                 SubItemToken val24 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val25 = Read(persistentVector25, source);
+                PersistentVector2 val26 = Read(persistentVector25, source);
                 ProtoReader.EndSubItem(val24, source);
-                PersistentVector2 val26 = val25;
                 if (val26 != null)
                     obj.pivot = val26;
                 break;
@@ -352,9 +347,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 Battlehub.RTSL.PersistentVector3 val27 = obj.anchoredPosition3D;
                 SubItemToken val28 = ProtoReader.StartSubItem(source);
-                Battlehub.RTSL.PersistentVector3 val29 = Read(val27, source);
+                Battlehub.RTSL.PersistentVector3 val30 = Read(val27, source);
                 ProtoReader.EndSubItem(val28, source);
-                Battlehub.RTSL.PersistentVector3 val30 = val29;
                 if (val30 != null)
                     obj.anchoredPosition3D = val30;
                 break;
@@ -367,9 +361,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector26 = obj.offsetMin;
                 SubItemToken val31 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val32 = Read(persistentVector26, source);
+                PersistentVector2 val33 = Read(persistentVector26, source);
                 ProtoReader.EndSubItem(val31, source);
-                PersistentVector2 val33 = val32;
                 if (val33 != null)
                     obj.offsetMin = val33;
                 break;
@@ -382,9 +375,8 @@ private static PersistentRectTransform Read(PersistentRectTransform obj, ProtoRe
                 }
                 PersistentVector2 persistentVector27 = obj.offsetMax;
                 SubItemToken val34 = ProtoReader.StartSubItem(source);
-                PersistentVector2 val35 = Read(persistentVector27, source);
+                PersistentVector2 val36 = Read(persistentVector27, source);
                 ProtoReader.EndSubItem(val34, source);
-                PersistentVector2 val36 = val35;
                 if (val36 != null)
                     obj.offsetMax = val36;
                 break;
@@ -606,8 +598,7 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                     Battlehub.RTSL.PersistentObject val26 = Read(
                         (Battlehub.RTSL.PersistentObject)null, source);
                     ProtoReader.EndSubItem(val25, source);
-                    Battlehub.RTSL.PersistentObject val27 = val26;
-                    val24.Add(val27);
+                    val24.Add(val26);
                 } while (source.TryReadFieldHeader(fieldNumber));
                 Battlehub.RTSL.PersistentObject[] items = reuse;
                 int num1;
@@ -625,9 +616,8 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                 if (fieldNumber != 0)
                     Array.Copy(reuse, val1, fieldNumber);
                 readAssets.CopyTo(val1, fieldNumber);
-                Battlehub.RTSL.PersistentObject[] val2 = val1;
-                if (val2 != null)
-                    obj.Assets = val2;
+                if (val1 != null)
+                    obj.Assets = val1;
                 break;
             case 2:
                 if (obj == null)
@@ -674,9 +664,8 @@ private static PersistentRuntimeScene Read(PersistentRuntimeScene obj, ProtoRead
                 if (oldCount != 0)
                     Array.Copy(assetIdentifiers, val32, oldCount);
                 val28.CopyTo(val32, oldCount);
-                int[] val33 = val32;
-                if (val33 != null)
-                    obj.AssetIdentifiers = val33;
+                if (val32 != null)
+                    obj.AssetIdentifiers = val32;
                 break;
             default:
                 if (obj == null)

@@ -247,12 +247,11 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
                             list.Add(source.ReadInt64());
                         } while (source.TryReadFieldHeader(field));
                     }
-                    global::System.Int64[] arr = oldVal;
-                    int oldLen = arr == null ? 0 : arr.Length;
+                    int oldLen = oldVal == null ? 0 : oldVal.Length;
                     // The new array is sized old plus new. With no prior array and nothing
                     // incoming, the result is a zero-length array, not null.
                     newVal = new global::System.Int64[oldLen + list.Count];
-                    if (oldLen != 0) arr.CopyTo(newVal, 0);
+                    if (oldLen != 0) oldVal.CopyTo(newVal, 0);
                     list.CopyTo(newVal, oldLen);
                     // newVal comes from a fresh allocation, so this check always passes.
                     if (newVal != null) {
@@ -521,10 +520,9 @@ public sealed partial class RTSLTypeModel: ProtoBuf.Meta.TypeModel {
                             list.Add(source.ReadInt64());
                         } while (source.TryReadFieldHeader(field));
                     }
-                    global::System.Int64[] arr = oldVal;
-                    int oldLen = arr == null ? 0 : arr.Length;
+                    int oldLen = oldVal == null ? 0 : oldVal.Length;
                     newVal = new global::System.Int64[oldLen + list.Count];
-                    if (oldLen != 0) arr.CopyTo(newVal, 0);
+                    if (oldLen != 0) oldVal.CopyTo(newVal, 0);
                     list.CopyTo(newVal, oldLen);
                     if (newVal != null) {
                         obj.bones = newVal;

@@ -270,22 +270,21 @@ public sealed partial class RTSLTypeModel : TypeModel
 	/// </summary>
 	private static void Write(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule value, ProtoBuf.ProtoWriter writer)
 	{
-		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule instance = value;
 		// Exact-type check, as above. An instance whose runtime type is a subclass throws instead
 		// of being written with missing fields.
-		if (instance.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule))
+		if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule))
 		{
-			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule), instance.GetType());
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationOverLifetimeModule), value.GetType());
 		}
 		// The layout matches the by-speed module for fields 256 to 263, without range. A stream
 		// holding 264 reaches the default case here and is skipped.
-		bool enabled = instance.enabled;
+		bool enabled = value.enabled;
 		if (enabled)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteBoolean(enabled, writer);
 		}
-		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve x = instance.x;
+		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve x = value.x;
 		if (x != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, writer);
@@ -293,13 +292,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 			Write(x, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		float xMultiplier = instance.xMultiplier;
+		float xMultiplier = value.xMultiplier;
 		if (xMultiplier != 0f)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, writer);
 			ProtoBuf.ProtoWriter.WriteSingle(xMultiplier, writer);
 		}
-		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve y = instance.y;
+		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve y = value.y;
 		if (y != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, writer);
@@ -307,13 +306,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 			Write(y, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		float yMultiplier = instance.yMultiplier;
+		float yMultiplier = value.yMultiplier;
 		if (yMultiplier != 0f)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, writer);
 			ProtoBuf.ProtoWriter.WriteSingle(yMultiplier, writer);
 		}
-		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve z = instance.z;
+		UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve z = value.z;
 		if (z != null)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, writer);
@@ -321,13 +320,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 			Write(z, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		float zMultiplier = instance.zMultiplier;
+		float zMultiplier = value.zMultiplier;
 		if (zMultiplier != 0f)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, writer);
 			ProtoBuf.ProtoWriter.WriteSingle(zMultiplier, writer);
 		}
-		bool separateAxes = instance.separateAxes;
+		bool separateAxes = value.separateAxes;
 		if (separateAxes)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, writer);

@@ -427,8 +427,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // reader's outer limit. Otherwise the later fields would be read as part of
                     // the sub-item.
                     ProtoReader.EndSubItem(token, reader);
-                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newSelected = readSelected;
-                    if (newSelected != null) { obj.Selected = newSelected; }
+                    if (readSelected != null) { obj.Selected = readSelected; }
                     break;
                 case 257:
                     if ((object)obj == null) { global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor created = new global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -436,8 +435,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     token = ProtoReader.StartSubItem(reader);
                     global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent readUnselected = (global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent)Read((PersistentUnityEventBase)unselected, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditorUnityEvent newUnselected = readUnselected;
-                    if (newUnselected != null) { obj.Unselected = newUnselected; }
+                    if (readUnselected != null) { obj.Unselected = readUnselected; }
                     break;
                 case 258:
                     if ((object)obj == null) { global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor created = new global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -457,8 +455,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // and a missing one is created by the nested Read.
                     global::UnityEngine.Battlehub.SL2.PersistentBounds readBounds = Read(customBounds, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::UnityEngine.Battlehub.SL2.PersistentBounds newBounds = readBounds;
-                    if (newBounds != null) { obj.CustomBounds = newBounds; }
+                    if (readBounds != null) { obj.CustomBounds = readBounds; }
                     break;
                 case 261:
                     if ((object)obj == null) { global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor created = new global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor(); ProtoReader.NoteObject(created, reader); obj = created; }
@@ -517,8 +514,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         colliders.CopyTo(merged, 0);
                     }
                     values.CopyTo(merged, number);
-                    long[] result = merged;
-                    if (result != null) { obj.Colliders = result; }
+                    if (merged != null) { obj.Colliders = merged; }
                     break;
                 default: if ((object)obj == null) { global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor created = new global::Battlehub.RTCommon.Battlehub.SL2.PersistentExposeToEditor(); ProtoReader.NoteObject(created, reader); obj = created; }
                     reader.SkipField();
@@ -575,8 +571,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     global::UnityEngine.Battlehub.SL2.PersistentRect readRect = Read(rect, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    global::UnityEngine.Battlehub.SL2.PersistentRect newRect = readRect;
-                    if (newRect != null) { obj.Rect = newRect; }
+                    if (readRect != null) { obj.Rect = readRect; }
                     break;
                 case 259:
                     if ((object)obj == null) { PersistentGameViewCamera created = new PersistentGameViewCamera(); ProtoReader.NoteObject(created, reader); obj = created; }

@@ -18,9 +18,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.UI.Battlehub.SL2.PersistentNavigation navigation = value.navigation;
 SubItemToken token = ProtoReader.StartSubItem(source);
-UnityEngine.UI.Battlehub.SL2.PersistentNavigation result = Read(navigation, source);
+UnityEngine.UI.Battlehub.SL2.PersistentNavigation newNavigation = Read(navigation, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.UI.Battlehub.SL2.PersistentNavigation newNavigation = result;
 // A null result leaves the existing navigation in place instead of clearing it. The same rule
 // applies to colors, spriteState and animationTriggers below.
 if (!object.ReferenceEquals(newNavigation, null)) {
@@ -44,9 +43,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.UI.Battlehub.SL2.PersistentColorBlock colors = value.colors;
 token = ProtoReader.StartSubItem(source);
-UnityEngine.UI.Battlehub.SL2.PersistentColorBlock result2 = Read(colors, source);
+UnityEngine.UI.Battlehub.SL2.PersistentColorBlock newColors = Read(colors, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.UI.Battlehub.SL2.PersistentColorBlock newColors = result2;
 if (!object.ReferenceEquals(newColors, null)) {
 value.colors = newColors;
 }
@@ -58,9 +56,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.UI.Battlehub.SL2.PersistentSpriteState spriteState = value.spriteState;
 token = ProtoReader.StartSubItem(source);
-UnityEngine.UI.Battlehub.SL2.PersistentSpriteState result3 = Read(spriteState, source);
+UnityEngine.UI.Battlehub.SL2.PersistentSpriteState newSpriteState = Read(spriteState, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.UI.Battlehub.SL2.PersistentSpriteState newSpriteState = result3;
 if (!object.ReferenceEquals(newSpriteState, null)) {
 value.spriteState = newSpriteState;
 }
@@ -72,9 +69,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers animationTriggers = value.animationTriggers;
 token = ProtoReader.StartSubItem(source);
-UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers result4 = Read(animationTriggers, source);
+UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers newAnimationTriggers = Read(animationTriggers, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers newAnimationTriggers = result4;
 if (!object.ReferenceEquals(newAnimationTriggers, null)) {
 value.animationTriggers = newAnimationTriggers;
 }
@@ -200,9 +196,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.Vector3 position = value.position;
 SubItemToken token = ProtoReader.StartSubItem(source);
-UnityEngine.Vector3 result = Read(position, source);
+UnityEngine.Vector3 newPosition = Read(position, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.Vector3 newPosition = result;
 // Vector and quaternion values are structs, so they are assigned with no null check. A field that
 // is present always overwrites the current value.
 value.position = newPosition;
@@ -214,9 +209,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.Quaternion rotation = value.rotation;
 token = ProtoReader.StartSubItem(source);
-UnityEngine.Quaternion result2 = Read(rotation, source);
+UnityEngine.Quaternion newRotation = Read(rotation, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.Quaternion newRotation = result2;
 value.rotation = newRotation;
 break;
 case 265:
@@ -226,9 +220,8 @@ ProtoReader.NoteObject(value, source);
 }
 UnityEngine.Vector3 localScale = value.localScale;
 token = ProtoReader.StartSubItem(source);
-UnityEngine.Vector3 result3 = Read(localScale, source);
+UnityEngine.Vector3 newLocalScale = Read(localScale, source);
 ProtoReader.EndSubItem(token, source);
-UnityEngine.Vector3 newLocalScale = result3;
 value.localScale = newLocalScale;
 break;
 case 1025:

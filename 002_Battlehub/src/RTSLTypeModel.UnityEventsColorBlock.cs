@@ -25,8 +25,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     Battlehub.RTSL.PersistentVector3 center = bounds.center;
                     // The current center is passed in so the nested Read can update it in place
                     // rather than always building a new one.
-                    ProtoBuf.SubItemToken centerToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentVector3 readCenter = Read(center, reader); ProtoBuf.ProtoReader.EndSubItem(centerToken, reader);
-                    Battlehub.RTSL.PersistentVector3 newCenter = readCenter;
+                    ProtoBuf.SubItemToken centerToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentVector3 newCenter = Read(center, reader); ProtoBuf.ProtoReader.EndSubItem(centerToken, reader);
                     // A null result keeps the existing center instead of overwriting it with null.
                     if (newCenter != null)
                     {
@@ -36,8 +35,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 258:
                     if (((object)bounds) == null) ProtoBuf.ProtoReader.NoteObject(bounds = new UnityEngine.Battlehub.SL2.PersistentBounds(), reader);
                     Battlehub.RTSL.PersistentVector3 extents = bounds.extents;
-                    ProtoBuf.SubItemToken extentsToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentVector3 readExtents = Read(extents, reader); ProtoBuf.ProtoReader.EndSubItem(extentsToken, reader);
-                    Battlehub.RTSL.PersistentVector3 newExtents = readExtents;
+                    ProtoBuf.SubItemToken extentsToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentVector3 newExtents = Read(extents, reader); ProtoBuf.ProtoReader.EndSubItem(extentsToken, reader);
                     if (newExtents != null)
                     {
                         bounds.extents = newExtents;
@@ -357,8 +355,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 256:
                     if (((object)value) == null) ProtoBuf.ProtoReader.NoteObject(value = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor normal = value.normalColor;
-                    ProtoBuf.SubItemToken normalToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readNormal = Read(normal, reader); ProtoBuf.ProtoReader.EndSubItem(normalToken, reader);
-                    Battlehub.RTSL.PersistentColor newNormal = readNormal;
+                    ProtoBuf.SubItemToken normalToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newNormal = Read(normal, reader); ProtoBuf.ProtoReader.EndSubItem(normalToken, reader);
                     // A null color result leaves the existing color in place.
                     if (newNormal != null)
                     {
@@ -368,8 +365,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 257:
                     if (((object)value) == null) ProtoBuf.ProtoReader.NoteObject(value = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor highlighted = value.highlightedColor;
-                    ProtoBuf.SubItemToken highlightedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readHighlighted = Read(highlighted, reader); ProtoBuf.ProtoReader.EndSubItem(highlightedToken, reader);
-                    Battlehub.RTSL.PersistentColor newHighlighted = readHighlighted;
+                    ProtoBuf.SubItemToken highlightedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newHighlighted = Read(highlighted, reader); ProtoBuf.ProtoReader.EndSubItem(highlightedToken, reader);
                     if (newHighlighted != null)
                     {
                         value.highlightedColor = newHighlighted;
@@ -378,8 +374,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 258:
                     if (((object)value) == null) ProtoBuf.ProtoReader.NoteObject(value = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor pressed = value.pressedColor;
-                    ProtoBuf.SubItemToken pressedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readPressed = Read(pressed, reader); ProtoBuf.ProtoReader.EndSubItem(pressedToken, reader);
-                    Battlehub.RTSL.PersistentColor newPressed = readPressed;
+                    ProtoBuf.SubItemToken pressedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newPressed = Read(pressed, reader); ProtoBuf.ProtoReader.EndSubItem(pressedToken, reader);
                     if (newPressed != null)
                     {
                         value.pressedColor = newPressed;
@@ -388,8 +383,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 259:
                     if (((object)value) == null) ProtoBuf.ProtoReader.NoteObject(value = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor disabled = value.disabledColor;
-                    ProtoBuf.SubItemToken disabledToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readDisabled = Read(disabled, reader); ProtoBuf.ProtoReader.EndSubItem(disabledToken, reader);
-                    Battlehub.RTSL.PersistentColor newDisabled = readDisabled;
+                    ProtoBuf.SubItemToken disabledToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newDisabled = Read(disabled, reader); ProtoBuf.ProtoReader.EndSubItem(disabledToken, reader);
                     if (newDisabled != null)
                     {
                         value.disabledColor = newDisabled;
@@ -491,8 +485,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 256:
                     if (((object)block) == null) ProtoBuf.ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor normal = block.normalColor;
-                    ProtoBuf.SubItemToken normalToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readNormal = Read(normal, reader); ProtoBuf.ProtoReader.EndSubItem(normalToken, reader);
-                    Battlehub.RTSL.PersistentColor newNormal = readNormal;
+                    ProtoBuf.SubItemToken normalToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newNormal = Read(normal, reader); ProtoBuf.ProtoReader.EndSubItem(normalToken, reader);
                     if (newNormal != null)
                     {
                         block.normalColor = newNormal;
@@ -501,8 +494,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 257:
                     if (((object)block) == null) ProtoBuf.ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor highlighted = block.highlightedColor;
-                    ProtoBuf.SubItemToken highlightedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readHighlighted = Read(highlighted, reader); ProtoBuf.ProtoReader.EndSubItem(highlightedToken, reader);
-                    Battlehub.RTSL.PersistentColor newHighlighted = readHighlighted;
+                    ProtoBuf.SubItemToken highlightedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newHighlighted = Read(highlighted, reader); ProtoBuf.ProtoReader.EndSubItem(highlightedToken, reader);
                     if (newHighlighted != null)
                     {
                         block.highlightedColor = newHighlighted;
@@ -511,8 +503,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 258:
                     if (((object)block) == null) ProtoBuf.ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor pressed = block.pressedColor;
-                    ProtoBuf.SubItemToken pressedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readPressed = Read(pressed, reader); ProtoBuf.ProtoReader.EndSubItem(pressedToken, reader);
-                    Battlehub.RTSL.PersistentColor newPressed = readPressed;
+                    ProtoBuf.SubItemToken pressedToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newPressed = Read(pressed, reader); ProtoBuf.ProtoReader.EndSubItem(pressedToken, reader);
                     if (newPressed != null)
                     {
                         block.pressedColor = newPressed;
@@ -521,8 +512,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 case 259:
                     if (((object)block) == null) ProtoBuf.ProtoReader.NoteObject(block = new UnityEngine.UI.Battlehub.SL2.PersistentColorBlock(), reader);
                     Battlehub.RTSL.PersistentColor disabled = block.disabledColor;
-                    ProtoBuf.SubItemToken disabledToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor readDisabled = Read(disabled, reader); ProtoBuf.ProtoReader.EndSubItem(disabledToken, reader);
-                    Battlehub.RTSL.PersistentColor newDisabled = readDisabled;
+                    ProtoBuf.SubItemToken disabledToken = ProtoBuf.ProtoReader.StartSubItem(reader); Battlehub.RTSL.PersistentColor newDisabled = Read(disabled, reader); ProtoBuf.ProtoReader.EndSubItem(disabledToken, reader);
                     if (newDisabled != null)
                     {
                         block.disabledColor = newDisabled;
