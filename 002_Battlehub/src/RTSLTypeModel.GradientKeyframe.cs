@@ -64,7 +64,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // reader's reference tracking sees the same object that is being filled.
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
         UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] colorKeys = obj.colorKeys;
-        UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] colorKeys2;
+        UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] newColorKeys;
         System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientColorKey> colorKeysList = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientColorKey>();
         // The field number is captured so the loop below keeps taking records only while the next
         // header repeats this same field.
@@ -78,17 +78,17 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // Keys read here are appended to any array already on the object rather than replacing it.
         // For example, 2 existing keys plus 3 read give an array of 5, with the old keys first.
         int colorKeysCount = colorKeys == null ? 0 : colorKeys.Length;
-        colorKeys2 = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey[colorKeysCount + colorKeysList.Count];
-        if (colorKeysCount != 0) colorKeys.CopyTo(colorKeys2, 0);
+        newColorKeys = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey[colorKeysCount + colorKeysList.Count];
+        if (colorKeysCount != 0) colorKeys.CopyTo(newColorKeys, 0);
         // The same append applies when field 1 shows up in two separate runs within one record:
         // the second run is added after the first.
-        colorKeysList.CopyTo(colorKeys2, colorKeysCount);
-        if (colorKeys2 != null) obj.colorKeys = colorKeys2;
+        colorKeysList.CopyTo(newColorKeys, colorKeysCount);
+        if (newColorKeys != null) obj.colorKeys = newColorKeys;
         break;
       case 2: 
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
         UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] alphaKeys = obj.alphaKeys;
-        UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] alphaKeys2;
+        UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] newAlphaKeys;
         System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey> alphaKeysList = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey>();
         fieldNumber = reader.FieldNumber;
         do {
@@ -98,10 +98,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
           alphaKeysList.Add(alphaKeysItem);
         } while (reader.TryReadFieldHeader(fieldNumber));
         int alphaKeysCount = alphaKeys == null ? 0 : alphaKeys.Length;
-        alphaKeys2 = new UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[alphaKeysCount + alphaKeysList.Count];
-        if (alphaKeysCount != 0) alphaKeys.CopyTo(alphaKeys2, 0);
-        alphaKeysList.CopyTo(alphaKeys2, alphaKeysCount);
-        if (alphaKeys2 != null) obj.alphaKeys = alphaKeys2;
+        newAlphaKeys = new UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[alphaKeysCount + alphaKeysList.Count];
+        if (alphaKeysCount != 0) alphaKeys.CopyTo(newAlphaKeys, 0);
+        alphaKeysList.CopyTo(newAlphaKeys, alphaKeysCount);
+        if (newAlphaKeys != null) obj.alphaKeys = newAlphaKeys;
         break;
       case 256: 
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
@@ -179,7 +179,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
       case 1: 
         if (actual == null) ProtoBuf.ProtoReader.NoteObject(actual = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
         UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] colorKeys = actual.colorKeys;
-        UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] colorKeys2;
+        UnityEngine.Battlehub.SL2.PersistentGradientColorKey[] newColorKeys;
         System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientColorKey> colorKeysList = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientColorKey>();
         fieldNumber = reader.FieldNumber;
         do {
@@ -189,15 +189,15 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
           colorKeysList.Add(colorKeysItem);
         } while (reader.TryReadFieldHeader(fieldNumber));
         int colorKeysCount = colorKeys == null ? 0 : colorKeys.Length;
-        colorKeys2 = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey[colorKeysCount + colorKeysList.Count];
-        if (colorKeysCount != 0) colorKeys.CopyTo(colorKeys2, 0);
-        colorKeysList.CopyTo(colorKeys2, colorKeysCount);
-        if (colorKeys2 != null) actual.colorKeys = colorKeys2;
+        newColorKeys = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey[colorKeysCount + colorKeysList.Count];
+        if (colorKeysCount != 0) colorKeys.CopyTo(newColorKeys, 0);
+        colorKeysList.CopyTo(newColorKeys, colorKeysCount);
+        if (newColorKeys != null) actual.colorKeys = newColorKeys;
         break;
       case 2: 
         if (actual == null) ProtoBuf.ProtoReader.NoteObject(actual = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
         UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] alphaKeys = actual.alphaKeys;
-        UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] alphaKeys2;
+        UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[] newAlphaKeys;
         System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey> alphaKeysList = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey>();
         fieldNumber = reader.FieldNumber;
         do {
@@ -207,10 +207,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
           alphaKeysList.Add(alphaKeysItem);
         } while (reader.TryReadFieldHeader(fieldNumber));
         int alphaKeysCount = alphaKeys == null ? 0 : alphaKeys.Length;
-        alphaKeys2 = new UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[alphaKeysCount + alphaKeysList.Count];
-        if (alphaKeysCount != 0) alphaKeys.CopyTo(alphaKeys2, 0);
-        alphaKeysList.CopyTo(alphaKeys2, alphaKeysCount);
-        if (alphaKeys2 != null) actual.alphaKeys = alphaKeys2;
+        newAlphaKeys = new UnityEngine.Battlehub.SL2.PersistentGradientAlphaKey[alphaKeysCount + alphaKeysList.Count];
+        if (alphaKeysCount != 0) alphaKeys.CopyTo(newAlphaKeys, 0);
+        alphaKeysList.CopyTo(newAlphaKeys, alphaKeysCount);
+        if (newAlphaKeys != null) actual.alphaKeys = newAlphaKeys;
         break;
       case 256: 
         if (actual == null) ProtoBuf.ProtoReader.NoteObject(actual = new UnityEngine.Battlehub.SL2.PersistentGradient(), reader);
@@ -340,11 +340,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         // only when the read returns a non-null object.
         Battlehub.RTSL.PersistentColor color = obj.color;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-        Battlehub.RTSL.PersistentColor color2 = Read(color, reader);
+        Battlehub.RTSL.PersistentColor readColor = Read(color, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
         // Assigns the colour only when the nested read produced an object, so a present but null
         // result leaves the current colour in place.
-        if ((color = color2) != null) obj.color = color;
+        if ((color = readColor) != null) obj.color = color;
         break;
       case 257: 
         if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), reader);
@@ -390,9 +390,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         if (actual == null) ProtoBuf.ProtoReader.NoteObject(actual = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), reader);
         Battlehub.RTSL.PersistentColor color = actual.color;
         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-        Battlehub.RTSL.PersistentColor color2 = Read(color, reader);
+        Battlehub.RTSL.PersistentColor readColor = Read(color, reader);
         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-        if ((color = color2) != null) actual.color = color;
+        if ((color = readColor) != null) actual.color = color;
         break;
       case 257: 
         if (actual == null) ProtoBuf.ProtoReader.NoteObject(actual = new UnityEngine.Battlehub.SL2.PersistentGradientColorKey(), reader);
