@@ -50,7 +50,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             // Incoming plane values are appended after the ones already in the
                             // array, not put in their place. Reading into an object that already
                             // has planes therefore grows the list.
-                            long[] __persistent_readvalues_m_planes = persistentTypedValue.m_planes;
+                            long[] __persistent_oldPlanes = persistentTypedValue.m_planes;
                             List<Int64> __persistent_readvalues;
                             // The planes may come packed, as one length-delimited block of
                             // varints, or unpacked, as one field header per value. Both encodings
@@ -71,19 +71,19 @@ public sealed partial class RTSLTypeModel : TypeModel {
                                 // consumed. The loop keeps reading while the next header has the
                                 // same field number, so a run of repeated entries is collected in
                                 // one pass.
-                                int __persistent_arraylength = source.FieldNumber;
+                                int __persistent_fieldNumber = source.FieldNumber;
                                 do {
                                     __persistent_readvalues.Add(source.ReadInt64());
-                                } while (source.TryReadFieldHeader(__persistent_arraylength));
+                                } while (source.TryReadFieldHeader(__persistent_fieldNumber));
                             }
-                            long[] __persistent_oldLength = __persistent_readvalues_m_planes;
+                            long[] __persistent_oldValues = __persistent_oldPlanes;
                             int __persistent_length;
                             // A null existing array counts as length zero, so the first read
                             // allocates a fresh array.
-                            if ((__persistent_oldLength == null)) {
+                            if ((__persistent_oldValues == null)) {
                                 __persistent_length = 0;
                             } else {
-                                __persistent_length = __persistent_oldLength.Length;
+                                __persistent_length = __persistent_oldValues.Length;
                             }
                             int __persistent_oldLength0 = __persistent_length;
                             // For example, two existing planes plus three read values give an
@@ -93,7 +93,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             // The copy is skipped when there were no old planes, because the old
                             // array may be null.
                             if ((__persistent_oldLength0 != 0)) {
-                                __persistent_readvalues_m_planes.CopyTo(__persistent_newValues, 0);
+                                __persistent_oldPlanes.CopyTo(__persistent_newValues, 0);
                             }
                             __persistent_readvalues.CopyTo(__persistent_newValues, __persistent_oldLength0);
                             long[] __persistent_CollectionAllocate__persistent_value_newValues = __persistent_newValues;

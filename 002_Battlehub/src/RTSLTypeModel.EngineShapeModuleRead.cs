@@ -259,12 +259,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                                                                         // rotation and scale below follow it too.
                                                                         Battlehub.RTSL.PersistentVector3 boxThickness = persistentParticleSystemNestedShapeModule.boxThickness;
                                                                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                                                        Battlehub.RTSL.PersistentVector3 persistentVector = RTSLTypeModel.Read(boxThickness, source);
+                                                                        Battlehub.RTSL.PersistentVector3 newBoxThickness = RTSLTypeModel.Read(boxThickness, source);
                                                                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
-                                                                        Battlehub.RTSL.PersistentVector3 readBoxThickness = persistentVector;
+                                                                        Battlehub.RTSL.PersistentVector3 readBoxThickness = newBoxThickness;
                                                                         if (readBoxThickness != null)
                                                                         {
-                                                                            persistentParticleSystemNestedShapeModule.boxThickness = persistentVector;
+                                                                            persistentParticleSystemNestedShapeModule.boxThickness = newBoxThickness;
                                                                         }
                                                                     }
                                                                     else
@@ -500,12 +500,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                                                                                                                                             }
                                                                                                                                             Battlehub.RTSL.PersistentVector3 position = persistentParticleSystemNestedShapeModule.position;
                                                                                                                                             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                                                                                                                            Battlehub.RTSL.PersistentVector3 persistentVector2 = RTSLTypeModel.Read(position, source);
+                                                                                                                                            Battlehub.RTSL.PersistentVector3 newPosition = RTSLTypeModel.Read(position, source);
                                                                                                                                             ProtoBuf.ProtoReader.EndSubItem(token4, source);
-                                                                                                                                            Battlehub.RTSL.PersistentVector3 readPosition = persistentVector2;
+                                                                                                                                            Battlehub.RTSL.PersistentVector3 readPosition = newPosition;
                                                                                                                                             if (readPosition != null)
                                                                                                                                             {
-                                                                                                                                                persistentParticleSystemNestedShapeModule.position = persistentVector2;
+                                                                                                                                                persistentParticleSystemNestedShapeModule.position = newPosition;
                                                                                                                                             }
                                                                                                                                         }
                                                                                                                                         else
@@ -520,12 +520,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                                                                                                                                                 }
                                                                                                                                                 Battlehub.RTSL.PersistentVector3 rotation = persistentParticleSystemNestedShapeModule.rotation;
                                                                                                                                                 ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                                                                                                                                Battlehub.RTSL.PersistentVector3 persistentVector3 = RTSLTypeModel.Read(rotation, source);
+                                                                                                                                                Battlehub.RTSL.PersistentVector3 newRotation = RTSLTypeModel.Read(rotation, source);
                                                                                                                                                 ProtoBuf.ProtoReader.EndSubItem(token5, source);
-                                                                                                                                                Battlehub.RTSL.PersistentVector3 readRotation = persistentVector3;
+                                                                                                                                                Battlehub.RTSL.PersistentVector3 readRotation = newRotation;
                                                                                                                                                 if (readRotation != null)
                                                                                                                                                 {
-                                                                                                                                                    persistentParticleSystemNestedShapeModule.rotation = persistentVector3;
+                                                                                                                                                    persistentParticleSystemNestedShapeModule.rotation = newRotation;
                                                                                                                                                 }
                                                                                                                                             }
                                                                                                                                             else
@@ -540,12 +540,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                                                                                                                                                     }
                                                                                                                                                     Battlehub.RTSL.PersistentVector3 scale = persistentParticleSystemNestedShapeModule.scale;
                                                                                                                                                     ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoReader.StartSubItem(source);
-                                                                                                                                                    Battlehub.RTSL.PersistentVector3 persistentVector4 = RTSLTypeModel.Read(scale, source);
+                                                                                                                                                    Battlehub.RTSL.PersistentVector3 newScale = RTSLTypeModel.Read(scale, source);
                                                                                                                                                     ProtoBuf.ProtoReader.EndSubItem(token6, source);
-                                                                                                                                                    Battlehub.RTSL.PersistentVector3 readScale = persistentVector4;
+                                                                                                                                                    Battlehub.RTSL.PersistentVector3 readScale = newScale;
                                                                                                                                                     if (readScale != null)
                                                                                                                                                     {
-                                                                                                                                                        persistentParticleSystemNestedShapeModule.scale = persistentVector4;
+                                                                                                                                                        persistentParticleSystemNestedShapeModule.scale = newScale;
                                                                                                                                                     }
                                                                                                                                                 }
                                                                                                                                                 else
@@ -807,9 +807,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         if (size != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken value = ProtoBuf.ProtoWriter.StartSubItem(size, dest);
+            ProtoBuf.SubItemToken sizeToken = ProtoBuf.ProtoWriter.StartSubItem(size, dest);
             RTSLTypeModel.Write(size, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(value, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(sizeToken, dest);
         }
         float sizeMultiplier = obj.sizeMultiplier;
         // 0f is treated as the default and skipped. -0f compares equal to 0f, so it is skipped as
@@ -826,9 +826,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         if (x != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken value2 = ProtoBuf.ProtoWriter.StartSubItem(x, dest);
+            ProtoBuf.SubItemToken xToken = ProtoBuf.ProtoWriter.StartSubItem(x, dest);
             RTSLTypeModel.Write(x, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(value2, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(xToken, dest);
         }
         float xMultiplier = obj.xMultiplier;
         // This follows the same omit-when-0f rule as sizeMultiplier. yMultiplier and zMultiplier
@@ -842,9 +842,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         if (y != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken value3 = ProtoBuf.ProtoWriter.StartSubItem(y, dest);
+            ProtoBuf.SubItemToken yToken = ProtoBuf.ProtoWriter.StartSubItem(y, dest);
             RTSLTypeModel.Write(y, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(value3, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(yToken, dest);
         }
         float yMultiplier = obj.yMultiplier;
         if (yMultiplier != 0f)
@@ -856,9 +856,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         if (z != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken value4 = ProtoBuf.ProtoWriter.StartSubItem(z, dest);
+            ProtoBuf.SubItemToken zToken = ProtoBuf.ProtoWriter.StartSubItem(z, dest);
             RTSLTypeModel.Write(z, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(value4, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(zToken, dest);
         }
         float zMultiplier = obj.zMultiplier;
         if (zMultiplier != 0f)
@@ -880,9 +880,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         if (range != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.String, dest);
-            ProtoBuf.SubItemToken value5 = ProtoBuf.ProtoWriter.StartSubItem(range, dest);
+            ProtoBuf.SubItemToken rangeToken = ProtoBuf.ProtoWriter.StartSubItem(range, dest);
             RTSLTypeModel.Write(range, dest);
-            ProtoBuf.ProtoWriter.EndSubItem(value5, dest);
+            ProtoBuf.ProtoWriter.EndSubItem(rangeToken, dest);
         }
     }
 }

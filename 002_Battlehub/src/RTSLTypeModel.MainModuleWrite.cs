@@ -14,17 +14,17 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// once data has been saved. Reusing a number for a different member corrupts old records.
     /// Number 296 is not written here.
     /// </summary>
-    private static void Write(PersistentParticleSystemNestedMainModule field, ProtoBuf.ProtoWriter writer)
+    private static void Write(PersistentParticleSystemNestedMainModule obj, ProtoBuf.ProtoWriter writer)
             {
                 // Only the exact type is accepted. A subclass would carry members this method
                 // never writes, so ThrowUnexpectedSubtype throws instead of silently saving part
                 // of the object.
-                if ((object) field.GetType() != (object)typeof(PersistentParticleSystemNestedMainModule))
-                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedMainModule), field.GetType());
+                if ((object) obj.GetType() != (object)typeof(PersistentParticleSystemNestedMainModule))
+                    ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedMainModule), obj.GetType());
 
                 // Floats use the != 0f check. Because -0f equals 0f, negative zero is skipped. NaN
                 // is never equal to 0f, so NaN is written.
-                float duration = field.duration;
+                float duration = obj.duration;
                 if (duration != 0f)
                 {
                     // A protobuf key is (field << 3) | wire type. For example, 256 with Fixed32
@@ -34,7 +34,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteSingle(duration, writer);
                 }
 
-                bool loop = field.loop;
+                bool loop = obj.loop;
                 // False is the skipped default, so a stored record never contains an explicit
                 // false. A reader that defaults this field to true would turn every saved false
                 // into true.
@@ -44,7 +44,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteBoolean(loop, writer);
                 }
 
-                bool prewarm = field.prewarm;
+                bool prewarm = obj.prewarm;
                 if (prewarm != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, writer);
@@ -53,7 +53,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // Null curves are omitted completely, not written as empty. After a round trip the
                 // member is null again, not an empty curve.
-                PersistentParticleSystemNestedMinMaxCurve startDelay = field.startDelay;
+                PersistentParticleSystemNestedMinMaxCurve startDelay = obj.startDelay;
                 if (startDelay != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, writer);
@@ -71,14 +71,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // Each multiplier is stored separately from its curve. A zero multiplier is
                 // dropped even when the curve is present, so the reader must also treat an absent
                 // multiplier as 0.
-                float startDelayMultiplier = field.startDelayMultiplier;
+                float startDelayMultiplier = obj.startDelayMultiplier;
                 if (startDelayMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startDelayMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startLifetime = field.startLifetime;
+                PersistentParticleSystemNestedMinMaxCurve startLifetime = obj.startLifetime;
                 if (startLifetime != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, writer);
@@ -87,14 +87,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startLifetimeMultiplier = field.startLifetimeMultiplier;
+                float startLifetimeMultiplier = obj.startLifetimeMultiplier;
                 if (startLifetimeMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startLifetimeMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startSpeed = field.startSpeed;
+                PersistentParticleSystemNestedMinMaxCurve startSpeed = obj.startSpeed;
                 if (startSpeed != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, writer);
@@ -103,7 +103,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startSpeedMultiplier = field.startSpeedMultiplier;
+                float startSpeedMultiplier = obj.startSpeedMultiplier;
                 if (startSpeedMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, writer);
@@ -112,14 +112,14 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // The 3D flags and the per-axis X/Y/Z curves are written independently. Nothing
                 // here checks that they agree, so all of them round-trip as they are.
-                bool startSize3D = field.startSize3D;
+                bool startSize3D = obj.startSize3D;
                 if (startSize3D != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(startSize3D, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startSize = field.startSize;
+                PersistentParticleSystemNestedMinMaxCurve startSize = obj.startSize;
                 if (startSize != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.String, writer);
@@ -128,14 +128,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startSizeMultiplier = field.startSizeMultiplier;
+                float startSizeMultiplier = obj.startSizeMultiplier;
                 if (startSizeMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startSizeMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startSizeX = field.startSizeX;
+                PersistentParticleSystemNestedMinMaxCurve startSizeX = obj.startSizeX;
                 if (startSizeX != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.String, writer);
@@ -144,14 +144,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startSizeXMultiplier = field.startSizeXMultiplier;
+                float startSizeXMultiplier = obj.startSizeXMultiplier;
                 if (startSizeXMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startSizeXMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startSizeY = field.startSizeY;
+                PersistentParticleSystemNestedMinMaxCurve startSizeY = obj.startSizeY;
                 if (startSizeY != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.String, writer);
@@ -160,14 +160,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startSizeYMultiplier = field.startSizeYMultiplier;
+                float startSizeYMultiplier = obj.startSizeYMultiplier;
                 if (startSizeYMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startSizeYMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startSizeZ = field.startSizeZ;
+                PersistentParticleSystemNestedMinMaxCurve startSizeZ = obj.startSizeZ;
                 if (startSizeZ != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.String, writer);
@@ -176,21 +176,21 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startSizeZMultiplier = field.startSizeZMultiplier;
+                float startSizeZMultiplier = obj.startSizeZMultiplier;
                 if (startSizeZMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startSizeZMultiplier, writer);
                 }
 
-                bool startRotation3D = field.startRotation3D;
+                bool startRotation3D = obj.startRotation3D;
                 if (startRotation3D != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(startRotation3D, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startRotation = field.startRotation;
+                PersistentParticleSystemNestedMinMaxCurve startRotation = obj.startRotation;
                 if (startRotation != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.String, writer);
@@ -199,14 +199,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startRotationMultiplier = field.startRotationMultiplier;
+                float startRotationMultiplier = obj.startRotationMultiplier;
                 if (startRotationMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startRotationMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startRotationX = field.startRotationX;
+                PersistentParticleSystemNestedMinMaxCurve startRotationX = obj.startRotationX;
                 if (startRotationX != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.String, writer);
@@ -215,14 +215,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startRotationXMultiplier = field.startRotationXMultiplier;
+                float startRotationXMultiplier = obj.startRotationXMultiplier;
                 if (startRotationXMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(278, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startRotationXMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startRotationY = field.startRotationY;
+                PersistentParticleSystemNestedMinMaxCurve startRotationY = obj.startRotationY;
                 if (startRotationY != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(279, ProtoBuf.WireType.String, writer);
@@ -231,14 +231,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startRotationYMultiplier = field.startRotationYMultiplier;
+                float startRotationYMultiplier = obj.startRotationYMultiplier;
                 if (startRotationYMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(280, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(startRotationYMultiplier, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve startRotationZ = field.startRotationZ;
+                PersistentParticleSystemNestedMinMaxCurve startRotationZ = obj.startRotationZ;
                 if (startRotationZ != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(281, ProtoBuf.WireType.String, writer);
@@ -247,7 +247,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float startRotationZMultiplier = field.startRotationZMultiplier;
+                float startRotationZMultiplier = obj.startRotationZMultiplier;
                 if (startRotationZMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(282, ProtoBuf.WireType.Fixed32, writer);
@@ -256,7 +256,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // flipRotation is a float, not a bool, so it uses a Fixed32 field and the zero
                 // check.
-                float flipRotation = field.flipRotation;
+                float flipRotation = obj.flipRotation;
                 if (flipRotation != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(283, ProtoBuf.WireType.Fixed32, writer);
@@ -265,7 +265,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // Colour goes through the MinMaxGradient overload. Only this field uses a gradient
                 // rather than a curve.
-                PersistentParticleSystemNestedMinMaxGradient startColor = field.startColor;
+                PersistentParticleSystemNestedMinMaxGradient startColor = obj.startColor;
                 if (startColor != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(284, ProtoBuf.WireType.String, writer);
@@ -274,7 +274,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                PersistentParticleSystemNestedMinMaxCurve gravityModifier = field.gravityModifier;
+                PersistentParticleSystemNestedMinMaxCurve gravityModifier = obj.gravityModifier;
                 if (gravityModifier != null)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(285, ProtoBuf.WireType.String, writer);
@@ -283,14 +283,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
 
-                float gravityModifierMultiplier = field.gravityModifierMultiplier;
+                float gravityModifierMultiplier = obj.gravityModifierMultiplier;
                 if (gravityModifierMultiplier != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(286, ProtoBuf.WireType.Fixed32, writer);
                     ProtoBuf.ProtoWriter.WriteSingle(gravityModifierMultiplier, writer);
                 }
 
-                UnityEngine.ParticleSystemSimulationSpace simulationSpace = field.simulationSpace;
+                UnityEngine.ParticleSystemSimulationSpace simulationSpace = obj.simulationSpace;
                 // Enums are skipped when they equal the named member, which need not be the member
                 // with value 0. A reader must default this field to Local, not to the zero value
                 // of the enum.
@@ -303,14 +303,14 @@ public sealed partial class RTSLTypeModel : TypeModel
                 }
 
                 // Written as a plain Int64 varint. A negative value always takes ten bytes.
-                long customSimulationSpace = field.customSimulationSpace;
+                long customSimulationSpace = obj.customSimulationSpace;
                 if (customSimulationSpace != 0L)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(288, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt64(customSimulationSpace, writer);
                 }
 
-                float simulationSpeed = field.simulationSpeed;
+                float simulationSpeed = obj.simulationSpeed;
                 if (simulationSpeed != 0f)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(289, ProtoBuf.WireType.Fixed32, writer);
@@ -319,14 +319,14 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // Absent means false, which is also the value of any record saved before this
                 // field existed.
-                bool useUnscaledTime = field.useUnscaledTime;
+                bool useUnscaledTime = obj.useUnscaledTime;
                 if (useUnscaledTime != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(290, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteBoolean(useUnscaledTime, writer);
                 }
 
-                UnityEngine.ParticleSystemScalingMode scalingMode = field.scalingMode;
+                UnityEngine.ParticleSystemScalingMode scalingMode = obj.scalingMode;
                 // Hierarchy is the skipped default here, so the reader must assume Hierarchy when
                 // the field is absent.
                 if (scalingMode != UnityEngine.ParticleSystemScalingMode.Hierarchy)
@@ -335,7 +335,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)scalingMode, writer);
                 }
 
-                bool playOnAwake = field.playOnAwake;
+                bool playOnAwake = obj.playOnAwake;
                 if (playOnAwake != false)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(292, ProtoBuf.WireType.Variant, writer);
@@ -344,14 +344,14 @@ public sealed partial class RTSLTypeModel : TypeModel
 
                 // A value of 0 is omitted, so the reader gets 0 back by default. Negative values
                 // written through WriteInt32 are sign-extended and take ten bytes.
-                int maxParticles = field.maxParticles;
+                int maxParticles = obj.maxParticles;
                 if (maxParticles != 0)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(293, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(maxParticles, writer);
                 }
 
-                UnityEngine.ParticleSystemEmitterVelocityMode emitterVelocityMode = field.emitterVelocityMode;
+                UnityEngine.ParticleSystemEmitterVelocityMode emitterVelocityMode = obj.emitterVelocityMode;
                 // Transform is the value treated as absent.
                 if (emitterVelocityMode != UnityEngine.ParticleSystemEmitterVelocityMode.Transform)
                 {
@@ -359,7 +359,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)emitterVelocityMode, writer);
                 }
 
-                UnityEngine.ParticleSystemStopAction stopAction = field.stopAction;
+                UnityEngine.ParticleSystemStopAction stopAction = obj.stopAction;
                 // None is the value treated as absent.
                 if (stopAction != UnityEngine.ParticleSystemStopAction.None)
                 {
@@ -367,7 +367,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)stopAction, writer);
                 }
 
-                UnityEngine.ParticleSystemCullingMode cullingMode = field.cullingMode;
+                UnityEngine.ParticleSystemCullingMode cullingMode = obj.cullingMode;
                 // Field 297 follows 295. Keep 296 unused so it cannot clash with data written
                 // under it.
                 if (cullingMode != UnityEngine.ParticleSystemCullingMode.Automatic)
@@ -376,7 +376,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)cullingMode, writer);
                 }
 
-                UnityEngine.ParticleSystemRingBufferMode ringBufferMode = field.ringBufferMode;
+                UnityEngine.ParticleSystemRingBufferMode ringBufferMode = obj.ringBufferMode;
                 // Disabled is the value treated as absent.
                 if (ringBufferMode != UnityEngine.ParticleSystemRingBufferMode.Disabled)
                 {
@@ -384,7 +384,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     ProtoBuf.ProtoWriter.WriteInt32((int)ringBufferMode, writer);
                 }
 
-                PersistentVector2 ringBufferLoopRange = field.ringBufferLoopRange;
+                PersistentVector2 ringBufferLoopRange = obj.ringBufferLoopRange;
                 // The loop range is a reference-type wrapper, so it is skipped when null, like the
                 // curves, instead of being compared to a zero vector.
                 if (ringBufferLoopRange != null)

@@ -11,12 +11,12 @@ public sealed partial class RTSLTypeModel : TypeModel
 	/// saved scenes load values into the wrong settings.
 	/// </summary>
 	private static PersistentParticleSystemNestedNoiseModule Read(PersistentParticleSystemNestedNoiseModule object_, ProtoReader protoReader_) {
-		int fieldIndex;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
 		// loop. Fields can come in any order and a number can repeat, in which case the last value
 		// wins.
-		while((fieldIndex = protoReader_.ReadFieldHeader()) > 0) {
-			switch(fieldIndex) {
+		while((fieldNumber = protoReader_.ReadFieldHeader()) > 0) {
+			switch(fieldNumber) {
 				case 256:
 					{
 						if (object_ == null) {
@@ -416,13 +416,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 	/// default, or any null curve, is left out entirely.
 	/// </summary>
 	private static void Write(UnityEngine.ParticleSystem.NoiseModule object_, ProtoWriter protoWriter_) {
-		PersistentParticleSystemNestedNoiseModule derived_ = (PersistentParticleSystemNestedNoiseModule)object_;
+		PersistentParticleSystemNestedNoiseModule persistent_ = (PersistentParticleSystemNestedNoiseModule)object_;
 		// The exact-type check rejects subclasses, since this writer only emits the fields of this
 		// one type and extra data in a subclass would be lost silently.
-		if(derived_.GetType() != typeof(PersistentParticleSystemNestedNoiseModule)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedNoiseModule), derived_.GetType());
+		if(persistent_.GetType() != typeof(PersistentParticleSystemNestedNoiseModule)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedNoiseModule), persistent_.GetType());
 		}
-		bool tmpEnabled = derived_.enabled;
+		bool tmpEnabled = persistent_.enabled;
 		// Defaults are skipped to keep the output small. Because Read leaves absent fields
 		// untouched, loading into an existing object keeps its old values. For example, saved
 		// enabled = false writes nothing, and reading into an object whose enabled is true leaves
@@ -431,12 +431,12 @@ public sealed partial class RTSLTypeModel : TypeModel
 			ProtoWriter.WriteFieldHeader(256, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpEnabled, protoWriter_);
 		}
-		bool tmpSeparateAxes = derived_.separateAxes;
+		bool tmpSeparateAxes = persistent_.separateAxes;
 		if(tmpSeparateAxes != default(bool)) {
 			ProtoWriter.WriteFieldHeader(257, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpSeparateAxes, protoWriter_);
 		}
-		var tmpStrength = derived_.strength;
+		var tmpStrength = persistent_.strength;
 		if(tmpStrength != null) {
 			// Nested curves use the length-delimited wire type, which is required for sub-items.
 			// The writer records the byte length when EndSubItem closes the item.
@@ -445,7 +445,7 @@ public sealed partial class RTSLTypeModel : TypeModel
 			Write(tmpStrength, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpStrengthMultiplier = derived_.strengthMultiplier;
+		float tmpStrengthMultiplier = persistent_.strengthMultiplier;
 		// The comparison is against 0f. Negative zero compares equal and is skipped, so it reads
 		// back as whatever the target already holds, while NaN compares unequal and is written.
 		if(tmpStrengthMultiplier != default(float)) {
@@ -454,70 +454,70 @@ public sealed partial class RTSLTypeModel : TypeModel
 			ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpStrengthMultiplier, protoWriter_);
 		}
-		var tmpStrengthX = derived_.strengthX;
+		var tmpStrengthX = persistent_.strengthX;
 		if(tmpStrengthX != null) {
 			ProtoWriter.WriteFieldHeader(260, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpStrengthX, protoWriter_);
 			Write(tmpStrengthX, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpStrengthXMultiplier = derived_.strengthXMultiplier;
+		float tmpStrengthXMultiplier = persistent_.strengthXMultiplier;
 		if(tmpStrengthXMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(261, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpStrengthXMultiplier, protoWriter_);
 		}
-		var tmpStrengthY = derived_.strengthY;
+		var tmpStrengthY = persistent_.strengthY;
 		if(tmpStrengthY != null) {
 			ProtoWriter.WriteFieldHeader(262, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpStrengthY, protoWriter_);
 			Write(tmpStrengthY, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpStrengthYMultiplier = derived_.strengthYMultiplier;
+		float tmpStrengthYMultiplier = persistent_.strengthYMultiplier;
 		if(tmpStrengthYMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(263, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpStrengthYMultiplier, protoWriter_);
 		}
-		var tmpStrengthZ = derived_.strengthZ;
+		var tmpStrengthZ = persistent_.strengthZ;
 		if(tmpStrengthZ != null) {
 			ProtoWriter.WriteFieldHeader(264, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpStrengthZ, protoWriter_);
 			Write(tmpStrengthZ, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpStrengthZMultiplier = derived_.strengthZMultiplier;
+		float tmpStrengthZMultiplier = persistent_.strengthZMultiplier;
 		if(tmpStrengthZMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(265, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpStrengthZMultiplier, protoWriter_);
 		}
-		float tmpFrequency = derived_.frequency;
+		float tmpFrequency = persistent_.frequency;
 		if(tmpFrequency != default(float)) {
 			ProtoWriter.WriteFieldHeader(266, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpFrequency, protoWriter_);
 		}
-		bool tmpDamping = derived_.damping;
+		bool tmpDamping = persistent_.damping;
 		if(tmpDamping != default(bool)) {
 			ProtoWriter.WriteFieldHeader(267, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpDamping, protoWriter_);
 		}
-		int tmpOctaveCount = derived_.octaveCount;
+		int tmpOctaveCount = persistent_.octaveCount;
 		// A zero octave count is not written. A negative count is still written, and as a varint
 		// it takes 10 bytes on the wire, since protobuf sign-extends negative int32 values.
 		if(tmpOctaveCount != default(int)) {
 			ProtoWriter.WriteFieldHeader(268, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteInt32(tmpOctaveCount, protoWriter_);
 		}
-		float tmpOctaveMultiplier = derived_.octaveMultiplier;
+		float tmpOctaveMultiplier = persistent_.octaveMultiplier;
 		if(tmpOctaveMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(269, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpOctaveMultiplier, protoWriter_);
 		}
-		float tmpOctaveScale = derived_.octaveScale;
+		float tmpOctaveScale = persistent_.octaveScale;
 		if(tmpOctaveScale != default(float)) {
 			ProtoWriter.WriteFieldHeader(270, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpOctaveScale, protoWriter_);
 		}
-		UnityEngine.ParticleSystemNoiseQuality tmpQuality = derived_.quality;
+		UnityEngine.ParticleSystemNoiseQuality tmpQuality = persistent_.quality;
 		// The enum is compared with its zero value and stored as a plain int32 varint. Renumbering
 		// the enum would change the meaning of already saved data.
 		if(tmpQuality != default(UnityEngine.ParticleSystemNoiseQuality)) {
@@ -525,88 +525,88 @@ public sealed partial class RTSLTypeModel : TypeModel
 			// The cast to int must match the cast back in Read for field 271.
 			ProtoWriter.WriteInt32((int)tmpQuality, protoWriter_);
 		}
-		var tmpScrollSpeed = derived_.scrollSpeed;
+		var tmpScrollSpeed = persistent_.scrollSpeed;
 		if(tmpScrollSpeed != null) {
 			ProtoWriter.WriteFieldHeader(272, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpScrollSpeed, protoWriter_);
 			Write(tmpScrollSpeed, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpScrollSpeedMultiplier = derived_.scrollSpeedMultiplier;
+		float tmpScrollSpeedMultiplier = persistent_.scrollSpeedMultiplier;
 		if(tmpScrollSpeedMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(273, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpScrollSpeedMultiplier, protoWriter_);
 		}
-		bool tmpRemapEnabled = derived_.remapEnabled;
+		bool tmpRemapEnabled = persistent_.remapEnabled;
 		if(tmpRemapEnabled != default(bool)) {
 			ProtoWriter.WriteFieldHeader(274, WireType.Variant, protoWriter_);
 			ProtoWriter.WriteBoolean(tmpRemapEnabled, protoWriter_);
 		}
-		var tmpRemap = derived_.remap;
+		var tmpRemap = persistent_.remap;
 		if(tmpRemap != null) {
 			ProtoWriter.WriteFieldHeader(275, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpRemap, protoWriter_);
 			Write(tmpRemap, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpRemapMultiplier = derived_.remapMultiplier;
+		float tmpRemapMultiplier = persistent_.remapMultiplier;
 		if(tmpRemapMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(276, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpRemapMultiplier, protoWriter_);
 		}
-		var tmpRemapX = derived_.remapX;
+		var tmpRemapX = persistent_.remapX;
 		if(tmpRemapX != null) {
 			ProtoWriter.WriteFieldHeader(277, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpRemapX, protoWriter_);
 			Write(tmpRemapX, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpRemapXMultiplier = derived_.remapXMultiplier;
+		float tmpRemapXMultiplier = persistent_.remapXMultiplier;
 		if(tmpRemapXMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(278, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpRemapXMultiplier, protoWriter_);
 		}
-		var tmpRemapY = derived_.remapY;
+		var tmpRemapY = persistent_.remapY;
 		if(tmpRemapY != null) {
 			ProtoWriter.WriteFieldHeader(279, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpRemapY, protoWriter_);
 			Write(tmpRemapY, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpRemapYMultiplier = derived_.remapYMultiplier;
+		float tmpRemapYMultiplier = persistent_.remapYMultiplier;
 		if(tmpRemapYMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(280, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpRemapYMultiplier, protoWriter_);
 		}
-		var tmpRemapZ = derived_.remapZ;
+		var tmpRemapZ = persistent_.remapZ;
 		if(tmpRemapZ != null) {
 			ProtoWriter.WriteFieldHeader(281, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpRemapZ, protoWriter_);
 			Write(tmpRemapZ, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		float tmpRemapZMultiplier = derived_.remapZMultiplier;
+		float tmpRemapZMultiplier = persistent_.remapZMultiplier;
 		if(tmpRemapZMultiplier != default(float)) {
 			ProtoWriter.WriteFieldHeader(282, WireType.Fixed32, protoWriter_);
 			ProtoWriter.WriteSingle(tmpRemapZMultiplier, protoWriter_);
 		}
 		// The amount curves have no multiplier fields, so numbers 283 to 285 follow straight on.
 		// New fields need numbers above 285 to keep old data readable.
-		var tmpPositionAmount = derived_.positionAmount;
+		var tmpPositionAmount = persistent_.positionAmount;
 		if(tmpPositionAmount != null) {
 			ProtoWriter.WriteFieldHeader(283, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpPositionAmount, protoWriter_);
 			Write(tmpPositionAmount, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		var tmpRotationAmount = derived_.rotationAmount;
+		var tmpRotationAmount = persistent_.rotationAmount;
 		if(tmpRotationAmount != null) {
 			ProtoWriter.WriteFieldHeader(284, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpRotationAmount, protoWriter_);
 			Write(tmpRotationAmount, protoWriter_);
 			ProtoWriter.EndSubItem(token_, protoWriter_);
 		}
-		var tmpSizeAmount = derived_.sizeAmount;
+		var tmpSizeAmount = persistent_.sizeAmount;
 		if(tmpSizeAmount != null) {
 			ProtoWriter.WriteFieldHeader(285, WireType.String, protoWriter_);
 			SubItemToken token_ = ProtoWriter.StartSubItem(tmpSizeAmount, protoWriter_);

@@ -13,7 +13,7 @@ public sealed partial class RTSLTypeModel : TypeModel
         int num;
         while ((num = source.ReadFieldHeader()) > 0)
         {
-            global::ProtoBuf.SubItemToken item2;
+            global::ProtoBuf.SubItemToken token;
             // Field numbers 259 to 261 must stay in step with the matching Write method. Otherwise
             // stored data would be routed to the wrong member or skipped as unknown.
             if (num == 259)
@@ -32,9 +32,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                 global::Battlehub.RTSL.PersistentColor persistentColor = value.effectColor;
                 // The nested colour is a length-delimited sub-message. StartSubItem and EndSubItem
                 // must always be paired, or the reader loses its position in the stream.
-                item2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::Battlehub.RTSL.PersistentColor color = RTSLTypeModel.Read(persistentColor, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(item2, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 global::Battlehub.RTSL.PersistentColor color2 = color;
                 if (color2 != null)
                 {
@@ -52,9 +52,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // Same pattern as effectColor: the nested vector is read into the existing
                 // effectDistance, and a null result leaves the current value untouched.
                 global::UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = value.effectDistance;
-                item2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::UnityEngine.Battlehub.SL2.PersistentVector2 result = RTSLTypeModel.Read(persistentVector, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(item2, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 global::UnityEngine.Battlehub.SL2.PersistentVector2 result2 = result;
                 if (result2 != null)
                 {
@@ -90,9 +90,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // The cast cannot fail here: value is either null or already a PersistentOutline.
                 // A null value is passed on, and the subtype Read then creates the instance.
                 global::UnityEngine.UI.Battlehub.SL2.PersistentOutline persistentOutline2 = (global::UnityEngine.UI.Battlehub.SL2.PersistentOutline)value;
-                item2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::UnityEngine.UI.Battlehub.SL2.PersistentOutline value5 = RTSLTypeModel.Read(persistentOutline2, source);
-                global::ProtoBuf.ProtoReader.EndSubItem(item2, source);
+                global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                 // The subtype result replaces value, so the caller receives the derived instance.
                 value = value5;
             }
@@ -574,11 +574,11 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentSkybox), value.GetType());
         }
-        long num = value.material;
-        if (num != 0L)
+        long material = value.material;
+        if (material != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(material, dest);
         }
     }
 

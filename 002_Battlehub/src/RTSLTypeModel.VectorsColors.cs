@@ -189,24 +189,24 @@ public sealed partial class RTSLTypeModel : TypeModel
     {
         // Converts to the persistent form first so that the same exact-type rule and field layout
         // apply to the Unity struct as to PersistentVector3.
-        PersistentVector3 test = (PersistentVector3)obj;
-        if (!System.Type.Equals(((object)test).GetType(), typeof(PersistentVector3)))
-            ThrowUnexpectedSubtype(typeof(PersistentVector3), ((object)test).GetType());
+        PersistentVector3 persistent = (PersistentVector3)obj;
+        if (!System.Type.Equals(((object)persistent).GetType(), typeof(PersistentVector3)))
+            ThrowUnexpectedSubtype(typeof(PersistentVector3), ((object)persistent).GetType());
 
         float num;
-        num = test.x;
+        num = persistent.x;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.y;
+        num = persistent.y;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.z;
+        num = persistent.z;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Fixed32, dest);
@@ -398,30 +398,30 @@ public sealed partial class RTSLTypeModel : TypeModel
 
         // Goes through PersistentVector4 so that the Unity struct shares its field numbers and its
         // exact-type check.
-        PersistentVector4 test = (PersistentVector4)obj;
-        if (!System.Type.Equals(((object)test).GetType(), typeof(PersistentVector4)))
-            ThrowUnexpectedSubtype(typeof(PersistentVector4), ((object)test).GetType());
+        PersistentVector4 persistent = (PersistentVector4)obj;
+        if (!System.Type.Equals(((object)persistent).GetType(), typeof(PersistentVector4)))
+            ThrowUnexpectedSubtype(typeof(PersistentVector4), ((object)persistent).GetType());
 
         float num;
-        num = test.x;
+        num = persistent.x;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.y;
+        num = persistent.y;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.z;
+        num = persistent.z;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.w;
+        num = persistent.w;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Fixed32, dest);
@@ -625,30 +625,30 @@ public sealed partial class RTSLTypeModel : TypeModel
     {
         // Goes through PersistentColor so that the Unity struct shares its field numbers and its
         // exact-type check.
-        PersistentColor test = (PersistentColor)obj;
-        if (!System.Type.Equals(((object)test).GetType(), typeof(PersistentColor)))
-            ThrowUnexpectedSubtype(typeof(PersistentColor), ((object)test).GetType());
+        PersistentColor persistent = (PersistentColor)obj;
+        if (!System.Type.Equals(((object)persistent).GetType(), typeof(PersistentColor)))
+            ThrowUnexpectedSubtype(typeof(PersistentColor), ((object)persistent).GetType());
 
         float num;
-        num = test.r;
+        num = persistent.r;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.g;
+        num = persistent.g;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.b;
+        num = persistent.b;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(num, dest);
         }
-        num = test.a;
+        num = persistent.a;
         if (!(num == 0.0f))
         {
             ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Fixed32, dest);
@@ -850,29 +850,29 @@ public sealed partial class RTSLTypeModel : TypeModel
 	{
 		// Goes through PersistentColor32 so that the Unity struct shares its field numbers and its
 		// exact-type check.
-		global::UnityEngine.Battlehub.SL2.PersistentColor32 test = (global::UnityEngine.Battlehub.SL2.PersistentColor32)obj;
-		if (!System.Type.Equals(((object)test).GetType(), typeof(global::UnityEngine.Battlehub.SL2.PersistentColor32)))
-			ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentColor32), ((object)test).GetType());
+		global::UnityEngine.Battlehub.SL2.PersistentColor32 persistent = (global::UnityEngine.Battlehub.SL2.PersistentColor32)obj;
+		if (!System.Type.Equals(((object)persistent).GetType(), typeof(global::UnityEngine.Battlehub.SL2.PersistentColor32)))
+			ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentColor32), ((object)persistent).GetType());
 		byte num;
-		num = test.r;
+		num = persistent.r;
 		if (num != (byte)0)
 		{
 			ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteByte(num, dest);
 		}
-		num = test.g;
+		num = persistent.g;
 		if (num != (byte)0)
 		{
 			ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteByte(num, dest);
 		}
-		num = test.b;
+		num = persistent.b;
 		if (num != (byte)0)
 		{
 			ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Variant, dest);
 			ProtoWriter.WriteByte(num, dest);
 		}
-		num = test.a;
+		num = persistent.a;
 		if (num != (byte)0)
 		{
 			ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Variant, dest);
