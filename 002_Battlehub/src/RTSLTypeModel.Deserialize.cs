@@ -491,187 +491,187 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// copies the struct, so the result lives only in the return value and obj is not updated.
     /// Callers must use what is returned.
     /// </summary>
-    internal static object _104(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _104(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Vector2)obj, r);
+            return Read((Vector2)obj, source);
         }
-        return Read(default(Vector2), r);
+        return Read(default(Vector2), source);
     }
 
     /// <summary>
     /// This follows the same null-to-default rule as _104. The Vector3 read from the stream is
     /// returned, not written back into obj.
     /// </summary>
-    internal static object _106(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _106(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Vector3)obj, r);
+            return Read((Vector3)obj, source);
         }
-        return Read(default(Vector3), r);
+        return Read(default(Vector3), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for Vector4.
     /// </summary>
-    internal static object _108(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _108(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Vector4)obj, r);
+            return Read((Vector4)obj, source);
         }
-        return Read(default(Vector4), r);
+        return Read(default(Vector4), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for Color.
     /// </summary>
-    internal static object _110(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _110(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Color)obj, r);
+            return Read((Color)obj, source);
         }
-        return Read(default(Color), r);
+        return Read(default(Color), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for Color32.
     /// </summary>
-    internal static object _112(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _112(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Color32)obj, r);
+            return Read((Color32)obj, source);
         }
-        return Read(default(Color32), r);
+        return Read(default(Color32), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104. On a null value it starts from default(Matrix4x4), which
     /// is all zeros, not the identity matrix.
     /// </summary>
-    internal static object _114(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _114(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Matrix4x4)obj, r);
+            return Read((Matrix4x4)obj, source);
         }
-        return Read(default(Matrix4x4), r);
+        return Read(default(Matrix4x4), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for BoneWeight.
     /// </summary>
-    internal static object _120(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _120(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((BoneWeight)obj, r);
+            return Read((BoneWeight)obj, source);
         }
-        return Read(default(BoneWeight), r);
+        return Read(default(BoneWeight), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104. On a null value it starts from default(Bounds), with a
     /// zero center and zero size.
     /// </summary>
-    internal static object _122(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _122(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Bounds)obj, r);
+            return Read((Bounds)obj, source);
         }
-        return Read(default(Bounds), r);
+        return Read(default(Bounds), source);
     }
 
     /// <summary>
     /// The fully qualified name keeps the UnityEngine.UI struct explicit among the many imported
     /// namespaces. Otherwise it follows the same null-to-default rule as _104.
     /// </summary>
-    internal static object _125(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _125(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.UI.ColorBlock)obj, r);
+            return Read((UnityEngine.UI.ColorBlock)obj, source);
         }
-        return Read(default(UnityEngine.UI.ColorBlock), r);
+        return Read(default(UnityEngine.UI.ColorBlock), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for GradientAlphaKey.
     /// </summary>
-    internal static object _129(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _129(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((GradientAlphaKey)obj, r);
+            return Read((GradientAlphaKey)obj, source);
         }
-        return Read(default(GradientAlphaKey), r);
+        return Read(default(GradientAlphaKey), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for GradientColorKey.
     /// </summary>
-    internal static object _131(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _131(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((GradientColorKey)obj, r);
+            return Read((GradientColorKey)obj, source);
         }
-        return Read(default(GradientColorKey), r);
+        return Read(default(GradientColorKey), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for Keyframe.
     /// </summary>
-    internal static object _133(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _133(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((Keyframe)obj, r);
+            return Read((Keyframe)obj, source);
         }
-        return Read(default(Keyframe), r);
+        return Read(default(Keyframe), source);
     }
 
     /// <summary>
     /// LayerMask is a struct, so it follows the same null-to-default rule. default(LayerMask) holds
     /// the value 0.
     /// </summary>
-    internal static object _135(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _135(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((LayerMask)obj, r);
+            return Read((LayerMask)obj, source);
         }
-        return Read(default(LayerMask), r);
+        return Read(default(LayerMask), source);
     }
 
     /// <summary>
     /// This follows the same rule as _104, for LightBakingOutput.
     /// </summary>
-    internal static object _137(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _137(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((LightBakingOutput)obj, r);
+            return Read((LightBakingOutput)obj, source);
         }
-        return Read(default(LightBakingOutput), r);
+        return Read(default(LightBakingOutput), source);
     }
 
     /// <summary>
     /// The fully qualified name keeps the UnityEngine.UI Navigation struct explicit. Otherwise it
     /// follows the same null-to-default rule.
     /// </summary>
-    internal static object _139(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _139(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.UI.Navigation)obj, r);
+            return Read((UnityEngine.UI.Navigation)obj, source);
         }
-        return Read(default(UnityEngine.UI.Navigation), r);
+        return Read(default(UnityEngine.UI.Navigation), source);
     }
 
     /// <summary>
@@ -679,60 +679,60 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// obj is null. The module from the stream is returned, and the caller must use that return
     /// value.
     /// </summary>
-    internal static object _141(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _141(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.ParticleSystem.CollisionModule)obj, r);
+            return Read((UnityEngine.ParticleSystem.CollisionModule)obj, source);
         }
-        return Read(default(UnityEngine.ParticleSystem.CollisionModule), r);
+        return Read(default(UnityEngine.ParticleSystem.CollisionModule), source);
     }
 
     /// <summary>
     /// This follows the same rule as _141, for ColorBySpeedModule.
     /// </summary>
-    internal static object _143(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _143(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.ParticleSystem.ColorBySpeedModule)obj, r);
+            return Read((UnityEngine.ParticleSystem.ColorBySpeedModule)obj, source);
         }
-        return Read(default(UnityEngine.ParticleSystem.ColorBySpeedModule), r);
+        return Read(default(UnityEngine.ParticleSystem.ColorBySpeedModule), source);
     }
 
     /// <summary>
     /// This follows the same rule as _141, for ColorOverLifetimeModule.
     /// </summary>
-    internal static object _145(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _145(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.ParticleSystem.ColorOverLifetimeModule)obj, r);
+            return Read((UnityEngine.ParticleSystem.ColorOverLifetimeModule)obj, source);
         }
-        return Read(default(UnityEngine.ParticleSystem.ColorOverLifetimeModule), r);
+        return Read(default(UnityEngine.ParticleSystem.ColorOverLifetimeModule), source);
     }
 
     /// <summary>
     /// This follows the same rule as _141, for CustomDataModule.
     /// </summary>
-    internal static object _147(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _147(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.ParticleSystem.CustomDataModule)obj, r);
+            return Read((UnityEngine.ParticleSystem.CustomDataModule)obj, source);
         }
-        return Read(default(UnityEngine.ParticleSystem.CustomDataModule), r);
+        return Read(default(UnityEngine.ParticleSystem.CustomDataModule), source);
     }
 
     /// <summary>
     /// This follows the same rule as _141, for EmissionModule.
     /// </summary>
-    internal static object _149(object obj, global::ProtoBuf.ProtoReader r)
+    internal static object _149(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
-            return Read((UnityEngine.ParticleSystem.EmissionModule)obj, r);
+            return Read((UnityEngine.ParticleSystem.EmissionModule)obj, source);
         }
-        return Read(default(UnityEngine.ParticleSystem.EmissionModule), r);
+        return Read(default(UnityEngine.ParticleSystem.EmissionModule), source);
     }
 }

@@ -9,12 +9,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// never returns null: a record with no fields still yields a new object carrying its
     /// constructor values.
     /// </summary>
-    private static PersistentParticleSystemNestedForceOverLifetimeModule Read(PersistentParticleSystemNestedForceOverLifetimeModule a, ProtoReader b)
+    private static PersistentParticleSystemNestedForceOverLifetimeModule Read(PersistentParticleSystemNestedForceOverLifetimeModule value, ProtoReader source)
     {
         int num;
         // A field header of 0 or less marks the end of this record, and the loop stops there.
         // Fields may arrive in any order, and when a field repeats, its last value wins.
-        while((num = b.ReadFieldHeader()) > 0)
+        while((num = source.ReadFieldHeader()) > 0)
         {
             bool flag;
             if(num != 256)
@@ -25,14 +25,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 // The object is created lazily on the first field and registered with NoteObject
                 // before it is filled. Registering it this early keeps its position in the
                 // reader's object list the same as it was on write.
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule= new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                flag = b.ReadBoolean();
-                a.enabled = flag;
+                flag = source.ReadBoolean();
+                value.enabled = flag;
                 continue;
             }
             SubItemToken subItemToken;
@@ -42,26 +42,26 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
                 // The existing curve is passed in so that the nested read can fill it in place.
                 // The result replaces it only when it is not null, so a present curve is never
                 // cleared.
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = a.x;
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = value.x;
                 // StartSubItem and EndSubItem bound the nested record by its length prefix. If the
                 // pair is left unbalanced, the reader's position drifts and every field after it
                 // is misread.
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedMinMaxCurve2, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedMinMaxCurve2, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve3;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
-                    a.x = persistentParticleSystemNestedMinMaxCurve;
+                    value.x = persistentParticleSystemNestedMinMaxCurve;
                 }
                 continue;
             }
@@ -70,20 +70,20 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = a.y;
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(persistentParticleSystemNestedMinMaxCurve4, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = value.y;
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(persistentParticleSystemNestedMinMaxCurve4, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve5;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
-                    a.y = persistentParticleSystemNestedMinMaxCurve;
+                    value.y = persistentParticleSystemNestedMinMaxCurve;
                 }
                 continue;
             }
@@ -92,20 +92,20 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = a.z;
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = Read(persistentParticleSystemNestedMinMaxCurve6, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = value.z;
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = Read(persistentParticleSystemNestedMinMaxCurve6, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve7;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
-                    a.z = persistentParticleSystemNestedMinMaxCurve;
+                    value.z = persistentParticleSystemNestedMinMaxCurve;
                 }
                 continue;
             }
@@ -115,14 +115,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                num2 = b.ReadSingle();
-                a.xMultiplier = num2;
+                num2 = source.ReadSingle();
+                value.xMultiplier = num2;
                 continue;
             }
             if(num != 261)
@@ -130,14 +130,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                num2 = b.ReadSingle();
-                a.yMultiplier = num2;
+                num2 = source.ReadSingle();
+                value.yMultiplier = num2;
                 continue;
             }
             if(num != 262)
@@ -145,14 +145,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                num2 = b.ReadSingle();
-                a.zMultiplier = num2;
+                num2 = source.ReadSingle();
+                value.zMultiplier = num2;
                 continue;
             }
             if(num != 263)
@@ -160,16 +160,16 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
                 // The stored integer is cast straight to the enum without a range check, so an
                 // unknown value passes through unchanged.
-                ParticleSystemSimulationSpace particleSystemSimulationSpace = (ParticleSystemSimulationSpace)b.ReadInt32();
-                a.space = particleSystemSimulationSpace;
+                ParticleSystemSimulationSpace particleSystemSimulationSpace = (ParticleSystemSimulationSpace)source.ReadInt32();
+                value.space = particleSystemSimulationSpace;
                 continue;
             }
             if(num != 264)
@@ -177,44 +177,44 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                    a = persistentParticleSystemNestedForceOverLifetimeModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                    value = persistentParticleSystemNestedForceOverLifetimeModule;
                 }
-                flag = b.ReadBoolean();
-                a.randomized = flag;
+                flag = source.ReadBoolean();
+                value.randomized = flag;
                 continue;
             }
             // An unknown field number is skipped rather than treated as an error. The object is
             // still created first, so even a record holding only unknown fields yields a non-null
             // result.
-            if((object)a == null)
+            if((object)value == null)
             {
                 PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-                a = persistentParticleSystemNestedForceOverLifetimeModule;
+                ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+                value = persistentParticleSystemNestedForceOverLifetimeModule;
             }
             // Skipping an unknown field keeps records written with extra fields readable.
-            b.SkipField();
+            source.SkipField();
         }
         // This covers an empty record, where the loop never ran.
-        if((object)a == null)
+        if((object)value == null)
         {
             PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = new PersistentParticleSystemNestedForceOverLifetimeModule();
-            ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, b);
-            a = persistentParticleSystemNestedForceOverLifetimeModule;
+            ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule, source);
+            value = persistentParticleSystemNestedForceOverLifetimeModule;
         }
-        return a;
+        return value;
     }
     /// <summary>
     /// Converts the Unity module to its persistent form and writes that. The wire layout is
     /// identical to the persistent-type overload, so either overload can read what the other wrote.
     /// </summary>
-    private static void Write(ParticleSystem.ForceOverLifetimeModule a, ProtoWriter b)
+    private static void Write(ParticleSystem.ForceOverLifetimeModule value, ProtoWriter dest)
     {
-        PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = (PersistentParticleSystemNestedForceOverLifetimeModule)a;
+        PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = (PersistentParticleSystemNestedForceOverLifetimeModule)value;
         // The exact type must match. A derived type would be written with only the base fields and
         // would come back as the base type when read, so the write is rejected instead.
         if((object)((object)persistentParticleSystemNestedForceOverLifetimeModule).GetType() != (object)typeof(PersistentParticleSystemNestedForceOverLifetimeModule))
@@ -227,8 +227,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         bool enabled = persistentParticleSystemNestedForceOverLifetimeModule.enabled;
         if(enabled)
         {
-            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteBoolean(enabled, b);
+            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(enabled, dest);
         }
         else
         {
@@ -245,10 +245,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             // Nested records use the length-delimited wire type. The field numbers 256 to 264 must
             // stay the same on both sides, or previously saved data will load into the wrong
             // fields.
-            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, b);
-            subItemToken = ProtoWriter.StartSubItem(x, b);
-            Write(x, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.String, dest);
+            subItemToken = ProtoWriter.StartSubItem(x, dest);
+            Write(x, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
         PersistentParticleSystemNestedMinMaxCurve y = persistentParticleSystemNestedForceOverLifetimeModule.y;
         if((object)y == null)
@@ -256,10 +256,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, b);
-            subItemToken = ProtoWriter.StartSubItem(y, b);
-            Write(y, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, dest);
+            subItemToken = ProtoWriter.StartSubItem(y, dest);
+            Write(y, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
         PersistentParticleSystemNestedMinMaxCurve z = persistentParticleSystemNestedForceOverLifetimeModule.z;
         if((object)z == null)
@@ -267,18 +267,18 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, b);
-            subItemToken = ProtoWriter.StartSubItem(z, b);
-            Write(z, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, dest);
+            subItemToken = ProtoWriter.StartSubItem(z, dest);
+            Write(z, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
         float xMultiplier = persistentParticleSystemNestedForceOverLifetimeModule.xMultiplier;
         // The comparison is exact, so -0f is treated as equal to 0f and is not written. It then
         // reads back as the constructor default.
         if(xMultiplier != 0f)
         {
-            ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(xMultiplier, b);
+            ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(xMultiplier, dest);
         }
         else
         {
@@ -286,8 +286,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         float yMultiplier = persistentParticleSystemNestedForceOverLifetimeModule.yMultiplier;
         if(yMultiplier != 0f)
         {
-            ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(yMultiplier, b);
+            ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(yMultiplier, dest);
         }
         else
         {
@@ -295,8 +295,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         float zMultiplier = persistentParticleSystemNestedForceOverLifetimeModule.zMultiplier;
         if(zMultiplier != 0f)
         {
-            ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(zMultiplier, b);
+            ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(zMultiplier, dest);
         }
         else
         {
@@ -306,8 +306,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // saved Local value would load back as that other value.
         if(space != ParticleSystemSimulationSpace.Local)
         {
-            ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteInt32((int)space, b);
+            ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)space, dest);
         }
         else
         {
@@ -315,8 +315,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         bool randomized = persistentParticleSystemNestedForceOverLifetimeModule.randomized;
         if(randomized)
         {
-            ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteBoolean(randomized, b);
+            ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(randomized, dest);
         }
         else
         {
@@ -327,11 +327,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// converts it back. The incoming module is fully replaced by the converted result rather than
     /// modified in place.
     /// </summary>
-    private static ParticleSystem.ForceOverLifetimeModule Read(ParticleSystem.ForceOverLifetimeModule a, ProtoReader b)
+    private static ParticleSystem.ForceOverLifetimeModule Read(ParticleSystem.ForceOverLifetimeModule value, ProtoReader source)
     {
-        PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = (PersistentParticleSystemNestedForceOverLifetimeModule)a;
+        PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule = (PersistentParticleSystemNestedForceOverLifetimeModule)value;
         int num;
-        while((num = b.ReadFieldHeader()) > 0)
+        while((num = source.ReadFieldHeader()) > 0)
         {
             bool flag;
             if(num != 256)
@@ -342,10 +342,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule2 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule2, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule2, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule2;
                 }
-                flag = b.ReadBoolean();
+                flag = source.ReadBoolean();
                 persistentParticleSystemNestedForceOverLifetimeModule.enabled = flag;
                 continue;
             }
@@ -359,13 +359,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule3 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule3, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule3, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule3;
                 }
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedForceOverLifetimeModule.x;
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedMinMaxCurve2, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedMinMaxCurve2, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve3;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
@@ -381,13 +381,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule4 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule4, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule4, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule4;
                 }
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = persistentParticleSystemNestedForceOverLifetimeModule.y;
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(persistentParticleSystemNestedMinMaxCurve4, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(persistentParticleSystemNestedMinMaxCurve4, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve5;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
@@ -403,13 +403,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule5 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule5, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule5, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule5;
                 }
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = persistentParticleSystemNestedForceOverLifetimeModule.z;
-                subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = Read(persistentParticleSystemNestedMinMaxCurve6, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = Read(persistentParticleSystemNestedMinMaxCurve6, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedMinMaxCurve7;
                 if((object)persistentParticleSystemNestedMinMaxCurve != null)
                 {
@@ -426,10 +426,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule6 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule6, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule6, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule6;
                 }
-                num2 = b.ReadSingle();
+                num2 = source.ReadSingle();
                 persistentParticleSystemNestedForceOverLifetimeModule.xMultiplier = num2;
                 continue;
             }
@@ -441,10 +441,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule7 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule7, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule7, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule7;
                 }
-                num2 = b.ReadSingle();
+                num2 = source.ReadSingle();
                 persistentParticleSystemNestedForceOverLifetimeModule.yMultiplier = num2;
                 continue;
             }
@@ -456,10 +456,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule8 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule8, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule8, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule8;
                 }
-                num2 = b.ReadSingle();
+                num2 = source.ReadSingle();
                 persistentParticleSystemNestedForceOverLifetimeModule.zMultiplier = num2;
                 continue;
             }
@@ -471,10 +471,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule9 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule9, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule9, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule9;
                 }
-                ParticleSystemSimulationSpace particleSystemSimulationSpace = (ParticleSystemSimulationSpace)b.ReadInt32();
+                ParticleSystemSimulationSpace particleSystemSimulationSpace = (ParticleSystemSimulationSpace)source.ReadInt32();
                 persistentParticleSystemNestedForceOverLifetimeModule.space = particleSystemSimulationSpace;
                 continue;
             }
@@ -486,81 +486,81 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
                 {
                     PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule10 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule10, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule10, source);
                     persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule10;
                 }
-                flag = b.ReadBoolean();
+                flag = source.ReadBoolean();
                 persistentParticleSystemNestedForceOverLifetimeModule.randomized = flag;
                 continue;
             }
             if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
             {
                 PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule11 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-                ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule11, b);
+                ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule11, source);
                 persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule11;
             }
-            b.SkipField();
+            source.SkipField();
         }
         if((object)persistentParticleSystemNestedForceOverLifetimeModule == null)
         {
             PersistentParticleSystemNestedForceOverLifetimeModule persistentParticleSystemNestedForceOverLifetimeModule12 = new PersistentParticleSystemNestedForceOverLifetimeModule();
-            ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule12, b);
+            ProtoReader.NoteObject(persistentParticleSystemNestedForceOverLifetimeModule12, source);
             persistentParticleSystemNestedForceOverLifetimeModule = persistentParticleSystemNestedForceOverLifetimeModule12;
         }
         // The conversion back to the Unity module happens only after the loop, so any field left
         // out of the stream keeps the value the persistent object had on creation.
-        a = (ParticleSystem.ForceOverLifetimeModule)persistentParticleSystemNestedForceOverLifetimeModule;
-        return a;
+        value = (ParticleSystem.ForceOverLifetimeModule)persistentParticleSystemNestedForceOverLifetimeModule;
+        return value;
     }
     /// <summary>
     /// Writes the inherited velocity settings as fields 256 to 259. These field numbers are shared
     /// with the force record, but the two records are never mixed, because each one is framed as
     /// its own sub-item.
     /// </summary>
-    private static void Write(PersistentParticleSystemNestedInheritVelocityModule a, ProtoWriter b)
+    private static void Write(PersistentParticleSystemNestedInheritVelocityModule value, ProtoWriter dest)
     {
         // The exact type must match. A derived type would be written with only these four fields
         // and read back as the base type, so the write is rejected.
-        if((object)((object)a).GetType() != (object)typeof(PersistentParticleSystemNestedInheritVelocityModule))
+        if((object)((object)value).GetType() != (object)typeof(PersistentParticleSystemNestedInheritVelocityModule))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedInheritVelocityModule), ((object)a).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedInheritVelocityModule), ((object)value).GetType());
         }
-        bool enabled = a.enabled;
+        bool enabled = value.enabled;
         if(enabled)
         {
-            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteBoolean(enabled, b);
+            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(enabled, dest);
         }
         else
         {
         }
-        ParticleSystemInheritVelocityMode mode = a.mode;
+        ParticleSystemInheritVelocityMode mode = value.mode;
         // Initial is treated as the default mode and is left out of the output. On read it is
         // restored only through the constructor value.
         if(mode != ParticleSystemInheritVelocityMode.Initial)
         {
-            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteInt32((int)mode, b);
+            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)mode, dest);
         }
         else
         {
         }
-        PersistentParticleSystemNestedMinMaxCurve curve = a.curve;
+        PersistentParticleSystemNestedMinMaxCurve curve = value.curve;
         if((object)curve == null)
         {
         }
         else
         {
-            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(curve, b);
-            Write(curve, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(curve, dest);
+            Write(curve, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
-        float curveMultiplier = a.curveMultiplier;
+        float curveMultiplier = value.curveMultiplier;
         if(curveMultiplier != 0f)
         {
-            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(curveMultiplier, b);
+            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(curveMultiplier, dest);
         }
         else
         {
@@ -571,24 +571,24 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// creation applies: the object is registered with NoteObject before it is filled, and unknown
     /// fields are skipped.
     /// </summary>
-    private static PersistentParticleSystemNestedInheritVelocityModule Read(PersistentParticleSystemNestedInheritVelocityModule a, ProtoReader b)
+    private static PersistentParticleSystemNestedInheritVelocityModule Read(PersistentParticleSystemNestedInheritVelocityModule value, ProtoReader source)
     {
         int num;
-        while((num = b.ReadFieldHeader()) > 0)
+        while((num = source.ReadFieldHeader()) > 0)
         {
             if(num != 256)
             {
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-                    a = persistentParticleSystemNestedInheritVelocityModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+                    value = persistentParticleSystemNestedInheritVelocityModule;
                 }
-                bool flag = b.ReadBoolean();
-                a.enabled = flag;
+                bool flag = source.ReadBoolean();
+                value.enabled = flag;
                 continue;
             }
             if(num != 257)
@@ -596,15 +596,15 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-                    a = persistentParticleSystemNestedInheritVelocityModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+                    value = persistentParticleSystemNestedInheritVelocityModule;
                 }
                 // The stored integer is cast to the enum without any check.
-                ParticleSystemInheritVelocityMode particleSystemInheritVelocityMode = (ParticleSystemInheritVelocityMode)b.ReadInt32();
-                a.mode = particleSystemInheritVelocityMode;
+                ParticleSystemInheritVelocityMode particleSystemInheritVelocityMode = (ParticleSystemInheritVelocityMode)source.ReadInt32();
+                value.mode = particleSystemInheritVelocityMode;
                 continue;
             }
             if(num != 258)
@@ -612,21 +612,21 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-                    a = persistentParticleSystemNestedInheritVelocityModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+                    value = persistentParticleSystemNestedInheritVelocityModule;
                 }
                 // The existing curve is filled in place, and a null result keeps the old curve.
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = a.curve;
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedMinMaxCurve, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = value.curve;
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedMinMaxCurve, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = persistentParticleSystemNestedMinMaxCurve2;
                 if((object)persistentParticleSystemNestedMinMaxCurve3 != null)
                 {
-                    a.curve = persistentParticleSystemNestedMinMaxCurve3;
+                    value.curve = persistentParticleSystemNestedMinMaxCurve3;
                 }
                 continue;
             }
@@ -635,39 +635,39 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             }
             else
             {
-                if((object)a == null)
+                if((object)value == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-                    a = persistentParticleSystemNestedInheritVelocityModule;
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+                    value = persistentParticleSystemNestedInheritVelocityModule;
                 }
-                float num2 = b.ReadSingle();
-                a.curveMultiplier = num2;
+                float num2 = source.ReadSingle();
+                value.curveMultiplier = num2;
                 continue;
             }
-            if((object)a == null)
+            if((object)value == null)
             {
                 PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-                ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-                a = persistentParticleSystemNestedInheritVelocityModule;
+                ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+                value = persistentParticleSystemNestedInheritVelocityModule;
             }
-            b.SkipField();
+            source.SkipField();
         }
-        if((object)a == null)
+        if((object)value == null)
         {
             PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = new PersistentParticleSystemNestedInheritVelocityModule();
-            ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, b);
-            a = persistentParticleSystemNestedInheritVelocityModule;
+            ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule, source);
+            value = persistentParticleSystemNestedInheritVelocityModule;
         }
-        return a;
+        return value;
     }
     /// <summary>
     /// Converts the Unity module to its persistent form and writes that. The wire layout is
     /// identical to the persistent-type overload, so either overload can read what the other wrote.
     /// </summary>
-    private static void Write(ParticleSystem.InheritVelocityModule a, ProtoWriter b)
+    private static void Write(ParticleSystem.InheritVelocityModule value, ProtoWriter dest)
     {
-        PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = (PersistentParticleSystemNestedInheritVelocityModule)a;
+        PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = (PersistentParticleSystemNestedInheritVelocityModule)value;
         if((object)((object)persistentParticleSystemNestedInheritVelocityModule).GetType() != (object)typeof(PersistentParticleSystemNestedInheritVelocityModule))
         {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedInheritVelocityModule), ((object)persistentParticleSystemNestedInheritVelocityModule).GetType());
@@ -675,8 +675,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         bool enabled = persistentParticleSystemNestedInheritVelocityModule.enabled;
         if(enabled)
         {
-            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteBoolean(enabled, b);
+            ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteBoolean(enabled, dest);
         }
         else
         {
@@ -684,8 +684,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         ParticleSystemInheritVelocityMode mode = persistentParticleSystemNestedInheritVelocityModule.mode;
         if(mode != ParticleSystemInheritVelocityMode.Initial)
         {
-            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
-            ProtoWriter.WriteInt32((int)mode, b);
+            ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)mode, dest);
         }
         else
         {
@@ -696,16 +696,16 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         else
         {
-            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem(curve, b);
-            Write(curve, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.String, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(curve, dest);
+            Write(curve, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
         }
         float curveMultiplier = persistentParticleSystemNestedInheritVelocityModule.curveMultiplier;
         if(curveMultiplier != 0f)
         {
-            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, b);
-            ProtoWriter.WriteSingle(curveMultiplier, b);
+            ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
+            ProtoWriter.WriteSingle(curveMultiplier, dest);
         }
         else
         {
@@ -715,11 +715,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// Converts to the persistent form, fills it from the stream, then converts the result back to
     /// the Unity module. A field left out of the stream keeps the value it had on creation.
     /// </summary>
-    private static ParticleSystem.InheritVelocityModule Read(ParticleSystem.InheritVelocityModule a, ProtoReader b)
+    private static ParticleSystem.InheritVelocityModule Read(ParticleSystem.InheritVelocityModule value, ProtoReader source)
     {
-        PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = (PersistentParticleSystemNestedInheritVelocityModule)a;
+        PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule = (PersistentParticleSystemNestedInheritVelocityModule)value;
         int num;
-        while((num = b.ReadFieldHeader()) > 0)
+        while((num = source.ReadFieldHeader()) > 0)
         {
             if(num != 256)
             {
@@ -729,10 +729,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedInheritVelocityModule == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
                     persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
                 }
-                bool flag = b.ReadBoolean();
+                bool flag = source.ReadBoolean();
                 persistentParticleSystemNestedInheritVelocityModule.enabled = flag;
                 continue;
             }
@@ -744,10 +744,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedInheritVelocityModule == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
                     persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
                 }
-                ParticleSystemInheritVelocityMode particleSystemInheritVelocityMode = (ParticleSystemInheritVelocityMode)b.ReadInt32();
+                ParticleSystemInheritVelocityMode particleSystemInheritVelocityMode = (ParticleSystemInheritVelocityMode)source.ReadInt32();
                 persistentParticleSystemNestedInheritVelocityModule.mode = particleSystemInheritVelocityMode;
                 continue;
             }
@@ -759,13 +759,13 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedInheritVelocityModule == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
                     persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
                 }
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = persistentParticleSystemNestedInheritVelocityModule.curve;
-                SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedMinMaxCurve, b);
-                ProtoReader.EndSubItem(subItemToken, b);
+                SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+                PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedMinMaxCurve, source);
+                ProtoReader.EndSubItem(subItemToken, source);
                 PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = persistentParticleSystemNestedMinMaxCurve2;
                 if((object)persistentParticleSystemNestedMinMaxCurve3 != null)
                 {
@@ -781,28 +781,28 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                 if((object)persistentParticleSystemNestedInheritVelocityModule == null)
                 {
                     PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+                    ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
                     persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
                 }
-                float num2 = b.ReadSingle();
+                float num2 = source.ReadSingle();
                 persistentParticleSystemNestedInheritVelocityModule.curveMultiplier = num2;
                 continue;
             }
             if((object)persistentParticleSystemNestedInheritVelocityModule == null)
             {
                 PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-                ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+                ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
                 persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
             }
-            b.SkipField();
+            source.SkipField();
         }
         if((object)persistentParticleSystemNestedInheritVelocityModule == null)
         {
             PersistentParticleSystemNestedInheritVelocityModule persistentParticleSystemNestedInheritVelocityModule2 = new PersistentParticleSystemNestedInheritVelocityModule();
-            ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, b);
+            ProtoReader.NoteObject(persistentParticleSystemNestedInheritVelocityModule2, source);
             persistentParticleSystemNestedInheritVelocityModule = persistentParticleSystemNestedInheritVelocityModule2;
         }
-        a = (ParticleSystem.InheritVelocityModule)persistentParticleSystemNestedInheritVelocityModule;
-        return a;
+        value = (ParticleSystem.InheritVelocityModule)persistentParticleSystemNestedInheritVelocityModule;
+        return value;
     }
 }
