@@ -22,7 +22,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     {
         // Reference types are cast directly and passed on even when value is null, because casting
         // null to a class is legal in C#. Value types cannot be cast that way, since unboxing null
-        // throws. Those go through the _NNN helpers below instead.
+        // throws. Those go through the ReadBoxed helpers below instead.
         switch (key)
         {
         // Keys 0 to 61 cover project assets, scene objects, components and event wrappers. The
@@ -141,7 +141,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             return Read((PersistentExposeToEditor)value, source);
         case 50:
             return Read((PersistentGameViewCamera)value, source);
-        // ColorBlock is the UnityEngine.UI struct, read through _125 because value may be null.
+        // ColorBlock is the UnityEngine.UI struct, read through ReadBoxedColorBlock because value may be null.
         case 51:
             return Read((PersistentOutline)value, source);
         // Gradient is a class, so it is cast directly like 116.
@@ -259,27 +259,27 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         case 103:
             return Read((PersistentVector2)value, source);
         case 104:
-            return _104(value, source);
+            return ReadBoxedVector2(value, source);
         case 105:
             return Read((PersistentVector3)value, source);
         case 106:
-            return _106(value, source);
+            return ReadBoxedVector3(value, source);
         case 107:
             return Read((PersistentVector4)value, source);
         case 108:
-            return _108(value, source);
+            return ReadBoxedVector4(value, source);
         case 109:
             return Read((PersistentColor)value, source);
         case 110:
-            return _110(value, source);
+            return ReadBoxedColor(value, source);
         case 111:
             return Read((PersistentColor32)value, source);
         case 112:
-            return _112(value, source);
+            return ReadBoxedColor32(value, source);
         case 113:
             return Read((PersistentMatrix4x4)value, source);
         case 114:
-            return _114(value, source);
+            return ReadBoxedMatrix4x4(value, source);
         case 115:
             return Read((PersistentAnimationCurve)value, source);
         case 116:
@@ -291,17 +291,17 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         case 119:
             return Read((PersistentBoneWeight)value, source);
         case 120:
-            return _120(value, source);
+            return ReadBoxedBoneWeight(value, source);
         case 121:
             return Read((PersistentBounds)value, source);
         case 122:
-            return _122(value, source);
+            return ReadBoxedBounds(value, source);
         case 123:
             return Read((PersistentUnityEventBase)value, source);
         case 124:
             return Read((PersistentColorBlock)value, source);
         case 125:
-            return _125(value, source);
+            return ReadBoxedColorBlock(value, source);
         case 126:
             return Read((PersistentGradient)value, source);
         case 127:
@@ -309,143 +309,143 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         case 128:
             return Read((PersistentGradientAlphaKey)value, source);
         case 129:
-            return _129(value, source);
+            return ReadBoxedGradientAlphaKey(value, source);
         case 130:
             return Read((PersistentGradientColorKey)value, source);
         case 131:
-            return _131(value, source);
+            return ReadBoxedGradientColorKey(value, source);
         case 132:
             return Read((PersistentKeyframe)value, source);
         case 133:
-            return _133(value, source);
+            return ReadBoxedKeyframe(value, source);
         case 134:
             return Read((PersistentLayerMask)value, source);
         case 135:
-            return _135(value, source);
+            return ReadBoxedLayerMask(value, source);
         case 136:
             return Read((PersistentLightBakingOutput)value, source);
         case 137:
-            return _137(value, source);
+            return ReadBoxedLightBakingOutput(value, source);
         case 138:
             return Read((PersistentNavigation)value, source);
         case 139:
-            return _139(value, source);
+            return ReadBoxedNavigation(value, source);
         case 140:
             return Read((PersistentParticleSystemNestedCollisionModule)value, source);
         case 141:
-            return _141(value, source);
+            return ReadBoxedCollisionModule(value, source);
         case 142:
             return Read((PersistentParticleSystemNestedColorBySpeedModule)value, source);
         case 143:
-            return _143(value, source);
+            return ReadBoxedColorBySpeedModule(value, source);
         case 144:
             return Read((PersistentParticleSystemNestedColorOverLifetimeModule)value, source);
         case 145:
-            return _145(value, source);
+            return ReadBoxedColorOverLifetimeModule(value, source);
         case 146:
             return Read((PersistentParticleSystemNestedCustomDataModule)value, source);
         case 147:
-            return _147(value, source);
+            return ReadBoxedCustomDataModule(value, source);
         case 148:
             return Read((PersistentParticleSystemNestedEmissionModule)value, source);
         case 149:
-            return _149(value, source);
+            return ReadBoxedEmissionModule(value, source);
         case 150:
             return Read((PersistentParticleSystemNestedExternalForcesModule)value, source);
         case 151:
-            return _151(value, source);
+            return ReadBoxedExternalForcesModule(value, source);
         case 152:
             return Read((PersistentParticleSystemNestedForceOverLifetimeModule)value, source);
         case 153:
-            return _153(value, source);
+            return ReadBoxedForceOverLifetimeModule(value, source);
         case 154:
             return Read((PersistentParticleSystemNestedInheritVelocityModule)value, source);
         case 155:
-            return _155(value, source);
+            return ReadBoxedInheritVelocityModule(value, source);
         case 156:
             return Read((PersistentParticleSystemNestedLightsModule)value, source);
         case 157:
-            return _157(value, source);
+            return ReadBoxedLightsModule(value, source);
         case 158:
             return Read((PersistentParticleSystemNestedLimitVelocityOverLifetimeModule)value, source);
         case 159:
-            return _159(value, source);
+            return ReadBoxedLimitVelocityOverLifetimeModule(value, source);
         case 160:
             return Read((PersistentParticleSystemNestedMainModule)value, source);
         case 161:
-            return _161(value, source);
+            return ReadBoxedMainModule(value, source);
         case 162:
             return Read((PersistentParticleSystemNestedMinMaxCurve)value, source);
         case 163:
-            return _163(value, source);
+            return ReadBoxedMinMaxCurve(value, source);
         case 164:
             return Read((PersistentParticleSystemNestedMinMaxGradient)value, source);
         case 165:
-            return _165(value, source);
+            return ReadBoxedMinMaxGradient(value, source);
         case 166:
             return Read((PersistentParticleSystemNestedNoiseModule)value, source);
         case 167:
-            return _167(value, source);
+            return ReadBoxedNoiseModule(value, source);
         case 168:
             return Read((PersistentParticleSystemNestedRotationBySpeedModule)value, source);
         case 169:
-            return _169(value, source);
+            return ReadBoxedRotationBySpeedModule(value, source);
         case 170:
             return Read((PersistentParticleSystemNestedRotationOverLifetimeModule)value, source);
         case 171:
-            return _171(value, source);
+            return ReadBoxedRotationOverLifetimeModule(value, source);
         case 172:
             return Read((PersistentParticleSystemNestedShapeModule)value, source);
         case 173:
-            return _173(value, source);
+            return ReadBoxedShapeModule(value, source);
         case 174:
             return Read((PersistentParticleSystemNestedSizeBySpeedModule)value, source);
         case 175:
-            return _175(value, source);
+            return ReadBoxedSizeBySpeedModule(value, source);
         case 176:
             return Read((PersistentParticleSystemNestedSizeOverLifetimeModule)value, source);
         case 177:
-            return _177(value, source);
+            return ReadBoxedSizeOverLifetimeModule(value, source);
         case 178:
             return Read((PersistentParticleSystemNestedSubEmittersModule)value, source);
         case 179:
-            return _179(value, source);
+            return ReadBoxedSubEmittersModule(value, source);
         case 180:
             return Read((PersistentParticleSystemNestedTextureSheetAnimationModule)value, source);
         case 181:
-            return _181(value, source);
+            return ReadBoxedTextureSheetAnimationModule(value, source);
         case 182:
             return Read((PersistentParticleSystemNestedTrailModule)value, source);
         case 183:
-            return _183(value, source);
+            return ReadBoxedTrailModule(value, source);
         case 184:
             return Read((PersistentParticleSystemNestedTriggerModule)value, source);
         case 185:
-            return _185(value, source);
+            return ReadBoxedTriggerModule(value, source);
         case 186:
             return Read((PersistentParticleSystemNestedVelocityOverLifetimeModule)value, source);
         case 187:
-            return _187(value, source);
+            return ReadBoxedVelocityOverLifetimeModule(value, source);
         case 188:
             return Read((PersistentQuaternion)value, source);
         case 189:
-            return _189(value, source);
+            return ReadBoxedQuaternion(value, source);
         case 190:
             return Read((PersistentRect)value, source);
         case 191:
-            return _191(value, source);
+            return ReadBoxedRect(value, source);
         case 192:
             return Read((PersistentScene)value, source);
         case 193:
-            return _193(value, source);
+            return ReadBoxedScene(value, source);
         case 194:
             return Read((PersistentSpriteState)value, source);
         case 195:
-            return _195(value, source);
+            return ReadBoxedSpriteState(value, source);
         case 196:
             return Read((PersistentParticleSystemNestedBurst)value, source);
         case 197:
-            return _197(value, source);
+            return ReadBoxedBurst(value, source);
         case 198:
             return Read((PrimitiveContract)value, source);
         case 199:
@@ -491,7 +491,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// copies the struct, so the result lives only in the return value and obj is not updated.
     /// Callers must use what is returned.
     /// </summary>
-    internal static object _104(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedVector2(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -501,10 +501,10 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same null-to-default rule as _104. The Vector3 read from the stream is
+    /// This follows the same null-to-default rule as ReadBoxedVector2. The Vector3 read from the stream is
     /// returned, not written back into obj.
     /// </summary>
-    internal static object _106(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedVector3(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -514,9 +514,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for Vector4.
+    /// This follows the same rule as ReadBoxedVector2, for Vector4.
     /// </summary>
-    internal static object _108(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedVector4(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -526,9 +526,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for Color.
+    /// This follows the same rule as ReadBoxedVector2, for Color.
     /// </summary>
-    internal static object _110(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedColor(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -538,9 +538,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for Color32.
+    /// This follows the same rule as ReadBoxedVector2, for Color32.
     /// </summary>
-    internal static object _112(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedColor32(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -550,10 +550,10 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104. On a null value it starts from default(Matrix4x4), which
+    /// This follows the same rule as ReadBoxedVector2. On a null value it starts from default(Matrix4x4), which
     /// is all zeros, not the identity matrix.
     /// </summary>
-    internal static object _114(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedMatrix4x4(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -563,9 +563,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for BoneWeight.
+    /// This follows the same rule as ReadBoxedVector2, for BoneWeight.
     /// </summary>
-    internal static object _120(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedBoneWeight(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -575,10 +575,10 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104. On a null value it starts from default(Bounds), with a
+    /// This follows the same rule as ReadBoxedVector2. On a null value it starts from default(Bounds), with a
     /// zero center and zero size.
     /// </summary>
-    internal static object _122(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedBounds(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -589,9 +589,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
 
     /// <summary>
     /// The fully qualified name keeps the UnityEngine.UI struct explicit among the many imported
-    /// namespaces. Otherwise it follows the same null-to-default rule as _104.
+    /// namespaces. Otherwise it follows the same null-to-default rule as ReadBoxedVector2.
     /// </summary>
-    internal static object _125(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedColorBlock(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -601,9 +601,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for GradientAlphaKey.
+    /// This follows the same rule as ReadBoxedVector2, for GradientAlphaKey.
     /// </summary>
-    internal static object _129(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedGradientAlphaKey(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -613,9 +613,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for GradientColorKey.
+    /// This follows the same rule as ReadBoxedVector2, for GradientColorKey.
     /// </summary>
-    internal static object _131(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedGradientColorKey(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -625,9 +625,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for Keyframe.
+    /// This follows the same rule as ReadBoxedVector2, for Keyframe.
     /// </summary>
-    internal static object _133(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedKeyframe(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -640,7 +640,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// LayerMask is a struct, so it follows the same null-to-default rule. default(LayerMask) holds
     /// the value 0.
     /// </summary>
-    internal static object _135(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedLayerMask(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -650,9 +650,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _104, for LightBakingOutput.
+    /// This follows the same rule as ReadBoxedVector2, for LightBakingOutput.
     /// </summary>
-    internal static object _137(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedLightBakingOutput(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -665,7 +665,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// The fully qualified name keeps the UnityEngine.UI Navigation struct explicit. Otherwise it
     /// follows the same null-to-default rule.
     /// </summary>
-    internal static object _139(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedNavigation(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -679,7 +679,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     /// obj is null. The module from the stream is returned, and the caller must use that return
     /// value.
     /// </summary>
-    internal static object _141(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedCollisionModule(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -689,9 +689,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _141, for ColorBySpeedModule.
+    /// This follows the same rule as ReadBoxedCollisionModule, for ColorBySpeedModule.
     /// </summary>
-    internal static object _143(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedColorBySpeedModule(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -701,9 +701,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _141, for ColorOverLifetimeModule.
+    /// This follows the same rule as ReadBoxedCollisionModule, for ColorOverLifetimeModule.
     /// </summary>
-    internal static object _145(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedColorOverLifetimeModule(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -713,9 +713,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _141, for CustomDataModule.
+    /// This follows the same rule as ReadBoxedCollisionModule, for CustomDataModule.
     /// </summary>
-    internal static object _147(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedCustomDataModule(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
@@ -725,9 +725,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
     }
 
     /// <summary>
-    /// This follows the same rule as _141, for EmissionModule.
+    /// This follows the same rule as ReadBoxedCollisionModule, for EmissionModule.
     /// </summary>
-    internal static object _149(object obj, global::ProtoBuf.ProtoReader source)
+    internal static object ReadBoxedEmissionModule(object obj, global::ProtoBuf.ProtoReader source)
     {
         if (obj != null)
         {
