@@ -34,7 +34,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                                 // that references met later in the stream can resolve to this
                                 // object.
                                 ProtoReader.NoteObject(__persistent_subitem, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem;
+                                persistentTypedValue = __persistent_subitem;
                             }
                             source.SkipField();
                             break;
@@ -100,14 +100,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             // newValues was just allocated, so this check always passes and the
                             // field always receives the combined array.
                             if ((__persistent_CollectionAllocate__persistent_value_newValues != null)) {
-                                persistentTypedValue.m_planes = ((long[])(__persistent_CollectionAllocate__persistent_value_newValues));
+                                persistentTypedValue.m_planes = __persistent_CollectionAllocate__persistent_value_newValues;
                             }
                             break;
                         case 256:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem0 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem0, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem0;
+                                persistentTypedValue = __persistent_subitem0;
                             }
                             // Booleans and numbers are assigned as read. A field absent from the
                             // stream leaves the current value untouched, which matters when
@@ -119,7 +119,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem1 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem1, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem1;
+                                persistentTypedValue = __persistent_subitem1;
                             }
                             // Enums travel as plain int32 and are cast without range checks. A
                             // number that no member matches is stored as is.
@@ -130,7 +130,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem2 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem2, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem2;
+                                persistentTypedValue = __persistent_subitem2;
                             }
                             UnityEngine.ParticleSystemCollisionMode mode = (UnityEngine.ParticleSystemCollisionMode)source.ReadInt32();
                             persistentTypedValue.mode = mode;
@@ -139,7 +139,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem3 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem3, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem3;
+                                persistentTypedValue = __persistent_subitem3;
                             }
                             // Nested sub-objects are read inside StartSubItem and EndSubItem so
                             // that the inner reader stops at the sub-item's length. Every
@@ -154,14 +154,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             PersistentParticleSystemNestedMinMaxCurve __persistent_CollectionAllocate__persistent_value_dampen = __persistent_newValue;
                             // A null result never replaces the existing curve.
                             if ((__persistent_CollectionAllocate__persistent_value_dampen != null)) {
-                                persistentTypedValue.dampen = ((PersistentParticleSystemNestedMinMaxCurve)(__persistent_CollectionAllocate__persistent_value_dampen));
+                                persistentTypedValue.dampen = __persistent_CollectionAllocate__persistent_value_dampen;
                             }
                             break;
                         case 260:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem4 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem4, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem4;
+                                persistentTypedValue = __persistent_subitem4;
                             }
                             float dampenMultiplier = source.ReadSingle();
                             persistentTypedValue.dampenMultiplier = dampenMultiplier;
@@ -170,7 +170,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem5 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem5, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem5;
+                                persistentTypedValue = __persistent_subitem5;
                             }
                             PersistentParticleSystemNestedMinMaxCurve bounce = persistentTypedValue.bounce;
                             SubItemToken __persistent_token0 = ProtoReader.StartSubItem(source);
@@ -178,14 +178,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token0, source);
                             PersistentParticleSystemNestedMinMaxCurve __persistent_CollectionAllocate__persistent_value_bounce = __persistent_newValue0;
                             if ((__persistent_CollectionAllocate__persistent_value_bounce != null)) {
-                                persistentTypedValue.bounce = ((PersistentParticleSystemNestedMinMaxCurve)(__persistent_CollectionAllocate__persistent_value_bounce));
+                                persistentTypedValue.bounce = __persistent_CollectionAllocate__persistent_value_bounce;
                             }
                             break;
                         case 262:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem6 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem6, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem6;
+                                persistentTypedValue = __persistent_subitem6;
                             }
                             float bounceMultiplier = source.ReadSingle();
                             persistentTypedValue.bounceMultiplier = bounceMultiplier;
@@ -194,7 +194,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem7 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem7, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem7;
+                                persistentTypedValue = __persistent_subitem7;
                             }
                             PersistentParticleSystemNestedMinMaxCurve lifetimeLoss = persistentTypedValue.lifetimeLoss;
                             SubItemToken __persistent_token1 = ProtoReader.StartSubItem(source);
@@ -202,14 +202,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token1, source);
                             PersistentParticleSystemNestedMinMaxCurve __persistent_CollectionAllocate__persistent_value_lifetimeLoss = __persistent_newValue1;
                             if ((__persistent_CollectionAllocate__persistent_value_lifetimeLoss != null)) {
-                                persistentTypedValue.lifetimeLoss = ((PersistentParticleSystemNestedMinMaxCurve)(__persistent_CollectionAllocate__persistent_value_lifetimeLoss));
+                                persistentTypedValue.lifetimeLoss = __persistent_CollectionAllocate__persistent_value_lifetimeLoss;
                             }
                             break;
                         case 264:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem8 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem8, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem8;
+                                persistentTypedValue = __persistent_subitem8;
                             }
                             float lifetimeLossMultiplier = source.ReadSingle();
                             persistentTypedValue.lifetimeLossMultiplier = lifetimeLossMultiplier;
@@ -218,7 +218,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem9 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem9, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem9;
+                                persistentTypedValue = __persistent_subitem9;
                             }
                             float minKillSpeed = source.ReadSingle();
                             persistentTypedValue.minKillSpeed = minKillSpeed;
@@ -227,7 +227,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem10 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem10, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem10;
+                                persistentTypedValue = __persistent_subitem10;
                             }
                             float maxKillSpeed = source.ReadSingle();
                             persistentTypedValue.maxKillSpeed = maxKillSpeed;
@@ -236,7 +236,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem11 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem11, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem11;
+                                persistentTypedValue = __persistent_subitem11;
                             }
                             // The layer mask follows the same nested pattern. It must stay wrapped
                             // in its own sub-item because its fields are numbered separately from
@@ -247,14 +247,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token2, source);
                             PersistentLayerMask __persistent_CollectionAllocate__persistent_value_collidesWith = __persistent_newValue2;
                             if ((__persistent_CollectionAllocate__persistent_value_collidesWith != null)) {
-                                persistentTypedValue.collidesWith = ((PersistentLayerMask)(__persistent_CollectionAllocate__persistent_value_collidesWith));
+                                persistentTypedValue.collidesWith = __persistent_CollectionAllocate__persistent_value_collidesWith;
                             }
                             break;
                         case 268:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem12 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem12, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem12;
+                                persistentTypedValue = __persistent_subitem12;
                             }
                             bool enableDynamicColliders = source.ReadBoolean();
                             persistentTypedValue.enableDynamicColliders = enableDynamicColliders;
@@ -263,7 +263,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem13 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem13, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem13;
+                                persistentTypedValue = __persistent_subitem13;
                             }
                             int maxCollisionShapes = source.ReadInt32();
                             persistentTypedValue.maxCollisionShapes = maxCollisionShapes;
@@ -272,7 +272,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem14 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem14, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem14;
+                                persistentTypedValue = __persistent_subitem14;
                             }
                             UnityEngine.ParticleSystemCollisionQuality quality = (UnityEngine.ParticleSystemCollisionQuality)source.ReadInt32();
                             persistentTypedValue.quality = quality;
@@ -281,7 +281,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem15 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem15, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem15;
+                                persistentTypedValue = __persistent_subitem15;
                             }
                             float voxelSize = source.ReadSingle();
                             persistentTypedValue.voxelSize = voxelSize;
@@ -290,7 +290,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem16 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem16, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem16;
+                                persistentTypedValue = __persistent_subitem16;
                             }
                             float radiusScale = source.ReadSingle();
                             persistentTypedValue.radiusScale = radiusScale;
@@ -299,7 +299,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem17 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem17, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem17;
+                                persistentTypedValue = __persistent_subitem17;
                             }
                             bool sendCollisionMessages = source.ReadBoolean();
                             persistentTypedValue.sendCollisionMessages = sendCollisionMessages;
@@ -308,7 +308,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem18 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem18, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem18;
+                                persistentTypedValue = __persistent_subitem18;
                             }
                             float colliderForce = source.ReadSingle();
                             persistentTypedValue.colliderForce = colliderForce;
@@ -317,7 +317,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem19 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem19, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem19;
+                                persistentTypedValue = __persistent_subitem19;
                             }
                             bool multiplyColliderForceByCollisionAngle = source.ReadBoolean();
                             persistentTypedValue.multiplyColliderForceByCollisionAngle = multiplyColliderForceByCollisionAngle;
@@ -326,7 +326,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem20 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem20, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem20;
+                                persistentTypedValue = __persistent_subitem20;
                             }
                             bool multiplyColliderForceByParticleSpeed = source.ReadBoolean();
                             persistentTypedValue.multiplyColliderForceByParticleSpeed = multiplyColliderForceByParticleSpeed;
@@ -335,7 +335,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedCollisionModule __persistent_subitem21 = new PersistentParticleSystemNestedCollisionModule();
                                 ProtoReader.NoteObject(__persistent_subitem21, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem21;
+                                persistentTypedValue = __persistent_subitem21;
                             }
                             bool multiplyColliderForceByParticleSize = source.ReadBoolean();
                             persistentTypedValue.multiplyColliderForceByParticleSize = multiplyColliderForceByParticleSize;
@@ -347,7 +347,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 if ((persistentTypedValue == null)) {
                     PersistentParticleSystemNestedCollisionModule __persistent_subitem22 = new PersistentParticleSystemNestedCollisionModule();
                     ProtoReader.NoteObject(__persistent_subitem22, source);
-                    persistentTypedValue = (PersistentParticleSystemNestedCollisionModule)__persistent_subitem22;
+                    persistentTypedValue = __persistent_subitem22;
                 }
                 // Converts the persistent object back to the Unity module type the caller asked
                 // for.
@@ -440,7 +440,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem, source);
-                                value = ((PersistentParticleSystemNestedColorBySpeedModule)(__persistent_subitem));
+                                value = __persistent_subitem;
                             }
                             source.SkipField();
                             break;
@@ -448,7 +448,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem0 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem0, source);
-                                value = ((PersistentParticleSystemNestedColorBySpeedModule)(__persistent_subitem0));
+                                value = __persistent_subitem0;
                             }
                             bool enabled = source.ReadBoolean();
                             value.enabled = enabled;
@@ -457,7 +457,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem1 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem1, source);
-                                value = ((PersistentParticleSystemNestedColorBySpeedModule)(__persistent_subitem1));
+                                value = __persistent_subitem1;
                             }
                             PersistentParticleSystemNestedMinMaxGradient color = value.color;
                             SubItemToken __persistent_token = ProtoReader.StartSubItem(source);
@@ -467,14 +467,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token, source);
                             PersistentParticleSystemNestedMinMaxGradient __persistent_CollectionAllocate__persistent_value_color = __persistent_newValue;
                             if ((__persistent_CollectionAllocate__persistent_value_color != null)) {
-                                value.color = ((PersistentParticleSystemNestedMinMaxGradient)(__persistent_CollectionAllocate__persistent_value_color));
+                                value.color = __persistent_CollectionAllocate__persistent_value_color;
                             }
                             break;
                         case 258:
                             if (value == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem2 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem2, source);
-                                value = ((PersistentParticleSystemNestedColorBySpeedModule)(__persistent_subitem2));
+                                value = __persistent_subitem2;
                             }
                             PersistentVector2 range = value.range;
                             SubItemToken __persistent_token0 = ProtoReader.StartSubItem(source);
@@ -484,7 +484,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token0, source);
                             PersistentVector2 __persistent_CollectionAllocate__persistent_value_range = __persistent_newValue0;
                             if ((__persistent_CollectionAllocate__persistent_value_range != null)) {
-                                value.range = ((PersistentVector2)(__persistent_CollectionAllocate__persistent_value_range));
+                                value.range = __persistent_CollectionAllocate__persistent_value_range;
                             }
                             break;
                     }
@@ -493,7 +493,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 if ((value == null)) {
                     PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem3 = new PersistentParticleSystemNestedColorBySpeedModule();
                     ProtoReader.NoteObject(__persistent_subitem3, source);
-                    value = ((PersistentParticleSystemNestedColorBySpeedModule)(__persistent_subitem3));
+                    value = __persistent_subitem3;
                 }
                 return value;
             }
@@ -512,7 +512,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorBySpeedModule)__persistent_subitem;
+                                persistentTypedValue = __persistent_subitem;
                             }
                             source.SkipField();
                             break;
@@ -520,7 +520,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem0 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem0, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorBySpeedModule)__persistent_subitem0;
+                                persistentTypedValue = __persistent_subitem0;
                             }
                             bool enabled = source.ReadBoolean();
                             persistentTypedValue.enabled = enabled;
@@ -529,7 +529,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem1 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem1, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorBySpeedModule)__persistent_subitem1;
+                                persistentTypedValue = __persistent_subitem1;
                             }
                             PersistentParticleSystemNestedMinMaxGradient color = persistentTypedValue.color;
                             SubItemToken __persistent_token = ProtoReader.StartSubItem(source);
@@ -537,14 +537,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token, source);
                             PersistentParticleSystemNestedMinMaxGradient __persistent_CollectionAllocate__persistent_value_color = __persistent_newValue;
                             if ((__persistent_CollectionAllocate__persistent_value_color != null)) {
-                                persistentTypedValue.color = ((PersistentParticleSystemNestedMinMaxGradient)(__persistent_CollectionAllocate__persistent_value_color));
+                                persistentTypedValue.color = __persistent_CollectionAllocate__persistent_value_color;
                             }
                             break;
                         case 258:
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem2 = new PersistentParticleSystemNestedColorBySpeedModule();
                                 ProtoReader.NoteObject(__persistent_subitem2, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorBySpeedModule)__persistent_subitem2;
+                                persistentTypedValue = __persistent_subitem2;
                             }
                             PersistentVector2 range = persistentTypedValue.range;
                             SubItemToken __persistent_token0 = ProtoReader.StartSubItem(source);
@@ -552,7 +552,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token0, source);
                             PersistentVector2 __persistent_CollectionAllocate__persistent_value_range = __persistent_newValue0;
                             if ((__persistent_CollectionAllocate__persistent_value_range != null)) {
-                                persistentTypedValue.range = ((PersistentVector2)(__persistent_CollectionAllocate__persistent_value_range));
+                                persistentTypedValue.range = __persistent_CollectionAllocate__persistent_value_range;
                             }
                             break;
                     }
@@ -561,7 +561,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 if ((persistentTypedValue == null)) {
                     PersistentParticleSystemNestedColorBySpeedModule __persistent_subitem3 = new PersistentParticleSystemNestedColorBySpeedModule();
                     ProtoReader.NoteObject(__persistent_subitem3, source);
-                    persistentTypedValue = (PersistentParticleSystemNestedColorBySpeedModule)__persistent_subitem3;
+                    persistentTypedValue = __persistent_subitem3;
                 }
                 value = ((UnityEngine.ParticleSystem.ColorBySpeedModule)(persistentTypedValue));
                 return value;
@@ -606,7 +606,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem, source);
-                                value = ((PersistentParticleSystemNestedColorOverLifetimeModule)(__persistent_subitem));
+                                value = __persistent_subitem;
                             }
                             source.SkipField();
                             break;
@@ -614,7 +614,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem0 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem0, source);
-                                value = ((PersistentParticleSystemNestedColorOverLifetimeModule)(__persistent_subitem0));
+                                value = __persistent_subitem0;
                             }
                             bool enabled = source.ReadBoolean();
                             value.enabled = enabled;
@@ -623,7 +623,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (value == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem1 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem1, source);
-                                value = ((PersistentParticleSystemNestedColorOverLifetimeModule)(__persistent_subitem1));
+                                value = __persistent_subitem1;
                             }
                             PersistentParticleSystemNestedMinMaxGradient color = value.color;
                             SubItemToken __persistent_token = ProtoReader.StartSubItem(source);
@@ -633,7 +633,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token, source);
                             PersistentParticleSystemNestedMinMaxGradient __persistent_CollectionAllocate__persistent_value_color = __persistent_newValue;
                             if ((__persistent_CollectionAllocate__persistent_value_color != null)) {
-                                value.color = ((PersistentParticleSystemNestedMinMaxGradient)(__persistent_CollectionAllocate__persistent_value_color));
+                                value.color = __persistent_CollectionAllocate__persistent_value_color;
                             }
                             break;
                     }
@@ -642,7 +642,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 if ((value == null)) {
                     PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem2 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                     ProtoReader.NoteObject(__persistent_subitem2, source);
-                    value = ((PersistentParticleSystemNestedColorOverLifetimeModule)(__persistent_subitem2));
+                    value = __persistent_subitem2;
                 }
                 return value;
             }
@@ -660,7 +660,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorOverLifetimeModule)__persistent_subitem;
+                                persistentTypedValue = __persistent_subitem;
                             }
                             source.SkipField();
                             break;
@@ -668,7 +668,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem0 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem0, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorOverLifetimeModule)__persistent_subitem0;
+                                persistentTypedValue = __persistent_subitem0;
                             }
                             bool enabled = source.ReadBoolean();
                             persistentTypedValue.enabled = enabled;
@@ -677,7 +677,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             if (persistentTypedValue == null) {
                                 PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem1 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                                 ProtoReader.NoteObject(__persistent_subitem1, source);
-                                persistentTypedValue = (PersistentParticleSystemNestedColorOverLifetimeModule)__persistent_subitem1;
+                                persistentTypedValue = __persistent_subitem1;
                             }
                             PersistentParticleSystemNestedMinMaxGradient color = persistentTypedValue.color;
                             SubItemToken __persistent_token = ProtoReader.StartSubItem(source);
@@ -685,7 +685,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                             ProtoReader.EndSubItem(__persistent_token, source);
                             PersistentParticleSystemNestedMinMaxGradient __persistent_CollectionAllocate__persistent_value_color = __persistent_newValue;
                             if ((__persistent_CollectionAllocate__persistent_value_color != null)) {
-                                persistentTypedValue.color = ((PersistentParticleSystemNestedMinMaxGradient)(__persistent_CollectionAllocate__persistent_value_color));
+                                persistentTypedValue.color = __persistent_CollectionAllocate__persistent_value_color;
                             }
                             break;
                     }
@@ -694,7 +694,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 if ((persistentTypedValue == null)) {
                     PersistentParticleSystemNestedColorOverLifetimeModule __persistent_subitem2 = new PersistentParticleSystemNestedColorOverLifetimeModule();
                     ProtoReader.NoteObject(__persistent_subitem2, source);
-                    persistentTypedValue = (PersistentParticleSystemNestedColorOverLifetimeModule)__persistent_subitem2;
+                    persistentTypedValue = __persistent_subitem2;
                 }
                 value = ((UnityEngine.ParticleSystem.ColorOverLifetimeModule)(persistentTypedValue));
                 return value;
