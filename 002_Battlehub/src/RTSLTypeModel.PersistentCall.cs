@@ -68,10 +68,9 @@ public sealed partial class RTSLTypeModel : TypeModel {
 				// and a new instance is created only when it is null.
 				Battlehub.RTSL.PersistentArgumentCache tmp20 = Read(obj.m_Arguments, source);
 				ProtoBuf.ProtoReader.EndSubItem(tmp18, source);
-				Battlehub.RTSL.PersistentArgumentCache tmp23 = tmp20;
 				// The cast to object makes this a plain reference check, so a null result never
 				// clears an existing value.
-				if((object)tmp23 != null) obj.m_Arguments = tmp23;
+				if((object)tmp20 != null) obj.m_Arguments = tmp20;
 			}
 			break;
 		case 2:

@@ -34,9 +34,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken xToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve xLoctmp = Read(x, source);
                     ProtoReader.EndSubItem(xToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve xValue = xLoctmp;
                     // A null result leaves the existing curve in place rather than clearing it.
-                    if(xValue != null) persistentInstance.x = xValue;
+                    if(xLoctmp != null) persistentInstance.x = xLoctmp;
                     break;
                 case 258:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -44,8 +43,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken yToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve yLoctmp = Read(y, source);
                     ProtoReader.EndSubItem(yToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve yValue = yLoctmp;
-                    if(yValue != null) persistentInstance.y = yValue;
+                    if(yLoctmp != null) persistentInstance.y = yLoctmp;
                     break;
                 case 259:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -53,8 +51,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken zToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve zLoctmp = Read(z, source);
                     ProtoReader.EndSubItem(zToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve zValue = zLoctmp;
-                    if(zValue != null) persistentInstance.z = zValue;
+                    if(zLoctmp != null) persistentInstance.z = zLoctmp;
                     break;
                 case 260:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -77,8 +74,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalXToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalXLoctmp = Read(orbitalX, source);
                     ProtoReader.EndSubItem(orbitalXToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalXValue = orbitalXLoctmp;
-                    if(orbitalXValue != null) persistentInstance.orbitalX = orbitalXValue;
+                    if(orbitalXLoctmp != null) persistentInstance.orbitalX = orbitalXLoctmp;
                     break;
                 case 264:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -86,8 +82,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalYToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalYLoctmp = Read(orbitalY, source);
                     ProtoReader.EndSubItem(orbitalYToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalYValue = orbitalYLoctmp;
-                    if(orbitalYValue != null) persistentInstance.orbitalY = orbitalYValue;
+                    if(orbitalYLoctmp != null) persistentInstance.orbitalY = orbitalYLoctmp;
                     break;
                 case 265:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -95,8 +90,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalZToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalZLoctmp = Read(orbitalZ, source);
                     ProtoReader.EndSubItem(orbitalZToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalZValue = orbitalZLoctmp;
-                    if(orbitalZValue != null) persistentInstance.orbitalZ = orbitalZValue;
+                    if(orbitalZLoctmp != null) persistentInstance.orbitalZ = orbitalZLoctmp;
                     break;
                 case 266:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -119,8 +113,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalOffsetXToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetXLoctmp = Read(orbitalOffsetX, source);
                     ProtoReader.EndSubItem(orbitalOffsetXToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetXValue = orbitalOffsetXLoctmp;
-                    if(orbitalOffsetXValue != null) persistentInstance.orbitalOffsetX = orbitalOffsetXValue;
+                    if(orbitalOffsetXLoctmp != null) persistentInstance.orbitalOffsetX = orbitalOffsetXLoctmp;
                     break;
                 case 270:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -128,8 +121,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalOffsetYToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetYLoctmp = Read(orbitalOffsetY, source);
                     ProtoReader.EndSubItem(orbitalOffsetYToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetYValue = orbitalOffsetYLoctmp;
-                    if(orbitalOffsetYValue != null) persistentInstance.orbitalOffsetY = orbitalOffsetYValue;
+                    if(orbitalOffsetYLoctmp != null) persistentInstance.orbitalOffsetY = orbitalOffsetYLoctmp;
                     break;
                 case 271:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -137,8 +129,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken orbitalOffsetZToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetZLoctmp = Read(orbitalOffsetZ, source);
                     ProtoReader.EndSubItem(orbitalOffsetZToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve orbitalOffsetZValue = orbitalOffsetZLoctmp;
-                    if(orbitalOffsetZValue != null) persistentInstance.orbitalOffsetZ = orbitalOffsetZValue;
+                    if(orbitalOffsetZLoctmp != null) persistentInstance.orbitalOffsetZ = orbitalOffsetZLoctmp;
                     break;
                 case 272:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -161,8 +152,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken radialToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve radialLoctmp = Read(radial, source);
                     ProtoReader.EndSubItem(radialToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve radialValue = radialLoctmp;
-                    if(radialValue != null) persistentInstance.radial = radialValue;
+                    if(radialLoctmp != null) persistentInstance.radial = radialLoctmp;
                     break;
                 case 276:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }
@@ -175,8 +165,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken speedModifierToken = ProtoReader.StartSubItem(source);
                     UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve speedModifierLoctmp = Read(speedModifier, source);
                     ProtoReader.EndSubItem(speedModifierToken, source);
-                    UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve speedModifierValue = speedModifierLoctmp;
-                    if(speedModifierValue != null) persistentInstance.speedModifier = speedModifierValue;
+                    if(speedModifierLoctmp != null) persistentInstance.speedModifier = speedModifierLoctmp;
                     break;
                 case 278:
                     if(persistentInstance == null) { ProtoReader.NoteObject(persistentInstance = new UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedVelocityOverLifetimeModule(), source); }

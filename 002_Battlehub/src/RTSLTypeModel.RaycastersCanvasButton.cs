@@ -35,10 +35,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::Battlehub.RTSL.PersistentColor color = RTSLTypeModel.Read(persistentColor, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::Battlehub.RTSL.PersistentColor color2 = color;
-                if (color2 != null)
+                if (color != null)
                 {
-                    value.effectColor = color2;
+                    value.effectColor = color;
                 }
             }
             else if (num == 260)
@@ -55,10 +54,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                 token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 global::UnityEngine.Battlehub.SL2.PersistentVector2 result = RTSLTypeModel.Read(persistentVector, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::UnityEngine.Battlehub.SL2.PersistentVector2 result2 = result;
-                if (result2 != null)
+                if (result != null)
                 {
-                    value.effectDistance = result2;
+                    value.effectDistance = result;
                 }
             }
             else if (num == 261)
@@ -667,11 +665,10 @@ public sealed partial class RTSLTypeModel : TypeModel
                 // creates the right type from the stream.
                 global::UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent obj = (global::UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent)RTSLTypeModel.Read((global::Battlehub.RTSL.PersistentUnityEventBase)modelDeclaredValue, source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                global::UnityEngine.UI.Battlehub.SL2.PersistentButtonNestedButtonClickedEvent persistentButtonNestedButtonClickedEvent = obj;
                 // A null read keeps the existing onClick.
-                if (persistentButtonNestedButtonClickedEvent != null)
+                if (obj != null)
                 {
-                    value.onClick = persistentButtonNestedButtonClickedEvent;
+                    value.onClick = obj;
                 }
             }
             else

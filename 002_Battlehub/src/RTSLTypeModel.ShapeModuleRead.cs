@@ -134,10 +134,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																																																var tmp293 = ProtoReader.StartSubItem(source);
 																																																var tmp294 = Read(tmp292, source);
 																																																ProtoReader.EndSubItem(tmp293, source);
-																																																var tmp295 = tmp294;
-																																																if (tmp295 != null)
+																																																if (tmp294 != null)
 																																																{
-																																																	obj.meshSpawnSpeed = tmp295;
+																																																	obj.meshSpawnSpeed = tmp294;
 																																																}
 																																															}
 																																														}
@@ -252,10 +251,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																																						var tmp307 = ProtoReader.StartSubItem(source);
 																																						var tmp308 = Read(tmp306, source);
 																																						ProtoReader.EndSubItem(tmp307, source);
-																																						var tmp309 = tmp308;
-																																						if (tmp309 != null)
+																																						if (tmp308 != null)
 																																						{
-																																							obj.scale = tmp309;
+																																							obj.scale = tmp308;
 																																						}
 																																					}
 																																				}
@@ -271,10 +269,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																																					var tmp312 = ProtoReader.StartSubItem(source);
 																																					var tmp313 = Read(tmp311, source);
 																																					ProtoReader.EndSubItem(tmp312, source);
-																																					var tmp314 = tmp313;
-																																					if (tmp314 != null)
+																																					if (tmp313 != null)
 																																					{
-																																						obj.rotation = tmp314;
+																																						obj.rotation = tmp313;
 																																					}
 																																				}
 																																			}
@@ -290,10 +287,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																																				var tmp317 = ProtoReader.StartSubItem(source);
 																																				var tmp318 = Read(tmp316, source);
 																																				ProtoReader.EndSubItem(tmp317, source);
-																																				var tmp319 = tmp318;
-																																				if (tmp319 != null)
+																																				if (tmp318 != null)
 																																				{
-																																					obj.position = tmp319;
+																																					obj.position = tmp318;
 																																				}
 																																			}
 																																		}
@@ -331,10 +327,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																																	var tmp323 = ProtoReader.StartSubItem(source);
 																																	var tmp324 = Read(tmp322, source);
 																																	ProtoReader.EndSubItem(tmp323, source);
-																																	var tmp325 = tmp324;
-																																	if (tmp325 != null)
+																																	if (tmp324 != null)
 																																	{
-																																		obj.arcSpeed = tmp325;
+																																		obj.arcSpeed = tmp324;
 																																	}
 																																}
 																															}
@@ -493,10 +488,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 																			var tmp341 = ProtoReader.StartSubItem(source);
 																			var tmp342 = Read(tmp340, source);
 																			ProtoReader.EndSubItem(tmp341, source);
-																			var tmp343 = tmp342;
-																			if (tmp343 != null)
+																			if (tmp342 != null)
 																			{
-																				obj.boxThickness = tmp343;
+																				obj.boxThickness = tmp342;
 																			}
 																		}
 																	}
