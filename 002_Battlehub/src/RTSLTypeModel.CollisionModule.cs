@@ -328,19 +328,19 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                         }
                         // The existing curve is passed down so the nested Read can fill it in
                         // place. When it is null, the nested Read builds a new one.
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule = a.dampen;
+                        PersistentParticleSystemNestedMinMaxCurve dampen = a.dampen;
                         // StartSubItem limits the nested Read to this field's length prefix.
                         // EndSubItem then checks that the whole prefix was consumed and hands
                         // control back to this message.
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(persistentParticleSystemNestedCollisionModule, b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(dampen, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                        persistentParticleSystemNestedCollisionModule = persistentParticleSystemNestedMinMaxCurve;
+                        dampen = persistentParticleSystemNestedMinMaxCurve;
                         // The value is assigned only when the nested Read returns something, so an
                         // existing curve is never replaced with null.
-                        if (persistentParticleSystemNestedCollisionModule != null)
+                        if (dampen != null)
                         {
-                            a.dampen = persistentParticleSystemNestedCollisionModule;
+                            a.dampen = dampen;
                         }
                         break;
                     }
@@ -365,14 +365,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(y, b);
                             a = y;
                         }
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule2 = a.bounce;
+                        PersistentParticleSystemNestedMinMaxCurve bounce = a.bounce;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(persistentParticleSystemNestedCollisionModule2, b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = Read(bounce, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                        persistentParticleSystemNestedCollisionModule2 = persistentParticleSystemNestedMinMaxCurve2;
-                        if (persistentParticleSystemNestedCollisionModule2 != null)
+                        bounce = persistentParticleSystemNestedMinMaxCurve2;
+                        if (bounce != null)
                         {
-                            a.bounce = persistentParticleSystemNestedCollisionModule2;
+                            a.bounce = bounce;
                         }
                         break;
                     }
@@ -396,14 +396,14 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                             ProtoBuf.ProtoReader.NoteObject(aa, b);
                             a = aa;
                         }
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedCollisionModule3 = a.lifetimeLoss;
+                        PersistentParticleSystemNestedMinMaxCurve lifetimeLoss = a.lifetimeLoss;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
-                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(persistentParticleSystemNestedCollisionModule3, b);
+                        PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(lifetimeLoss, b);
                         ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                        persistentParticleSystemNestedCollisionModule3 = persistentParticleSystemNestedMinMaxCurve3;
-                        if (persistentParticleSystemNestedCollisionModule3 != null)
+                        lifetimeLoss = persistentParticleSystemNestedMinMaxCurve3;
+                        if (lifetimeLoss != null)
                         {
-                            a.lifetimeLoss = persistentParticleSystemNestedCollisionModule3;
+                            a.lifetimeLoss = lifetimeLoss;
                         }
                         break;
                     }

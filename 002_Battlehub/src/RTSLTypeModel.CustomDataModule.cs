@@ -116,8 +116,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					var tmp = Read(value, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient num15 = tmp;
-					instance.m_color1 = num15;
+					global::UnityEngine.ParticleSystem.MinMaxGradient color1 = tmp;
+					instance.m_color1 = color1;
 					break;
 				case 4:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -125,8 +125,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					token = ProtoReader.StartSubItem(source);
 					var tmp1 = Read(value1, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient num14 = tmp1;
-					instance.m_color2 = num14;
+					global::UnityEngine.ParticleSystem.MinMaxGradient color2 = tmp1;
+					instance.m_color2 = color2;
 					break;
 				case 5:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -142,7 +142,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld = instance.m_vectors1;
 					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew1 = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
-					var token1 = source.FieldNumber;
+					var fieldNumber1 = source.FieldNumber;
 					// Repeated items arrive as one header per element. The do/while reads the
 					// first element, whose header the switch already consumed. TryReadFieldHeader
 					// then keeps taking elements only while the next header has the same field
@@ -158,7 +158,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						var tmp3 = Read(tmp2, source);
 						ProtoReader.EndSubItem(token, source);
 						obj.Add(tmp3);
-					} while (source.TryReadFieldHeader(token1));
+					} while (source.TryReadFieldHeader(fieldNumber1));
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array1 = fieldOld;
 					int newSize;
 					if (array1 == null)
@@ -167,17 +167,17 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					} else {
 						newSize = array1.Length;
 					}
-					token1 = newSize;
+					fieldNumber1 = newSize;
 					// The array is rebuilt, not appended in place, so existing elements land first
 					// and the newly read ones follow. With 2 stored curves and 3 read here, the
 					// new array has 5, with the old ones at 0 and 1 and the new ones at 2 to 4. A
 					// null field counts as length 0.
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array2 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize + fieldNew1.Count];
-					if (token1 != 0)
+					if (fieldNumber1 != 0)
 					{
 						fieldOld.CopyTo(array2, 0);
 					}
-					fieldNew1.CopyTo(array2, token1);
+					fieldNew1.CopyTo(array2, fieldNumber1);
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
 					if (array != null) 
 					{
@@ -188,7 +188,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld1 = instance.m_vectors2;
 					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
-					var token2 = source.FieldNumber;
+					var fieldNumber2 = source.FieldNumber;
 					do
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
@@ -198,7 +198,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						var tmp5 = Read(tmp4, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp5);
-					} while (source.TryReadFieldHeader(token2));
+					} while (source.TryReadFieldHeader(fieldNumber2));
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array5 = fieldOld1;
 					int newSize1;
 					if (array5 == null)
@@ -207,13 +207,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					} else {
 						newSize1 = array5.Length;
 					}
-					token2 = newSize1;
+					fieldNumber2 = newSize1;
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array6 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize1 + fieldNew.Count];
-					if (token2 != 0)
+					if (fieldNumber2 != 0)
 					{
 						fieldOld1.CopyTo(array6, 0);
 					}
-					fieldNew.CopyTo(array6, token2);
+					fieldNew.CopyTo(array6, fieldNumber2);
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
 					if (array4 != null) 
 					{
@@ -222,8 +222,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				case 256:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
-					bool num2 = source.ReadBoolean();
-					instance.enabled = num2;
+					bool enabled = source.ReadBoolean();
+					instance.enabled = enabled;
 					break;
 				default:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -329,8 +329,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					var tmp = Read(value, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient num15 = tmp;
-					obj.m_color1 = num15;
+					global::UnityEngine.ParticleSystem.MinMaxGradient color1 = tmp;
+					obj.m_color1 = color1;
 					break;
 				case 4:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -338,8 +338,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					token = ProtoReader.StartSubItem(source);
 					var tmp1 = Read(value1, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient num14 = tmp1;
-					obj.m_color2 = num14;
+					global::UnityEngine.ParticleSystem.MinMaxGradient color2 = tmp1;
+					obj.m_color2 = color2;
 					break;
 				case 5:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -355,7 +355,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld = obj.m_vectors1;
 					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew1 = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
-					var token1 = source.FieldNumber;
+					var fieldNumber1 = source.FieldNumber;
 					do
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew1;
@@ -365,7 +365,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						var tmp3 = Read(tmp2, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp3);
-					} while (source.TryReadFieldHeader(token1));
+					} while (source.TryReadFieldHeader(fieldNumber1));
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array1 = fieldOld;
 					int newSize;
 					if (array1 == null)
@@ -374,13 +374,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					} else {
 						newSize = array1.Length;
 					}
-					token1 = newSize;
+					fieldNumber1 = newSize;
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array2 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize + fieldNew1.Count];
-					if (token1 != 0)
+					if (fieldNumber1 != 0)
 					{
 						fieldOld.CopyTo(array2, 0);
 					}
-					fieldNew1.CopyTo(array2, token1);
+					fieldNew1.CopyTo(array2, fieldNumber1);
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
 					if (array != null) 
 					{
@@ -391,7 +391,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] fieldOld1 = obj.m_vectors2;
 					List<global::UnityEngine.ParticleSystem.MinMaxCurve> fieldNew = new List<global::UnityEngine.ParticleSystem.MinMaxCurve>();
-					var token2 = source.FieldNumber;
+					var fieldNumber2 = source.FieldNumber;
 					do
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
@@ -401,7 +401,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						var tmp5 = Read(tmp4, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp5);
-					} while (source.TryReadFieldHeader(token2));
+					} while (source.TryReadFieldHeader(fieldNumber2));
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array5 = fieldOld1;
 					int newSize1;
 					if (array5 == null)
@@ -410,13 +410,13 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					} else {
 						newSize1 = array5.Length;
 					}
-					token2 = newSize1;
+					fieldNumber2 = newSize1;
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array6 = new global::UnityEngine.ParticleSystem.MinMaxCurve[newSize1 + fieldNew.Count];
-					if (token2 != 0)
+					if (fieldNumber2 != 0)
 					{
 						fieldOld1.CopyTo(array6, 0);
 					}
-					fieldNew.CopyTo(array6, token2);
+					fieldNew.CopyTo(array6, fieldNumber2);
 					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
 					if (array4 != null) 
 					{
@@ -425,8 +425,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					break;
 				case 256:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
-					bool num2 = source.ReadBoolean();
-					obj.enabled = num2;
+					bool enabled = source.ReadBoolean();
+					obj.enabled = enabled;
 					break;
 				default:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }

@@ -13,10 +13,10 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(List<int> obj, ProtoWriter writer)
     {
         var tmp = obj.GetType();
-        var is_tmp_SomeList00 = tmp == typeof(List<int>);
+        var is_tmp_List = tmp == typeof(List<int>);
         // Only the exact List<int> type is accepted. A derived list type throws here instead of
         // being written as a plain list.
-        if (!is_tmp_SomeList00) { TypeModel.ThrowUnexpectedSubtype(typeof(List<int>), tmp); }
+        if (!is_tmp_List) { TypeModel.ThrowUnexpectedSubtype(typeof(List<int>), tmp); }
         foreach (var z in obj)
         {
             {
@@ -71,8 +71,8 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(List<long> obj, ProtoWriter writer)
     {
         var tmp = obj.GetType();
-        var is_tmp_SomeList00 = tmp == typeof(List<long>);
-        if (!is_tmp_SomeList00) { TypeModel.ThrowUnexpectedSubtype(typeof(List<long>), tmp); }
+        var is_tmp_List = tmp == typeof(List<long>);
+        if (!is_tmp_List) { TypeModel.ThrowUnexpectedSubtype(typeof(List<long>), tmp); }
         foreach (var z in obj)
         {
             {
@@ -125,8 +125,8 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(List<ushort> obj, ProtoWriter writer)
     {
         var tmp = obj.GetType();
-        var is_tmp_SomeList00 = tmp == typeof(List<ushort>);
-        if (!is_tmp_SomeList00) { TypeModel.ThrowUnexpectedSubtype(typeof(List<ushort>), tmp); }
+        var is_tmp_List = tmp == typeof(List<ushort>);
+        if (!is_tmp_List) { TypeModel.ThrowUnexpectedSubtype(typeof(List<ushort>), tmp); }
         foreach (var z in obj)
         {
             {
@@ -177,8 +177,8 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(List<uint> obj, ProtoWriter writer)
     {
         var tmp = obj.GetType();
-        var is_tmp_SomeList00 = tmp == typeof(List<uint>);
-        if (!is_tmp_SomeList00) { TypeModel.ThrowUnexpectedSubtype(typeof(List<uint>), tmp); }
+        var is_tmp_List = tmp == typeof(List<uint>);
+        if (!is_tmp_List) { TypeModel.ThrowUnexpectedSubtype(typeof(List<uint>), tmp); }
         foreach (var z in obj)
         {
             {
@@ -229,8 +229,8 @@ public sealed partial class RTSLTypeModel : TypeModel
     private static void Write(List<ulong> obj, ProtoWriter writer)
     {
         var tmp = obj.GetType();
-        var is_tmp_SomeList00 = tmp == typeof(List<ulong>);
-        if (!is_tmp_SomeList00) { TypeModel.ThrowUnexpectedSubtype(typeof(List<ulong>), tmp); }
+        var is_tmp_List = tmp == typeof(List<ulong>);
+        if (!is_tmp_List) { TypeModel.ThrowUnexpectedSubtype(typeof(List<ulong>), tmp); }
         foreach (var z in obj)
         {
             {
