@@ -19,169 +19,169 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         // A null m_planes and an empty m_planes both produce no bytes, so the reader cannot tell
         // them apart and leaves the target's array untouched.
-        long[] f = a.m_planes;
-        if (f != null)
+        long[] planes = a.m_planes;
+        if (planes != null)
         {
             // Each element gets its own field-1 header (the unpacked form). Read also accepts the
             // packed, length-delimited form, so either encoding round-trips.
-            foreach (long g in f)
+            foreach (long plane in planes)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(g, b);
+                ProtoBuf.ProtoWriter.WriteInt64(plane, b);
             }
         }
-        bool h = a.enabled;
-        if (h != false)
+        bool enabled = a.enabled;
+        if (enabled != false)
         {
             // Field numbers from 256 up need a two-byte varint header. For example, (256 << 3) | 0
             // = 2048, which is above 127. Fields 1 to 15 would fit in one byte.
             ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(h, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(enabled, b);
         }
-        ParticleSystemCollisionType i = a.type;
-        if (i != default(ParticleSystemCollisionType))
+        ParticleSystemCollisionType type = a.type;
+        if (type != default(ParticleSystemCollisionType))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
             // The enum is written as its int value. Any value outside the named members is written
             // and read back unchanged.
-            ProtoBuf.ProtoWriter.WriteInt32((int)i, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)type, b);
         }
-        ParticleSystemCollisionMode j = a.mode;
-        if (j != default(ParticleSystemCollisionMode))
+        ParticleSystemCollisionMode mode = a.mode;
+        if (mode != default(ParticleSystemCollisionMode))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32((int)j, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)mode, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve k = a.dampen;
-        if (k != null)
+        PersistentParticleSystemNestedMinMaxCurve dampen = a.dampen;
+        if (dampen != null)
         {
             // Nested messages use the length-delimited wire type. StartSubItem and EndSubItem
             // bracket the nested Write so the length prefix covers exactly its bytes, and every
             // Start needs its matching End.
             ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(k, b);
-            Write(k, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(dampen, b);
+            Write(dampen, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float l = a.dampenMultiplier;
+        float dampenMultiplier = a.dampenMultiplier;
         // The test uses float equality, so -0.0f counts as zero and is skipped, while NaN never
         // equals zero and is always written.
-        if (l != default(float))
+        if (dampenMultiplier != default(float))
         {
             // Fixed32 stores a single in exactly 4 bytes whatever its value. The Read cases call
             // ReadSingle to match this wire type.
             ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(l, b);
+            ProtoBuf.ProtoWriter.WriteSingle(dampenMultiplier, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve m = a.bounce;
-        if (m != null)
+        PersistentParticleSystemNestedMinMaxCurve bounce = a.bounce;
+        if (bounce != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(m, b);
-            Write(m, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(bounce, b);
+            Write(bounce, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float n = a.bounceMultiplier;
-        if (n != default(float))
+        float bounceMultiplier = a.bounceMultiplier;
+        if (bounceMultiplier != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(n, b);
+            ProtoBuf.ProtoWriter.WriteSingle(bounceMultiplier, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve o = a.lifetimeLoss;
-        if (o != null)
+        PersistentParticleSystemNestedMinMaxCurve lifetimeLoss = a.lifetimeLoss;
+        if (lifetimeLoss != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(o, b);
-            Write(o, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(lifetimeLoss, b);
+            Write(lifetimeLoss, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float p = a.lifetimeLossMultiplier;
-        if (p != default(float))
+        float lifetimeLossMultiplier = a.lifetimeLossMultiplier;
+        if (lifetimeLossMultiplier != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(p, b);
+            ProtoBuf.ProtoWriter.WriteSingle(lifetimeLossMultiplier, b);
         }
-        float q = a.minKillSpeed;
-        if (q != default(float))
+        float minKillSpeed = a.minKillSpeed;
+        if (minKillSpeed != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(q, b);
+            ProtoBuf.ProtoWriter.WriteSingle(minKillSpeed, b);
         }
-        float r = a.maxKillSpeed;
-        if (r != default(float))
+        float maxKillSpeed = a.maxKillSpeed;
+        if (maxKillSpeed != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(r, b);
+            ProtoBuf.ProtoWriter.WriteSingle(maxKillSpeed, b);
         }
         // collidesWith is nested the same way as the curves but goes through the
         // PersistentLayerMask overload of Write.
-        PersistentLayerMask s = a.collidesWith;
-        if (s != null)
+        PersistentLayerMask collidesWith = a.collidesWith;
+        if (collidesWith != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s, b);
-            Write(s, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(collidesWith, b);
+            Write(collidesWith, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        bool t = a.enableDynamicColliders;
-        if (t != false)
+        bool enableDynamicColliders = a.enableDynamicColliders;
+        if (enableDynamicColliders != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(t, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(enableDynamicColliders, b);
         }
-        int u = a.maxCollisionShapes;
-        if (u != default(int))
+        int maxCollisionShapes = a.maxCollisionShapes;
+        if (maxCollisionShapes != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(u, b);
+            ProtoBuf.ProtoWriter.WriteInt32(maxCollisionShapes, b);
         }
-        ParticleSystemCollisionQuality v = a.quality;
-        if (v != default(ParticleSystemCollisionQuality))
+        ParticleSystemCollisionQuality quality = a.quality;
+        if (quality != default(ParticleSystemCollisionQuality))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32((int)v, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)quality, b);
         }
-        float w = a.voxelSize;
-        if (w != default(float))
+        float voxelSize = a.voxelSize;
+        if (voxelSize != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(w, b);
+            ProtoBuf.ProtoWriter.WriteSingle(voxelSize, b);
         }
-        float x = a.radiusScale;
-        if (x != default(float))
+        float radiusScale = a.radiusScale;
+        if (radiusScale != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(x, b);
+            ProtoBuf.ProtoWriter.WriteSingle(radiusScale, b);
         }
-        bool y = a.sendCollisionMessages;
-        if (y != false)
+        bool sendCollisionMessages = a.sendCollisionMessages;
+        if (sendCollisionMessages != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(y, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(sendCollisionMessages, b);
         }
-        float z = a.colliderForce;
-        if (z != default(float))
+        float colliderForce = a.colliderForce;
+        if (colliderForce != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(z, b);
+            ProtoBuf.ProtoWriter.WriteSingle(colliderForce, b);
         }
-        bool aa = a.multiplyColliderForceByCollisionAngle;
-        if (aa != false)
+        bool multiplyColliderForceByCollisionAngle = a.multiplyColliderForceByCollisionAngle;
+        if (multiplyColliderForceByCollisionAngle != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(aa, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByCollisionAngle, b);
         }
-        bool ab = a.multiplyColliderForceByParticleSpeed;
-        if (ab != false)
+        bool multiplyColliderForceByParticleSpeed = a.multiplyColliderForceByParticleSpeed;
+        if (multiplyColliderForceByParticleSpeed != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(ab, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByParticleSpeed, b);
         }
-        bool ac = a.multiplyColliderForceByParticleSize;
-        if (ac != false)
+        bool multiplyColliderForceByParticleSize = a.multiplyColliderForceByParticleSize;
+        if (multiplyColliderForceByParticleSize != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(ac, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByParticleSize, b);
         }
     }
 
@@ -208,9 +208,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                         // as soon as it exists.
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ap = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ap, b);
-                            a = ap;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         b.SkipField();
                         break;
@@ -219,9 +219,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule p = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(p, b);
-                            a = p;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         long[] array = a.m_planes;
                         List<long> list = new List<long>();
@@ -285,9 +285,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule t = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(t, b);
-                            a = t;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.enabled = flag;
@@ -297,9 +297,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule u = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(u, b);
-                            a = u;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         // The int is cast to the enum without checking that it names a member.
                         ParticleSystemCollisionType particleSystemCollisionType = (ParticleSystemCollisionType)b.ReadInt32();
@@ -310,9 +310,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule v = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(v, b);
-                            a = v;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         ParticleSystemCollisionMode particleSystemCollisionMode = (ParticleSystemCollisionMode)b.ReadInt32();
                         a.mode = particleSystemCollisionMode;
@@ -322,9 +322,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule w = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(w, b);
-                            a = w;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         // The existing curve is passed down so the nested Read can fill it in
                         // place. When it is null, the nested Read builds a new one.
@@ -348,9 +348,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule x = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(x, b);
-                            a = x;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         // A negative zero or NaN read here is stored exactly as it was written.
                         float num4 = b.ReadSingle();
@@ -361,9 +361,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule y = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(y, b);
-                            a = y;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         PersistentParticleSystemNestedMinMaxCurve bounce = a.bounce;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
@@ -380,9 +380,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule z = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(z, b);
-                            a = z;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.bounceMultiplier = num4;
@@ -392,9 +392,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule aa = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(aa, b);
-                            a = aa;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         PersistentParticleSystemNestedMinMaxCurve lifetimeLoss = a.lifetimeLoss;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
@@ -411,9 +411,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ab = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ab, b);
-                            a = ab;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.lifetimeLossMultiplier = num4;
@@ -423,9 +423,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ac = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ac, b);
-                            a = ac;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.minKillSpeed = num4;
@@ -435,9 +435,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ad = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ad, b);
-                            a = ad;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.maxKillSpeed = num4;
@@ -447,9 +447,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ae = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ae, b);
-                            a = ae;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         PersistentLayerMask persistentLayerMask = a.collidesWith;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
@@ -468,9 +468,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule af = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(af, b);
-                            a = af;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.enableDynamicColliders = flag;
@@ -480,9 +480,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ag = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ag, b);
-                            a = ag;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         // maxCollisionShapes is read as a plain varint int32, matching WriteInt32
                         // on the write side.
@@ -494,9 +494,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ah = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ah, b);
-                            a = ah;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         ParticleSystemCollisionQuality particleSystemCollisionQuality = (ParticleSystemCollisionQuality)b.ReadInt32();
                         a.quality = particleSystemCollisionQuality;
@@ -506,9 +506,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ai = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ai, b);
-                            a = ai;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.voxelSize = num4;
@@ -518,9 +518,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule aj = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(aj, b);
-                            a = aj;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.radiusScale = num4;
@@ -530,9 +530,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ak = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ak, b);
-                            a = ak;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.sendCollisionMessages = flag;
@@ -542,9 +542,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule al = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(al, b);
-                            a = al;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         float num4 = b.ReadSingle();
                         a.colliderForce = num4;
@@ -554,9 +554,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule am = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(am, b);
-                            a = am;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.multiplyColliderForceByCollisionAngle = flag;
@@ -566,9 +566,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule an = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(an, b);
-                            a = an;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.multiplyColliderForceByParticleSpeed = flag;
@@ -578,9 +578,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
                     {
                         if (a == null)
                         {
-                            PersistentParticleSystemNestedCollisionModule ao = new PersistentParticleSystemNestedCollisionModule();
-                            ProtoBuf.ProtoReader.NoteObject(ao, b);
-                            a = ao;
+                            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+                            ProtoBuf.ProtoReader.NoteObject(instance, b);
+                            a = instance;
                         }
                         bool flag = b.ReadBoolean();
                         a.multiplyColliderForceByParticleSize = flag;
@@ -592,9 +592,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         // never null.
         if (a == null)
         {
-            PersistentParticleSystemNestedCollisionModule p = new PersistentParticleSystemNestedCollisionModule();
-            ProtoBuf.ProtoReader.NoteObject(p, b);
-            a = p;
+            PersistentParticleSystemNestedCollisionModule instance = new PersistentParticleSystemNestedCollisionModule();
+            ProtoBuf.ProtoReader.NoteObject(instance, b);
+            a = instance;
         }
         return (PersistentParticleSystemNestedCollisionModule)a;
     }
@@ -606,166 +606,166 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ParticleSystem.CollisionModule a, ProtoBuf.ProtoWriter b)
     {
-        // The fields are read from cm, the result of this conversion, not from a.
-        PersistentParticleSystemNestedCollisionModule cm = (PersistentParticleSystemNestedCollisionModule)a;
-        // The exact-type check is applied to cm, the converted value.
-        if ((object)((object)cm).GetType() != (object)typeof(PersistentParticleSystemNestedCollisionModule))
+        // The fields are read from persistent, the result of this conversion, not from a.
+        PersistentParticleSystemNestedCollisionModule persistent = (PersistentParticleSystemNestedCollisionModule)a;
+        // The exact-type check is applied to persistent, the converted value.
+        if ((object)((object)persistent).GetType() != (object)typeof(PersistentParticleSystemNestedCollisionModule))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedCollisionModule), ((object)cm).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PersistentParticleSystemNestedCollisionModule), ((object)persistent).GetType());
         }
         // As above, a null or empty plane array emits nothing and one header is written per
         // element.
-        long[] f = cm.m_planes;
-        if (f != null)
+        long[] planes = persistent.m_planes;
+        if (planes != null)
         {
-            foreach (long g in f)
+            foreach (long plane in planes)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteInt64(g, b);
+                ProtoBuf.ProtoWriter.WriteInt64(plane, b);
             }
         }
-        bool h = cm.enabled;
-        if (h != false)
+        bool enabled = persistent.enabled;
+        if (enabled != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(h, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(enabled, b);
         }
-        ParticleSystemCollisionType i = cm.type;
-        if (i != default(ParticleSystemCollisionType))
+        ParticleSystemCollisionType type = persistent.type;
+        if (type != default(ParticleSystemCollisionType))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32((int)i, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)type, b);
         }
-        ParticleSystemCollisionMode j = cm.mode;
-        if (j != default(ParticleSystemCollisionMode))
+        ParticleSystemCollisionMode mode = persistent.mode;
+        if (mode != default(ParticleSystemCollisionMode))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32((int)j, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)mode, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve k = cm.dampen;
-        if (k != null)
+        PersistentParticleSystemNestedMinMaxCurve dampen = persistent.dampen;
+        if (dampen != null)
         {
             // These nested fields must be bracketed by StartSubItem and EndSubItem, exactly as in
             // the first Write.
             ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(k, b);
-            Write(k, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(dampen, b);
+            Write(dampen, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float l = cm.dampenMultiplier;
-        if (l != default(float))
+        float dampenMultiplier = persistent.dampenMultiplier;
+        if (dampenMultiplier != default(float))
         {
             // The float is written as a 4-byte Fixed32, matching ReadSingle in Read.
             ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(l, b);
+            ProtoBuf.ProtoWriter.WriteSingle(dampenMultiplier, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve m = cm.bounce;
-        if (m != null)
+        PersistentParticleSystemNestedMinMaxCurve bounce = persistent.bounce;
+        if (bounce != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(m, b);
-            Write(m, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(bounce, b);
+            Write(bounce, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float n = cm.bounceMultiplier;
-        if (n != default(float))
+        float bounceMultiplier = persistent.bounceMultiplier;
+        if (bounceMultiplier != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(n, b);
+            ProtoBuf.ProtoWriter.WriteSingle(bounceMultiplier, b);
         }
-        PersistentParticleSystemNestedMinMaxCurve o = cm.lifetimeLoss;
-        if (o != null)
+        PersistentParticleSystemNestedMinMaxCurve lifetimeLoss = persistent.lifetimeLoss;
+        if (lifetimeLoss != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(o, b);
-            Write(o, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(lifetimeLoss, b);
+            Write(lifetimeLoss, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        float p = cm.lifetimeLossMultiplier;
-        if (p != default(float))
+        float lifetimeLossMultiplier = persistent.lifetimeLossMultiplier;
+        if (lifetimeLossMultiplier != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(p, b);
+            ProtoBuf.ProtoWriter.WriteSingle(lifetimeLossMultiplier, b);
         }
-        float q = cm.minKillSpeed;
-        if (q != default(float))
+        float minKillSpeed = persistent.minKillSpeed;
+        if (minKillSpeed != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(q, b);
+            ProtoBuf.ProtoWriter.WriteSingle(minKillSpeed, b);
         }
-        float r = cm.maxKillSpeed;
-        if (r != default(float))
+        float maxKillSpeed = persistent.maxKillSpeed;
+        if (maxKillSpeed != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(r, b);
+            ProtoBuf.ProtoWriter.WriteSingle(maxKillSpeed, b);
         }
-        PersistentLayerMask s = cm.collidesWith;
-        if (s != null)
+        PersistentLayerMask collidesWith = persistent.collidesWith;
+        if (collidesWith != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(s, b);
-            Write(s, b);
+            ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(collidesWith, b);
+            Write(collidesWith, b);
             ProtoBuf.ProtoWriter.EndSubItem(subItemToken, b);
         }
-        bool t = cm.enableDynamicColliders;
-        if (t != false)
+        bool enableDynamicColliders = persistent.enableDynamicColliders;
+        if (enableDynamicColliders != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(t, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(enableDynamicColliders, b);
         }
-        int u = cm.maxCollisionShapes;
-        if (u != default(int))
+        int maxCollisionShapes = persistent.maxCollisionShapes;
+        if (maxCollisionShapes != default(int))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(u, b);
+            ProtoBuf.ProtoWriter.WriteInt32(maxCollisionShapes, b);
         }
-        ParticleSystemCollisionQuality v = cm.quality;
-        if (v != default(ParticleSystemCollisionQuality))
+        ParticleSystemCollisionQuality quality = persistent.quality;
+        if (quality != default(ParticleSystemCollisionQuality))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32((int)v, b);
+            ProtoBuf.ProtoWriter.WriteInt32((int)quality, b);
         }
-        float w = cm.voxelSize;
-        if (w != default(float))
+        float voxelSize = persistent.voxelSize;
+        if (voxelSize != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(w, b);
+            ProtoBuf.ProtoWriter.WriteSingle(voxelSize, b);
         }
-        float x = cm.radiusScale;
-        if (x != default(float))
+        float radiusScale = persistent.radiusScale;
+        if (radiusScale != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(272, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(x, b);
+            ProtoBuf.ProtoWriter.WriteSingle(radiusScale, b);
         }
-        bool y = cm.sendCollisionMessages;
-        if (y != false)
+        bool sendCollisionMessages = persistent.sendCollisionMessages;
+        if (sendCollisionMessages != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(y, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(sendCollisionMessages, b);
         }
-        float z = cm.colliderForce;
-        if (z != default(float))
+        float colliderForce = persistent.colliderForce;
+        if (colliderForce != default(float))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(274, ProtoBuf.WireType.Fixed32, b);
-            ProtoBuf.ProtoWriter.WriteSingle(z, b);
+            ProtoBuf.ProtoWriter.WriteSingle(colliderForce, b);
         }
-        bool aa = cm.multiplyColliderForceByCollisionAngle;
-        if (aa != false)
+        bool multiplyColliderForceByCollisionAngle = persistent.multiplyColliderForceByCollisionAngle;
+        if (multiplyColliderForceByCollisionAngle != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(275, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(aa, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByCollisionAngle, b);
         }
-        bool ab = cm.multiplyColliderForceByParticleSpeed;
-        if (ab != false)
+        bool multiplyColliderForceByParticleSpeed = persistent.multiplyColliderForceByParticleSpeed;
+        if (multiplyColliderForceByParticleSpeed != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(276, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(ab, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByParticleSpeed, b);
         }
-        bool ac = cm.multiplyColliderForceByParticleSize;
-        if (ac != false)
+        bool multiplyColliderForceByParticleSize = persistent.multiplyColliderForceByParticleSize;
+        if (multiplyColliderForceByParticleSize != false)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(277, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteBoolean(ac, b);
+            ProtoBuf.ProtoWriter.WriteBoolean(multiplyColliderForceByParticleSize, b);
         }
     }
 }

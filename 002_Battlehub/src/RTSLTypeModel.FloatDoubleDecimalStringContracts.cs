@@ -10,7 +10,7 @@ using ProtoBuf.Meta;
         /// Builds or extends a string-array contract from field 1. Each field 1 entry is one
         /// string.
         /// </summary>
-        private static PrimitiveContract<string[]> Read(PrimitiveContract<string[]> p, ProtoReader source)
+        private static PrimitiveContract<string[]> Read(PrimitiveContract<string[]> i, ProtoReader source)
         {
             int num;
             // The loop runs until ReadFieldHeader returns 0 at the end of the message. Any field
@@ -21,24 +21,24 @@ using ProtoBuf.Meta;
                 {
                     // An unknown field still creates the instance, so the result exists even when
                     // field 1 never appears.
-                    if (p == null)
+                    if (i == null)
                     {
-                        p = new PrimitiveContract<string[]>();
+                        i = new PrimitiveContract<string[]>();
                         // The new instance is registered with the reader as soon as it is created,
                         // before its content is read. Keep creation and this call together in
                         // every branch.
-                        ProtoReader.NoteObject(p, source);
+                        ProtoReader.NoteObject(i, source);
                     }
                     source.SkipField();
                 }
                 else
                 {
-                    if (p == null)
+                    if (i == null)
                     {
-                        p = new PrimitiveContract<string[]>();
-                        ProtoReader.NoteObject(p, source);
+                        i = new PrimitiveContract<string[]>();
+                        ProtoReader.NoteObject(i, source);
                     }
-                    string[] oldVal = p.Value;
+                    string[] oldVal = i.Value;
                     string[] array;
                     List<string> list = new List<string>();
                     int fieldNumber = source.FieldNumber;
@@ -68,18 +68,18 @@ using ProtoBuf.Meta;
                     string[] array2 = array;
                     if (array2 != null)
                     {
-                        p.Value = array2;
+                        i.Value = array2;
                     }
                 }
             }
             // Empty input yields a new empty contract rather than null, so callers always get an
             // instance back.
-            if (p == null)
+            if (i == null)
             {
-                p = new PrimitiveContract<string[]>();
-                ProtoReader.NoteObject(p, source);
+                i = new PrimitiveContract<string[]>();
+                ProtoReader.NoteObject(i, source);
             }
-            return p;
+            return i;
         }
 
         private static void Write(PrimitiveContract<string> i, ProtoWriter writer)
@@ -140,7 +140,7 @@ using ProtoBuf.Meta;
             return i;
         }
 
-        private static void Write(List<string> i, ProtoWriter p)
+        private static void Write(List<string> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(List<string>))
             {
@@ -152,8 +152,8 @@ using ProtoBuf.Meta;
                 // no packed form, so the matching reader has no packed branch.
                 foreach (string item in i)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, p);
-                    ProtoWriter.WriteString(item, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    ProtoWriter.WriteString(item, writer);
                 }
             }
         }
@@ -162,42 +162,42 @@ using ProtoBuf.Meta;
         /// Items are appended to the list passed in; it is never cleared first. An empty list
         /// writes no bytes and reads back as a new empty list.
         /// </summary>
-        private static List<string> Read(List<string> i, ProtoReader p)
+        private static List<string> Read(List<string> i, ProtoReader source)
         {
             int num;
-            while ((num = p.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
                     if (i == null)
                     {
                         i = new List<string>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
-                    p.SkipField();
+                    source.SkipField();
                     continue;
                 }
                 if (i == null)
                 {
                     i = new List<string>();
-                    ProtoReader.NoteObject(i, p);
+                    ProtoReader.NoteObject(i, source);
                 }
                 // After the block above, i is always non-null at this point.
                 if (i == null)
                 {
                     i = new List<string>();
                 }
-                int fieldNumber = p.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    i.Add(p.ReadString());
+                    i.Add(source.ReadString());
                 }
-                while (p.TryReadFieldHeader(fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
             }
             if (i == null)
             {
                 i = new List<string>();
-                ProtoReader.NoteObject(i, p);
+                ProtoReader.NoteObject(i, source);
             }
             return i;
         }
@@ -301,7 +301,7 @@ using ProtoBuf.Meta;
             return i;
         }
 
-        private static void Write(PrimitiveContract<float> i, ProtoWriter p)
+        private static void Write(PrimitiveContract<float> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(PrimitiveContract<float>))
             {
@@ -315,48 +315,48 @@ using ProtoBuf.Meta;
                 // as well. NaN compares unequal to zero, so it is written.
                 if (value != 0f)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, p);
-                    ProtoWriter.WriteSingle(value, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+                    ProtoWriter.WriteSingle(value, writer);
                 }
             }
         }
 
-        private static PrimitiveContract<float> Read(PrimitiveContract<float> i, ProtoReader p)
+        private static PrimitiveContract<float> Read(PrimitiveContract<float> i, ProtoReader source)
         {
             int num;
-            while ((num = p.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<float>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
-                    p.SkipField();
+                    source.SkipField();
                 }
                 else
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<float>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
                     // Each occurrence of field 1 overwrites the previous one, so the final one
                     // wins.
-                    float num2 = p.ReadSingle();
+                    float num2 = source.ReadSingle();
                     i.Value = num2;
                 }
             }
             if (i == null)
             {
                 i = new PrimitiveContract<float>();
-                ProtoReader.NoteObject(i, p);
+                ProtoReader.NoteObject(i, source);
             }
             return i;
         }
 
-        private static void Write(List<float> i, ProtoWriter p)
+        private static void Write(List<float> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(List<float>))
             {
@@ -366,8 +366,8 @@ using ProtoBuf.Meta;
             {
                 foreach (float item in i)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, p);
-                    ProtoWriter.WriteSingle(item, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
+                    ProtoWriter.WriteSingle(item, writer);
                 }
             }
         }
@@ -423,7 +423,7 @@ using ProtoBuf.Meta;
             return i;
         }
 
-        private static void Write(PrimitiveContract<double[]> i, ProtoWriter p)
+        private static void Write(PrimitiveContract<double[]> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(PrimitiveContract<double[]>))
             {
@@ -438,8 +438,8 @@ using ProtoBuf.Meta;
                     {
                         // Fixed64 stores each double in eight bytes, which the reader's ReadDouble
                         // expects.
-                        ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, p);
-                        ProtoWriter.WriteDouble(value2, p);
+                        ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
+                        ProtoWriter.WriteDouble(value2, writer);
                     }
                 }
             }
@@ -515,7 +515,7 @@ using ProtoBuf.Meta;
             return i;
         }
 
-        private static void Write(PrimitiveContract<double> i, ProtoWriter p)
+        private static void Write(PrimitiveContract<double> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(PrimitiveContract<double>))
             {
@@ -528,47 +528,47 @@ using ProtoBuf.Meta;
                 // contract's initial value.
                 if (value != 0.0)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, p);
-                    ProtoWriter.WriteDouble(value, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
+                    ProtoWriter.WriteDouble(value, writer);
                 }
             }
         }
 
-        private static PrimitiveContract<double> Read(PrimitiveContract<double> i, ProtoReader p)
+        private static PrimitiveContract<double> Read(PrimitiveContract<double> i, ProtoReader source)
         {
             int num;
-            while ((num = p.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<double>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
-                    p.SkipField();
+                    source.SkipField();
                 }
                 else
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<double>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
                     // The last occurrence of field 1 wins.
-                    double num2 = p.ReadDouble();
+                    double num2 = source.ReadDouble();
                     i.Value = num2;
                 }
             }
             if (i == null)
             {
                 i = new PrimitiveContract<double>();
-                ProtoReader.NoteObject(i, p);
+                ProtoReader.NoteObject(i, source);
             }
             return i;
         }
 
-        private static void Write(List<double> i, ProtoWriter p)
+        private static void Write(List<double> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(List<double>))
             {
@@ -578,8 +578,8 @@ using ProtoBuf.Meta;
             {
                 foreach (double item in i)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, p);
-                    ProtoWriter.WriteDouble(item, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Fixed64, writer);
+                    ProtoWriter.WriteDouble(item, writer);
                 }
             }
         }
@@ -717,7 +717,7 @@ using ProtoBuf.Meta;
             return i;
         }
 
-        private static void Write(PrimitiveContract<decimal> i, ProtoWriter p)
+        private static void Write(PrimitiveContract<decimal> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(PrimitiveContract<decimal>))
             {
@@ -730,47 +730,47 @@ using ProtoBuf.Meta;
                 // written. Its scale does not survive a round trip.
                 if (value != default(decimal))
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, p);
-                    BclHelpers.WriteDecimal(value, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    BclHelpers.WriteDecimal(value, writer);
                 }
             }
         }
 
-        private static PrimitiveContract<decimal> Read(PrimitiveContract<decimal> i, ProtoReader p)
+        private static PrimitiveContract<decimal> Read(PrimitiveContract<decimal> i, ProtoReader source)
         {
             int num;
-            while ((num = p.ReadFieldHeader()) > 0)
+            while ((num = source.ReadFieldHeader()) > 0)
             {
                 if (num != 1)
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<decimal>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
-                    p.SkipField();
+                    source.SkipField();
                 }
                 else
                 {
                     if (i == null)
                     {
                         i = new PrimitiveContract<decimal>();
-                        ProtoReader.NoteObject(i, p);
+                        ProtoReader.NoteObject(i, source);
                     }
                     // The last occurrence of field 1 wins.
-                    decimal num2 = BclHelpers.ReadDecimal(p);
+                    decimal num2 = BclHelpers.ReadDecimal(source);
                     i.Value = num2;
                 }
             }
             if (i == null)
             {
                 i = new PrimitiveContract<decimal>();
-                ProtoReader.NoteObject(i, p);
+                ProtoReader.NoteObject(i, source);
             }
             return i;
         }
 
-        private static void Write(List<decimal> i, ProtoWriter p)
+        private static void Write(List<decimal> i, ProtoWriter writer)
         {
             if (((object)i).GetType() != typeof(List<decimal>))
             {
@@ -780,8 +780,8 @@ using ProtoBuf.Meta;
             {
                 foreach (decimal item in i)
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.String, p);
-                    BclHelpers.WriteDecimal(item, p);
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                    BclHelpers.WriteDecimal(item, writer);
                 }
             }
         }
