@@ -83,7 +83,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         a = (UnityEngine.AnimationCurve)shadow;
         
         
-        return (UnityEngine.AnimationCurve)a;
+        return a;
     }
 
     private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers a, ProtoBuf.ProtoWriter b)
@@ -124,7 +124,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
 
     private static UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers Read(UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers a, ProtoBuf.ProtoReader b)
     {
-        UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers shadow = (UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers)a;
+        UnityEngine.UI.Battlehub.SL2.PersistentAnimationTriggers shadow = a;
         
         int num;
 		while ((num = b.ReadFieldHeader()) > 0) switch (num)
@@ -284,7 +284,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         a = (UnityEngine.UI.AnimationTriggers)shadow;
         
         
-        return (UnityEngine.UI.AnimationTriggers)a;
+        return a;
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentBoneWeight a, ProtoBuf.ProtoWriter b)
@@ -582,7 +582,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         a = (UnityEngine.BoneWeight)shadow;
         
         
-        return (UnityEngine.BoneWeight)a;
+        return a;
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentBounds a, ProtoBuf.ProtoWriter b)

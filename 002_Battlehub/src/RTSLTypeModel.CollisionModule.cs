@@ -596,7 +596,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoReader.NoteObject(instance, b);
             a = instance;
         }
-        return (PersistentParticleSystemNestedCollisionModule)a;
+        return a;
     }
 
     /// <summary>

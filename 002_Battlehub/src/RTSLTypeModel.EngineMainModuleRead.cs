@@ -351,14 +351,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
             // and EndSubItem fills it in after the curve is written, so the two must always pair.
             ProtoWriter.WriteFieldHeader(259, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem((object)tmp3, dest);
-            Write((global::UnityEngine.Battlehub.SL2.PersistentAnimationCurve)tmp3, dest);
+            Write(tmp3, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentAnimationCurve tmp4 = obj.curveMin;
         if (tmp4 != null) {
             ProtoWriter.WriteFieldHeader(260, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem((object)tmp4, dest);
-            Write((global::UnityEngine.Battlehub.SL2.PersistentAnimationCurve)tmp4, dest);
+            Write(tmp4, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         float tmp5 = obj.constantMax;
@@ -382,7 +382,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         if (tmp8 != null) {
             ProtoWriter.WriteFieldHeader(264, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem((object)tmp8, dest);
-            Write((global::UnityEngine.Battlehub.SL2.PersistentAnimationCurve)tmp8, dest);
+            Write(tmp8, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }

@@ -23,7 +23,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseInputModule)item).GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseInputModule))
+        else if(item.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentBaseInputModule))
         {
             // Reached only when the runtime type derives from the base but has no tag at this
             // level. Throwing here keeps a record from being saved as the bare base and read back
@@ -135,7 +135,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour)item).GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour))
+        else if(item.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour))
         {
             ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour), ((object)item).GetType());
         }
@@ -289,7 +289,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentUIBehaviour)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour)item).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour))
+        else if(item.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour))
         {
             ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMonoBehaviour), ((object)item).GetType());
         }
@@ -380,7 +380,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.EventSystems.Battlehub.SL2.PersistentStandaloneInputModule)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule)item).GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule))
+        else if(item.GetType() != typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule))
         {
             ThrowUnexpectedSubtype(typeof(UnityEngine.EventSystems.Battlehub.SL2.PersistentPointerInputModule), ((object)item).GetType());
         }
@@ -438,7 +438,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect)item).GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect))
+        else if(item.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect))
         {
             ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentBaseMeshEffect), ((object)item).GetType());
         }
@@ -497,15 +497,15 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             Write((UnityEngine.UI.Battlehub.SL2.PersistentOutline)item, dest);
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        else if(((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentShadow))
+        else if(item.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentShadow))
         {
             ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentShadow), ((object)item).GetType());
         }
         // A null color is left out entirely, so the field reads back as whatever the reader leaves
         // by default.
-        if(((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).effectColor != null)
+        if(item.effectColor != null)
         {
-            Battlehub.RTSL.PersistentColor value = ((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).effectColor;
+            Battlehub.RTSL.PersistentColor value = item.effectColor;
             ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.String, dest);
             // Passing the value allows the writer to track this member object, unlike the subtype
             // envelopes above.
@@ -514,9 +514,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // A null distance is also omitted, not written as an empty sub-item.
-        if(((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).effectDistance != null)
+        if(item.effectDistance != null)
         {
-            UnityEngine.Battlehub.SL2.PersistentVector2 value = ((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).effectDistance;
+            UnityEngine.Battlehub.SL2.PersistentVector2 value = item.effectDistance;
             ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.String, dest);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(value, dest);
             Write(value, dest);
@@ -524,9 +524,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
         }
         // False is never written. A reader that sees no field 261 must treat that as false for the
         // round trip to hold.
-        if((bool)((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).useGraphicAlpha)
+        if(item.useGraphicAlpha)
         {
-            bool value = (bool)((UnityEngine.UI.Battlehub.SL2.PersistentShadow)item).useGraphicAlpha;
+            bool value = item.useGraphicAlpha;
             // A bool is stored as a varint, so true takes one byte after the header.
             ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
