@@ -370,16 +370,14 @@ public sealed partial class RTSLTypeModel : TypeModel {
     {
         // An exact type match is required here. A subclass would silently lose its own fields, so
         // it throws instead.
-        bool flag = obj.GetType() != typeof(PersistentBoxCollider);
-        if (flag)
+        if (obj.GetType() != typeof(PersistentBoxCollider))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PersistentBoxCollider), obj.GetType());
         }
         PersistentVector3 center = obj.center;
         // A null center writes nothing. The reader then keeps its own center value, so null and
         // "unchanged" cannot be told apart in the stored data.
-        bool flag2 = center != null;
-        if (flag2)
+        if (center != null)
         {
             ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(center, dest);
@@ -387,8 +385,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.EndSubItem(token, dest);
         }
         PersistentVector3 size = obj.size;
-        bool flag3 = size != null;
-        if (flag3)
+        if (size != null)
         {
             ProtoWriter.WriteFieldHeader(257, WireType.String, dest);
             SubItemToken token2 = ProtoWriter.StartSubItem(size, dest);
@@ -411,8 +408,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             {
                 case 256:
                 {
-                    bool flag = obj == null;
-                    if (flag)
+                    if (obj == null)
                     {
                         PersistentBoxCollider persistentBoxCollider = new PersistentBoxCollider();
                         ProtoReader.NoteObject(persistentBoxCollider, source);
@@ -422,19 +418,16 @@ public sealed partial class RTSLTypeModel : TypeModel {
                     token = ProtoReader.StartSubItem(source);
                     PersistentVector3 val2 = RTSLTypeModel.Read(val, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentVector3 val3 = val2;
                     // If the nested Read returned null, the existing center is kept.
-                    bool flag2 = val3 != null;
-                    if (flag2)
+                    if (val2 != null)
                     {
-                        obj.center = val3;
+                        obj.center = val2;
                     }
                     break;
                 }
                 case 257:
                 {
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    if (obj == null)
                     {
                         PersistentBoxCollider persistentBoxCollider2 = new PersistentBoxCollider();
                         ProtoReader.NoteObject(persistentBoxCollider2, source);
@@ -444,18 +437,15 @@ public sealed partial class RTSLTypeModel : TypeModel {
                     token = ProtoReader.StartSubItem(source);
                     PersistentVector3 val5 = RTSLTypeModel.Read(val4, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentVector3 val6 = val5;
-                    bool flag4 = val6 != null;
-                    if (flag4)
+                    if (val5 != null)
                     {
-                        obj.size = val6;
+                        obj.size = val5;
                     }
                     break;
                 }
                 default:
                 {
-                    bool flag5 = obj == null;
-                    if (flag5)
+                    if (obj == null)
                     {
                         PersistentBoxCollider persistentBoxCollider3 = new PersistentBoxCollider();
                         ProtoReader.NoteObject(persistentBoxCollider3, source);
@@ -467,8 +457,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             }
         }
         // Empty input still yields a new box collider and never null.
-        bool flag6 = obj == null;
-        if (flag6)
+        if (obj == null)
         {
             PersistentBoxCollider persistentBoxCollider4 = new PersistentBoxCollider();
             ProtoReader.NoteObject(persistentBoxCollider4, source);
@@ -750,14 +739,12 @@ public sealed partial class RTSLTypeModel : TypeModel {
     /// </summary>
     private static void Write(PersistentSphereCollider obj, ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(PersistentSphereCollider);
-        if (flag)
+        if (obj.GetType() != typeof(PersistentSphereCollider))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PersistentSphereCollider), obj.GetType());
         }
         PersistentVector3 center = obj.center;
-        bool flag2 = center != null;
-        if (flag2)
+        if (center != null)
         {
             ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(center, dest);
@@ -767,8 +754,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
         float radius = obj.radius;
         // A radius of exactly 0 is omitted. A reader then keeps the initial radius of the new
         // object, which is not necessarily 0.
-        bool flag3 = radius != 0f;
-        if (flag3)
+        if (radius != 0f)
         {
             ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(radius, dest);
@@ -788,8 +774,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
             {
                 case 256:
                 {
-                    bool flag = obj == null;
-                    if (flag)
+                    if (obj == null)
                     {
                         PersistentSphereCollider persistentSphereCollider = new PersistentSphereCollider();
                         ProtoReader.NoteObject(persistentSphereCollider, source);
@@ -799,18 +784,15 @@ public sealed partial class RTSLTypeModel : TypeModel {
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentVector3 val2 = RTSLTypeModel.Read(val, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentVector3 val3 = val2;
-                    bool flag2 = val3 != null;
-                    if (flag2)
+                    if (val2 != null)
                     {
-                        obj.center = val3;
+                        obj.center = val2;
                     }
                     break;
                 }
                 case 257:
                 {
-                    bool flag3 = obj == null;
-                    if (flag3)
+                    if (obj == null)
                     {
                         PersistentSphereCollider persistentSphereCollider2 = new PersistentSphereCollider();
                         ProtoReader.NoteObject(persistentSphereCollider2, source);
@@ -822,8 +804,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
                 default:
                 {
-                    bool flag4 = obj == null;
-                    if (flag4)
+                    if (obj == null)
                     {
                         PersistentSphereCollider persistentSphereCollider3 = new PersistentSphereCollider();
                         ProtoReader.NoteObject(persistentSphereCollider3, source);
@@ -834,8 +815,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
                 }
             }
         }
-        bool flag5 = obj == null;
-        if (flag5)
+        if (obj == null)
         {
             PersistentSphereCollider persistentSphereCollider4 = new PersistentSphereCollider();
             ProtoReader.NoteObject(persistentSphereCollider4, source);
@@ -850,14 +830,12 @@ public sealed partial class RTSLTypeModel : TypeModel {
     /// </summary>
     private static void Write(PersistentCapsuleCollider obj, ProtoWriter dest)
     {
-        bool flag = obj.GetType() != typeof(PersistentCapsuleCollider);
-        if (flag)
+        if (obj.GetType() != typeof(PersistentCapsuleCollider))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(PersistentCapsuleCollider), obj.GetType());
         }
         PersistentVector3 center = obj.center;
-        bool flag2 = center != null;
-        if (flag2)
+        if (center != null)
         {
             ProtoWriter.WriteFieldHeader(256, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(center, dest);
@@ -865,23 +843,20 @@ public sealed partial class RTSLTypeModel : TypeModel {
             ProtoWriter.EndSubItem(token, dest);
         }
         float radius = obj.radius;
-        bool flag3 = radius != 0f;
-        if (flag3)
+        if (radius != 0f)
         {
             ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(radius, dest);
         }
         float height = obj.height;
-        bool flag4 = height != 0f;
-        if (flag4)
+        if (height != 0f)
         {
             ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);
             ProtoWriter.WriteSingle(height, dest);
         }
         // direction is written as a plain integer, and 0 is omitted like the other default values.
         int direction = obj.direction;
-        bool flag5 = direction != 0;
-        if (flag5)
+        if (direction != 0)
         {
             ProtoWriter.WriteFieldHeader(259, WireType.Variant, dest);
             ProtoWriter.WriteInt32(direction, dest);

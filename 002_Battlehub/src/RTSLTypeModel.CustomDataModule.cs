@@ -116,8 +116,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					var tmp = Read(value, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient color1 = tmp;
-					instance.m_color1 = color1;
+					instance.m_color1 = tmp;
 					break;
 				case 4:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -125,8 +124,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					token = ProtoReader.StartSubItem(source);
 					var tmp1 = Read(value1, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient color2 = tmp1;
-					instance.m_color2 = color2;
+					instance.m_color2 = tmp1;
 					break;
 				case 5:
 					if(instance==null) { ProtoReader.NoteObject(instance = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -153,9 +151,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						// Each curve element starts from default, so a sub-message with no fields
 						// yields a default MinMaxCurve rather than reusing anything.
 						global::UnityEngine.ParticleSystem.MinMaxCurve value2 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
-						var tmp2 = value2;
 						token = ProtoReader.StartSubItem(source);
-						var tmp3 = Read(tmp2, source);
+						var tmp3 = Read(value2, source);
 						ProtoReader.EndSubItem(token, source);
 						obj.Add(tmp3);
 					} while (source.TryReadFieldHeader(fieldNumber1));
@@ -178,10 +175,9 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						fieldOld.CopyTo(array2, 0);
 					}
 					fieldNew1.CopyTo(array2, fieldNumber1);
-					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
-					if (array != null) 
+					if (array2 != null) 
 					{
-						instance.m_vectors1 = array;
+						instance.m_vectors1 = array2;
 					}
 					break;
 				case 8:
@@ -193,9 +189,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
 						global::UnityEngine.ParticleSystem.MinMaxCurve value3 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
-						var tmp4 = value3;
 						token = ProtoReader.StartSubItem(source);
-						var tmp5 = Read(tmp4, source);
+						var tmp5 = Read(value3, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp5);
 					} while (source.TryReadFieldHeader(fieldNumber2));
@@ -214,10 +209,9 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						fieldOld1.CopyTo(array6, 0);
 					}
 					fieldNew.CopyTo(array6, fieldNumber2);
-					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
-					if (array4 != null) 
+					if (array6 != null) 
 					{
-						instance.m_vectors2 = array4;
+						instance.m_vectors2 = array6;
 					}
 					break;
 				case 256:
@@ -329,8 +323,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					var tmp = Read(value, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient color1 = tmp;
-					obj.m_color1 = color1;
+					obj.m_color1 = tmp;
 					break;
 				case 4:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -338,8 +331,7 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					token = ProtoReader.StartSubItem(source);
 					var tmp1 = Read(value1, source);
 					ProtoReader.EndSubItem(token, source);
-					global::UnityEngine.ParticleSystem.MinMaxGradient color2 = tmp1;
-					obj.m_color2 = color2;
+					obj.m_color2 = tmp1;
 					break;
 				case 5:
 					if(obj==null) { ProtoReader.NoteObject(obj = new global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedCustomDataModule(), source); }
@@ -360,9 +352,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew1;
 						global::UnityEngine.ParticleSystem.MinMaxCurve value2 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
-						var tmp2 = value2;
 						token = ProtoReader.StartSubItem(source);
-						var tmp3 = Read(tmp2, source);
+						var tmp3 = Read(value2, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp3);
 					} while (source.TryReadFieldHeader(fieldNumber1));
@@ -381,10 +372,9 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						fieldOld.CopyTo(array2, 0);
 					}
 					fieldNew1.CopyTo(array2, fieldNumber1);
-					global::UnityEngine.ParticleSystem.MinMaxCurve[] array = array2;
-					if (array != null) 
+					if (array2 != null) 
 					{
-						obj.m_vectors1 = array;
+						obj.m_vectors1 = array2;
 					}
 					break;
 				case 8:
@@ -396,9 +386,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
 					{
 						List<global::UnityEngine.ParticleSystem.MinMaxCurve> obj1 = fieldNew;
 						global::UnityEngine.ParticleSystem.MinMaxCurve value3 = default(global::UnityEngine.ParticleSystem.MinMaxCurve);
-						var tmp4 = value3;
 						token = ProtoReader.StartSubItem(source);
-						var tmp5 = Read(tmp4, source);
+						var tmp5 = Read(value3, source);
 						ProtoReader.EndSubItem(token, source);
 						obj1.Add(tmp5);
 					} while (source.TryReadFieldHeader(fieldNumber2));
@@ -417,10 +406,9 @@ public sealed partial class RTSLTypeModel : TypeModel {
 						fieldOld1.CopyTo(array6, 0);
 					}
 					fieldNew.CopyTo(array6, fieldNumber2);
-					global::UnityEngine.ParticleSystem.MinMaxCurve[] array4 = array6;
-					if (array4 != null) 
+					if (array6 != null) 
 					{
-						obj.m_vectors2 = array4;
+						obj.m_vectors2 = array6;
 					}
 					break;
 				case 256:

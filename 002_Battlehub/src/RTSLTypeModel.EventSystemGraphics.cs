@@ -85,10 +85,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentVector2 obj2 = Read(rotationRandomness, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentVector2 obj3 = obj2;
-				if (obj3 != null)
+				if (obj2 != null)
 				{
-					obj.rotationRandomness = obj3;
+					obj.rotationRandomness = obj2;
 				}
 				continue;
 			}
@@ -138,10 +137,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj4 = Read(directionX, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj5 = obj4;
-				if (obj5 != null)
+				if (obj4 != null)
 				{
-					obj.directionX = obj5;
+					obj.directionX = obj4;
 				}
 				continue;
 			}
@@ -156,10 +154,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj6 = Read(directionY, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token3, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj7 = obj6;
-				if (obj7 != null)
+				if (obj6 != null)
 				{
-					obj.directionY = obj7;
+					obj.directionY = obj6;
 				}
 				continue;
 			}
@@ -174,10 +171,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj8 = Read(directionZ, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token4, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj9 = obj8;
-				if (obj9 != null)
+				if (obj8 != null)
 				{
-					obj.directionZ = obj9;
+					obj.directionZ = obj8;
 				}
 				continue;
 			}
@@ -192,10 +188,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj10 = Read(gravity, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token5, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj11 = obj10;
-				if (obj11 != null)
+				if (obj10 != null)
 				{
-					obj.gravity = obj11;
+					obj.gravity = obj10;
 				}
 				continue;
 			}
@@ -210,10 +205,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj12 = Read(rotationSpeed, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token6, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj13 = obj12;
-				if (obj13 != null)
+				if (obj12 != null)
 				{
-					obj.rotationSpeed = obj13;
+					obj.rotationSpeed = obj12;
 				}
 				continue;
 			}
@@ -228,10 +222,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token7 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj14 = Read(rotationAttraction, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token7, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj15 = obj14;
-				if (obj15 != null)
+				if (obj14 != null)
 				{
-					obj.rotationAttraction = obj15;
+					obj.rotationAttraction = obj14;
 				}
 				continue;
 			}
@@ -246,10 +239,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj16 = Read(drag, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token8, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj17 = obj16;
-				if (obj17 != null)
+				if (obj16 != null)
 				{
-					obj.drag = obj17;
+					obj.drag = obj16;
 				}
 				continue;
 			}
@@ -264,10 +256,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token9 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj18 = Read(vectorFieldSpeed, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token9, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj19 = obj18;
-				if (obj19 != null)
+				if (obj18 != null)
 				{
-					obj.vectorFieldSpeed = obj19;
+					obj.vectorFieldSpeed = obj18;
 				}
 				continue;
 			}
@@ -282,10 +273,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj20 = Read(vectorFieldAttraction, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-				global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve obj21 = obj20;
-				if (obj21 != null)
+				if (obj20 != null)
 				{
-					obj.vectorFieldAttraction = obj21;
+					obj.vectorFieldAttraction = obj20;
 				}
 				continue;
 			}
@@ -454,10 +444,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::Battlehub.RTSL.PersistentColor obj2 = Read(color, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				global::Battlehub.RTSL.PersistentColor obj3 = obj2;
-				if (obj3 != null)
+				if (obj2 != null)
 				{
-					obj.color = obj3;
+					obj.color = obj2;
 				}
 				break;
 			}
@@ -594,10 +583,9 @@ public sealed partial class RTSLTypeModel : TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 				global::UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent obj2 = (global::UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent)(object)Read((global::Battlehub.RTSL.PersistentUnityEventBase)onCullStateChanged, reader);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				global::UnityEngine.UI.Battlehub.SL2.PersistentMaskableGraphicNestedCullStateChangedEvent obj3 = obj2;
-				if (obj3 != null)
+				if (obj2 != null)
 				{
-					obj.onCullStateChanged = obj3;
+					obj.onCullStateChanged = obj2;
 				}
 				break;
 			}

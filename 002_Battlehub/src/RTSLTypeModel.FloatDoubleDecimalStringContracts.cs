@@ -65,10 +65,9 @@ using ProtoBuf.Meta;
                         oldVal.CopyTo(array, 0);
                     }
                     list.CopyTo(array, fieldNumber);
-                    string[] array2 = array;
-                    if (array2 != null)
+                    if (array != null)
                     {
-                        i.Value = array2;
+                        i.Value = array;
                     }
                 }
             }
@@ -286,10 +285,9 @@ using ProtoBuf.Meta;
                         oldVal.CopyTo(array, 0);
                     }
                     list.CopyTo(array, fieldNumber);
-                    float[] array2 = array;
-                    if (array2 != null)
+                    if (array != null)
                     {
-                        i.Value = array2;
+                        i.Value = array;
                     }
                 }
             }
@@ -500,10 +498,9 @@ using ProtoBuf.Meta;
                         oldVal.CopyTo(array, 0);
                     }
                     list.CopyTo(array, fieldNumber);
-                    double[] array2 = array;
-                    if (array2 != null)
+                    if (array != null)
                     {
-                        i.Value = array2;
+                        i.Value = array;
                     }
                 }
             }
@@ -702,10 +699,9 @@ using ProtoBuf.Meta;
                         oldVal.CopyTo(array, 0);
                     }
                     list.CopyTo(array, fieldNumber);
-                    decimal[] array2 = array;
-                    if (array2 != null)
+                    if (array != null)
                     {
-                        i.Value = array2;
+                        i.Value = array;
                     }
                 }
             }
@@ -840,8 +836,7 @@ using ProtoBuf.Meta;
                 PersistentColor[] value = i.Value;
                 if (value != null)
                 {
-                    PersistentColor[] array = value;
-                    foreach (PersistentColor persistentColor in array)
+                    foreach (PersistentColor persistentColor in value)
                     {
                         // Null entries are skipped, not encoded, so positions shift on reload. For
                         // example, [a, null, b] is written as two entries and reads back as [a,
@@ -910,10 +905,9 @@ using ProtoBuf.Meta;
                         oldVal.CopyTo(array, 0);
                     }
                     list.CopyTo(array, fieldNumber);
-                    PersistentColor[] array2 = array;
-                    if (array2 != null)
+                    if (array != null)
                     {
-                        i.Value = array2;
+                        i.Value = array;
                     }
                 }
             }

@@ -50,12 +50,11 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedCollisionModule value2 = Read(instance2, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedCollisionModule value3 = value2;
                         // A null result leaves the current module untouched, so a null never
                         // overwrites a module that is already set.
-                        if (null != value3)
+                        if (null != value2)
                         {
-                            value.m_collisionModule = value3;
+                            value.m_collisionModule = value2;
                         }
                         continue;
                     }
@@ -71,10 +70,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedColorBySpeedModule value4 = Read(instance4, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedColorBySpeedModule value5 = value4;
-                        if (null != value5)
+                        if (null != value4)
                         {
-                            value.m_colorBySpeedModule = value5;
+                            value.m_colorBySpeedModule = value4;
                         }
                         continue;
                     }
@@ -90,10 +88,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedColorOverLifetimeModule value6 = Read(instance6, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedColorOverLifetimeModule value7 = value6;
-                        if (null != value7)
+                        if (null != value6)
                         {
-                            value.m_colorOverLifetimeModule = value7;
+                            value.m_colorOverLifetimeModule = value6;
                         }
                         continue;
                     }
@@ -109,10 +106,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedCustomDataModule value8 = Read(instance8, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedCustomDataModule value9 = value8;
-                        if (null != value9)
+                        if (null != value8)
                         {
-                            value.m_customDataModule = value9;
+                            value.m_customDataModule = value8;
                         }
                         continue;
                     }
@@ -130,10 +126,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedEmissionModule value10 = Read(instance10, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedEmissionModule value11 = value10;
-                        if (null != value11)
+                        if (null != value10)
                         {
-                            value.m_emissonModule = value11;
+                            value.m_emissonModule = value10;
                         }
                         continue;
                     }
@@ -149,10 +144,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedExternalForcesModule value12 = Read(instance12, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedExternalForcesModule value13 = value12;
-                        if (null != value13)
+                        if (null != value12)
                         {
-                            value.m_externalForcesModule = value13;
+                            value.m_externalForcesModule = value12;
                         }
                         continue;
                     }
@@ -169,10 +163,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedForceOverLifetimeModule value14 = Read(instance14, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedForceOverLifetimeModule value15 = value14;
-                        if (null != value15)
+                        if (null != value14)
                         {
-                            value.m_forceOverlifeTimeModule = value15;
+                            value.m_forceOverlifeTimeModule = value14;
                         }
                         continue;
                     }
@@ -188,10 +181,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedInheritVelocityModule value16 = Read(instance16, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedInheritVelocityModule value17 = value16;
-                        if (null != value17)
+                        if (null != value16)
                         {
-                            value.m_inheritVelocityModule = value17;
+                            value.m_inheritVelocityModule = value16;
                         }
                         continue;
                     }
@@ -207,10 +199,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedLightsModule value18 = Read(instance18, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedLightsModule value19 = value18;
-                        if (null != value19)
+                        if (null != value18)
                         {
-                            value.m_lightsModule = value19;
+                            value.m_lightsModule = value18;
                         }
                         continue;
                     }
@@ -226,10 +217,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedLimitVelocityOverLifetimeModule value20 = Read(instance20, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedLimitVelocityOverLifetimeModule value21 = value20;
-                        if (null != value21)
+                        if (null != value20)
                         {
-                            value.m_limitVelocityOverLifetimeModule = value21;
+                            value.m_limitVelocityOverLifetimeModule = value20;
                         }
                         continue;
                     }
@@ -245,10 +235,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedMainModule value22 = Read(instance22, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedMainModule value23 = value22;
-                        if (null != value23)
+                        if (null != value22)
                         {
-                            value.m_mainModule = value23;
+                            value.m_mainModule = value22;
                         }
                         continue;
                     }
@@ -264,10 +253,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedNoiseModule value24 = Read(instance24, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedNoiseModule value25 = value24;
-                        if (null != value25)
+                        if (null != value24)
                         {
-                            value.m_noiseModule = value25;
+                            value.m_noiseModule = value24;
                         }
                         continue;
                     }
@@ -283,10 +271,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedRotationBySpeedModule value26 = Read(instance26, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedRotationBySpeedModule value27 = value26;
-                        if (null != value27)
+                        if (null != value26)
                         {
-                            value.m_rotationBySpeedModule = value27;
+                            value.m_rotationBySpeedModule = value26;
                         }
                         continue;
                     }
@@ -303,10 +290,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedRotationOverLifetimeModule value28 = Read(instance28, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedRotationOverLifetimeModule value29 = value28;
-                        if (null != value29)
+                        if (null != value28)
                         {
-                            value.m_rotationOverlifetimeModule = value29;
+                            value.m_rotationOverlifetimeModule = value28;
                         }
                         continue;
                     }
@@ -322,10 +308,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedShapeModule value30 = Read(instance30, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedShapeModule value31 = value30;
-                        if (null != value31)
+                        if (null != value30)
                         {
-                            value.m_shapeModule = value31;
+                            value.m_shapeModule = value30;
                         }
                         continue;
                     }
@@ -341,10 +326,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedSizeBySpeedModule value32 = Read(instance32, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedSizeBySpeedModule value33 = value32;
-                        if (null != value33)
+                        if (null != value32)
                         {
-                            value.m_sizeBySpeedModule = value33;
+                            value.m_sizeBySpeedModule = value32;
                         }
                         continue;
                     }
@@ -361,10 +345,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedSizeOverLifetimeModule value34 = Read(instance34, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedSizeOverLifetimeModule value35 = value34;
-                        if (null != value35)
+                        if (null != value34)
                         {
-                            value.m_sizeOverlifeTimeModule = value35;
+                            value.m_sizeOverlifeTimeModule = value34;
                         }
                         continue;
                     }
@@ -380,10 +363,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedSubEmittersModule value36 = Read(instance36, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedSubEmittersModule value37 = value36;
-                        if (null != value37)
+                        if (null != value36)
                         {
-                            value.m_subEmittersModule = value37;
+                            value.m_subEmittersModule = value36;
                         }
                         continue;
                     }
@@ -399,10 +381,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedTextureSheetAnimationModule value38 = Read(instance38, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedTextureSheetAnimationModule value39 = value38;
-                        if (null != value39)
+                        if (null != value38)
                         {
-                            value.m_textureSheetAnimationModule = value39;
+                            value.m_textureSheetAnimationModule = value38;
                         }
                         continue;
                     }
@@ -420,10 +401,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedTrailModule value40 = Read(instance40, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedTrailModule value41 = value40;
-                        if (null != value41)
+                        if (null != value40)
                         {
-                            value.m_trialModule = value41;
+                            value.m_trialModule = value40;
                         }
                         continue;
                     }
@@ -439,10 +419,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedTriggerModule value42 = Read(instance42, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedTriggerModule value43 = value42;
-                        if (null != value43)
+                        if (null != value42)
                         {
-                            value.m_triggerModule = value43;
+                            value.m_triggerModule = value42;
                         }
                         continue;
                     }
@@ -458,10 +437,9 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                         token = ProtoReader.StartSubItem(source);
                         PersistentParticleSystemNestedVelocityOverLifetimeModule value44 = Read(instance44, source);
                         ProtoReader.EndSubItem(token, source);
-                        PersistentParticleSystemNestedVelocityOverLifetimeModule value45 = value44;
-                        if (null != value45)
+                        if (null != value44)
                         {
-                            value.m_velocityOverLifetimeModule = value45;
+                            value.m_velocityOverLifetimeModule = value44;
                         }
                         continue;
                     }

@@ -430,11 +430,10 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = RTSLTypeModel.Read(persistentParticleSystemNestedMinMaxCurve, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = persistentParticleSystemNestedMinMaxCurve2;
                 // A null result leaves the existing count in place, so a failed or empty nested
                 // read never clears a curve that was already set.
-                if (persistentParticleSystemNestedMinMaxCurve3 != null) {
-                    value.count = persistentParticleSystemNestedMinMaxCurve3;
+                if (persistentParticleSystemNestedMinMaxCurve2 != null) {
+                    value.count = persistentParticleSystemNestedMinMaxCurve2;
                 }
                 continue;
             } else if (fieldNumber == 258) {
@@ -587,9 +586,8 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = RTSLTypeModel.Read(persistentParticleSystemNestedMinMaxCurve, reader);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = persistentParticleSystemNestedMinMaxCurve2;
-                if (persistentParticleSystemNestedMinMaxCurve3 != null) {
-                    persistentParticleSystemNestedBurst.count = persistentParticleSystemNestedMinMaxCurve3;
+                if (persistentParticleSystemNestedMinMaxCurve2 != null) {
+                    persistentParticleSystemNestedBurst.count = persistentParticleSystemNestedMinMaxCurve2;
                 }
                 continue;
             } else if (fieldNumber == 258) {

@@ -40,12 +40,11 @@ public sealed partial class RTSLTypeModel : TypeModel
           // replaced.
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve1 = RTSLTypeModel.Read(obj.size, source);
           ProtoReader.EndSubItem(subItemToken1, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve2 = nestedMinMaxCurve1;
           // A null result leaves obj.size as it was, so a null from the nested read never clears a
           // curve already present.
-          if (nestedMinMaxCurve2 != null)
+          if (nestedMinMaxCurve1 != null)
           {
-            obj.size = nestedMinMaxCurve2;
+            obj.size = nestedMinMaxCurve1;
             break;
           }
           break;
@@ -60,10 +59,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve3 = RTSLTypeModel.Read(obj.x, source);
           ProtoReader.EndSubItem(subItemToken2, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve4 = nestedMinMaxCurve3;
-          if (nestedMinMaxCurve4 != null)
+          if (nestedMinMaxCurve3 != null)
           {
-            obj.x = nestedMinMaxCurve4;
+            obj.x = nestedMinMaxCurve3;
             break;
           }
           break;
@@ -78,10 +76,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve5 = RTSLTypeModel.Read(obj.y, source);
           ProtoReader.EndSubItem(subItemToken3, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve6 = nestedMinMaxCurve5;
-          if (nestedMinMaxCurve6 != null)
+          if (nestedMinMaxCurve5 != null)
           {
-            obj.y = nestedMinMaxCurve6;
+            obj.y = nestedMinMaxCurve5;
             break;
           }
           break;
@@ -96,10 +93,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve7 = RTSLTypeModel.Read(obj.z, source);
           ProtoReader.EndSubItem(subItemToken4, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve8 = nestedMinMaxCurve7;
-          if (nestedMinMaxCurve8 != null)
+          if (nestedMinMaxCurve7 != null)
           {
-            obj.z = nestedMinMaxCurve8;
+            obj.z = nestedMinMaxCurve7;
             break;
           }
           break;
@@ -119,10 +115,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken5 = ProtoReader.StartSubItem(source);
           PersistentVector2 persistentVector2 = RTSLTypeModel.Read(obj.range, source);
           ProtoReader.EndSubItem(subItemToken5, source);
-          PersistentVector2 persistentVector2_1 = persistentVector2;
-          if (persistentVector2_1 != null)
+          if (persistentVector2 != null)
           {
-            obj.range = persistentVector2_1;
+            obj.range = persistentVector2;
             break;
           }
           break;
@@ -268,10 +263,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken1 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve1 = RTSLTypeModel.Read(speedModule.size, source);
           ProtoReader.EndSubItem(subItemToken1, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve2 = nestedMinMaxCurve1;
-          if (nestedMinMaxCurve2 != null)
+          if (nestedMinMaxCurve1 != null)
           {
-            speedModule.size = nestedMinMaxCurve2;
+            speedModule.size = nestedMinMaxCurve1;
             break;
           }
           break;
@@ -286,10 +280,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken2 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve3 = RTSLTypeModel.Read(speedModule.x, source);
           ProtoReader.EndSubItem(subItemToken2, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve4 = nestedMinMaxCurve3;
-          if (nestedMinMaxCurve4 != null)
+          if (nestedMinMaxCurve3 != null)
           {
-            speedModule.x = nestedMinMaxCurve4;
+            speedModule.x = nestedMinMaxCurve3;
             break;
           }
           break;
@@ -304,10 +297,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken3 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve5 = RTSLTypeModel.Read(speedModule.y, source);
           ProtoReader.EndSubItem(subItemToken3, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve6 = nestedMinMaxCurve5;
-          if (nestedMinMaxCurve6 != null)
+          if (nestedMinMaxCurve5 != null)
           {
-            speedModule.y = nestedMinMaxCurve6;
+            speedModule.y = nestedMinMaxCurve5;
             break;
           }
           break;
@@ -322,10 +314,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           SubItemToken subItemToken4 = ProtoReader.StartSubItem(source);
           PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve7 = RTSLTypeModel.Read(speedModule.z, source);
           ProtoReader.EndSubItem(subItemToken4, source);
-          PersistentParticleSystemNestedMinMaxCurve nestedMinMaxCurve8 = nestedMinMaxCurve7;
-          if (nestedMinMaxCurve8 != null)
+          if (nestedMinMaxCurve7 != null)
           {
-            speedModule.z = nestedMinMaxCurve8;
+            speedModule.z = nestedMinMaxCurve7;
             break;
           }
           break;
@@ -347,10 +338,9 @@ public sealed partial class RTSLTypeModel : TypeModel
           // value.
           PersistentVector2 persistentVector2 = RTSLTypeModel.Read(speedModule.range, source);
           ProtoReader.EndSubItem(subItemToken5, source);
-          PersistentVector2 persistentVector2_1 = persistentVector2;
-          if (persistentVector2_1 != null)
+          if (persistentVector2 != null)
           {
-            speedModule.range = persistentVector2_1;
+            speedModule.range = persistentVector2;
             break;
           }
           break;
