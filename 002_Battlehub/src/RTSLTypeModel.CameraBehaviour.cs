@@ -224,9 +224,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 // StartSubItem and EndSubItem bracket the length-prefixed nested message. Skipping
                 // EndSubItem would leave the reader at the wrong position for every later field.
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                Battlehub.RTSL.PersistentVector3 persistentVector2 = global::RTSLTypeModel.Read(transparencySortAxis, b);
+                Battlehub.RTSL.PersistentVector3 readTransparencySortAxis = global::RTSLTypeModel.Read(transparencySortAxis, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentVector = persistentVector2;
+                persistentVector = readTransparencySortAxis;
                 if (persistentVector != null)
                 {
                     a.transparencySortAxis = persistentVector;
@@ -489,7 +489,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector3;
+                UnityEngine.Battlehub.SL2.PersistentVector2 newSensorSize;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj26 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -498,12 +498,12 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 }
                 UnityEngine.Battlehub.SL2.PersistentVector2 sensorSize = a.sensorSize;
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector4 = global::RTSLTypeModel.Read(sensorSize, b);
+                UnityEngine.Battlehub.SL2.PersistentVector2 readSensorSize = global::RTSLTypeModel.Read(sensorSize, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentVector3 = persistentVector4;
-                if (persistentVector3 != null)
+                newSensorSize = readSensorSize;
+                if (newSensorSize != null)
                 {
-                    a.sensorSize = persistentVector3;
+                    a.sensorSize = newSensorSize;
                 }
                 continue;
             }

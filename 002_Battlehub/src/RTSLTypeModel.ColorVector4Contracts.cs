@@ -223,20 +223,16 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         {
                             num2 = array.Length;
                         }
-                        // fieldNumber is reused here to hold the existing array's length (0 when
-                        // Value is null); the field number itself is no longer needed once the run
-                        // of items is read.
-                        fieldNumber = num2;
                         // The new array holds the existing elements first, then the ones just
                         // read, so a repeated field 1 appends rather than replaces. Example: an
                         // existing Value of length 2 and 3 items read give a length-5 array, old
                         // items at 0 and 1 and new items at 2 to 4.
-                        obj3 = new Battlehub.RTSL.PersistentVector4[fieldNumber + list.Count];
-                        if (fieldNumber != 0)
+                        obj3 = new Battlehub.RTSL.PersistentVector4[num2 + list.Count];
+                        if (num2 != 0)
                         {
                             value.CopyTo(obj3, 0);
                         }
-                        list.CopyTo(obj3, fieldNumber);
+                        list.CopyTo(obj3, num2);
                         Battlehub.RTSL.PersistentVector4[] obj5 = obj3;
                         if (obj5 != null)
                         {

@@ -233,18 +233,17 @@ public sealed partial class RTSLTypeModel : TypeModel
                             oldLength = tmp.Length;
                         }
 
-                        // fieldNumber is reused here to hold the old length, which is both the
-                        // copy offset and the test for whether there was anything to copy.
+                        // oldLength is both the copy offset and the test for whether there was
+                        // anything to copy.
                         // Example: 3 existing sprites plus 2 read gives a new array of 5, with old
                         // entries at 0..2 and new ones at 3..4.
-                        fieldNumber = oldLength;
                         value = new long[oldLength + list.Count];
-                        if (fieldNumber != 0)
+                        if (oldLength != 0)
                         {
                             tmp.CopyTo(value, 0);
                         }
 
-                        list.CopyTo(value, fieldNumber);
+                        list.CopyTo(value, oldLength);
                         tmp = value;
 
                         // tmp has just been assigned a new array, so this branch always runs. A

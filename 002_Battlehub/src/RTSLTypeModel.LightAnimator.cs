@@ -607,11 +607,11 @@ public sealed partial class RTSLTypeModel : TypeModel
         }
         // This is the last field, so the method returns early when it is false. A field added
         // later must be placed before this check.
-        bool animatorControllerOnDisable = obj.keepAnimatorControllerStateOnDisable;
-        if (!animatorControllerOnDisable)
+        bool keepAnimatorControllerStateOnDisable = obj.keepAnimatorControllerStateOnDisable;
+        if (!keepAnimatorControllerStateOnDisable)
             return;
         ProtoWriter.WriteFieldHeader(276, WireType.Variant, dest);
-        ProtoWriter.WriteBoolean(animatorControllerOnDisable, dest);
+        ProtoWriter.WriteBoolean(keepAnimatorControllerStateOnDisable, dest);
     }
 
     /// <summary>
@@ -797,8 +797,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                         ProtoReader.NoteObject(instance, source);
                         obj = (PersistentAnimator) instance;
                     }
-                    bool animatorControllerOnDisable = source.ReadBoolean();
-                    obj.keepAnimatorControllerStateOnDisable = animatorControllerOnDisable;
+                    bool keepAnimatorControllerStateOnDisable = source.ReadBoolean();
+                    obj.keepAnimatorControllerStateOnDisable = keepAnimatorControllerStateOnDisable;
                     continue;
                 // Unknown fields are skipped rather than rejected, so streams carrying extra
                 // fields still load.

@@ -422,7 +422,7 @@ if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehu
 // Keyframes read here are appended after any existing keys rather than replacing them, so reading
 // into an object that already has two keys and finding three more yields five keys.
 UnityEngine.Battlehub.SL2.PersistentKeyframe[] oldArr = obj.keys;
-System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe> newArr = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe>();
+System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe> newItems = new System.Collections.Generic.List<UnityEngine.Battlehub.SL2.PersistentKeyframe>();
 // The field number is captured so the loop below keeps consuming consecutive entries with the same
 // number, which is how a repeated field is laid out on the wire.
 fieldNumber = source.FieldNumber;
@@ -432,7 +432,7 @@ ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 // allocate its own instance.
 UnityEngine.Battlehub.SL2.PersistentKeyframe actualItem = Read((UnityEngine.Battlehub.SL2.PersistentKeyframe)null, source);
 ProtoBuf.ProtoReader.EndSubItem(token, source);
-newArr.Add(actualItem);
+newItems.Add(actualItem);
 }
 while(source.TryReadFieldHeader(fieldNumber));
 UnityEngine.Battlehub.SL2.PersistentKeyframe[] fromData = oldArr;
@@ -440,25 +440,21 @@ int j;
 // A null existing array is treated as length zero, so the first batch of keyframes simply becomes
 // the whole array.
 if(oldArr == null) j = 0; else j = fromData.Length;
-// fieldNumber is reused here as the copy offset into the merged array; it no longer holds a field
-// number after this point.
-fieldNumber = j;
 // The merged array is sized to the old length plus the new count, for example 2 existing plus 3
 // read gives 5 slots.
-UnityEngine.Battlehub.SL2.PersistentKeyframe[] newArrData = new UnityEngine.Battlehub.SL2.PersistentKeyframe[j + newArr.Count];
-if(fieldNumber != 0)
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] newArrData = new UnityEngine.Battlehub.SL2.PersistentKeyframe[j + newItems.Count];
+if(j != 0)
 {
 oldArr.CopyTo(newArrData, 0);
 }
 // New keyframes start at the offset just past the old ones, so their order matches the order they
 // appeared in the stream.
-newArr.CopyTo(newArrData, fieldNumber);
-oldArr = newArrData;
-if(oldArr != null)
+newItems.CopyTo(newArrData, j);
+if(newArrData != null)
 {
 // This assignment only happens after the merged array has been fully built, so keys is never left
 // partially filled if a nested read throws.
-obj.keys = oldArr;
+obj.keys = newArrData;
 }
 continue;
 case 257:
