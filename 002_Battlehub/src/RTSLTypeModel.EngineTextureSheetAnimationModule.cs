@@ -34,11 +34,11 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             for (int i = 0; i < m_spritesValue.Length; ++i)
             {
-                var x = m_spritesValue[i];
+                var sprite = m_spritesValue[i];
                 // Each id is written as its own field-1 varint, which is the unpacked form that
                 // the non-String branch of Read expects.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-                ProtoWriter.WriteInt64(x, b);
+                ProtoWriter.WriteInt64(sprite, b);
             }
         }
 

@@ -436,20 +436,20 @@ newItems.Add(actualItem);
 }
 while(source.TryReadFieldHeader(fieldNumber));
 UnityEngine.Battlehub.SL2.PersistentKeyframe[] fromData = oldArr;
-int j;
+int oldLength;
 // A null existing array is treated as length zero, so the first batch of keyframes simply becomes
 // the whole array.
-if(oldArr == null) j = 0; else j = fromData.Length;
+if(oldArr == null) oldLength = 0; else oldLength = fromData.Length;
 // The merged array is sized to the old length plus the new count, for example 2 existing plus 3
 // read gives 5 slots.
-UnityEngine.Battlehub.SL2.PersistentKeyframe[] newArrData = new UnityEngine.Battlehub.SL2.PersistentKeyframe[j + newItems.Count];
-if(j != 0)
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] newArrData = new UnityEngine.Battlehub.SL2.PersistentKeyframe[oldLength + newItems.Count];
+if(oldLength != 0)
 {
 oldArr.CopyTo(newArrData, 0);
 }
 // New keyframes start at the offset just past the old ones, so their order matches the order they
 // appeared in the stream.
-newItems.CopyTo(newArrData, j);
+newItems.CopyTo(newArrData, oldLength);
 if(newArrData != null)
 {
 // This assignment only happens after the merged array has been fully built, so keys is never left
