@@ -449,7 +449,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         int arrField = reader.FieldNumber;
                         do {
                             long item;
-                            item = (long)reader.ReadInt64();
+                            item = reader.ReadInt64();
                             arr.Add(item);
                         }
                         while (reader.TryReadFieldHeader(arrField));
@@ -463,7 +463,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             long item;
-                            item = (long)reader.ReadInt64();
+                            item = reader.ReadInt64();
                             arr.Add(item);
                         }
                         ProtoReader.EndSubItem(token, reader);
@@ -490,7 +490,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         int arrField = reader.FieldNumber;
                         do {
                             long item;
-                            item = (long)reader.ReadInt64();
+                            item = reader.ReadInt64();
                             arr.Add(item);
                         }
                         while (reader.TryReadFieldHeader(arrField));
@@ -502,7 +502,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         while (ProtoReader.HasSubValue(WireType.Variant, reader))
                         {
                             long item;
-                            item = (long)reader.ReadInt64();
+                            item = reader.ReadInt64();
                             arr.Add(item);
                         }
                         ProtoReader.EndSubItem(token, reader);

@@ -67,7 +67,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue = Read(oldValue, source);
                         ProtoReader.EndSubItem(token, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = afterValue;
                         // A null result leaves the existing strength curve untouched instead of
                         // clearing it. This pattern repeats for every curve-valued field below.
                         if (persistentParticleSystemNestedMinMaxCurve != null)
@@ -100,7 +100,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue2 = Read(oldValue2, source);
                         ProtoReader.EndSubItem(token2, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue2;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = afterValue2;
                         if (persistentParticleSystemNestedMinMaxCurve2 != null)
                         {
                             obj.strengthX = persistentParticleSystemNestedMinMaxCurve2;
@@ -131,7 +131,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue3 = Read(oldValue3, source);
                         ProtoReader.EndSubItem(token3, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue3;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = afterValue3;
                         if (persistentParticleSystemNestedMinMaxCurve3 != null)
                         {
                             obj.strengthY = persistentParticleSystemNestedMinMaxCurve3;
@@ -162,7 +162,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue4 = Read(oldValue4, source);
                         ProtoReader.EndSubItem(token4, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue4;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = afterValue4;
                         if (persistentParticleSystemNestedMinMaxCurve4 != null)
                         {
                             obj.strengthZ = persistentParticleSystemNestedMinMaxCurve4;
@@ -269,7 +269,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token5 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue5 = Read(oldValue5, source);
                         ProtoReader.EndSubItem(token5, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue5;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = afterValue5;
                         if (persistentParticleSystemNestedMinMaxCurve5 != null)
                         {
                             obj.scrollSpeed = persistentParticleSystemNestedMinMaxCurve5;
@@ -312,7 +312,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token6 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue6 = Read(oldValue6, source);
                         ProtoReader.EndSubItem(token6, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue6;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = afterValue6;
                         if (persistentParticleSystemNestedMinMaxCurve6 != null)
                         {
                             obj.remap = persistentParticleSystemNestedMinMaxCurve6;
@@ -343,7 +343,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token7 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue7 = Read(oldValue7, source);
                         ProtoReader.EndSubItem(token7, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue7;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = afterValue7;
                         if (persistentParticleSystemNestedMinMaxCurve7 != null)
                         {
                             obj.remapX = persistentParticleSystemNestedMinMaxCurve7;
@@ -374,7 +374,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token8 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue8 = Read(oldValue8, source);
                         ProtoReader.EndSubItem(token8, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve8 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue8;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve8 = afterValue8;
                         if (persistentParticleSystemNestedMinMaxCurve8 != null)
                         {
                             obj.remapY = persistentParticleSystemNestedMinMaxCurve8;
@@ -405,7 +405,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token9 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue9 = Read(oldValue9, source);
                         ProtoReader.EndSubItem(token9, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve9 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue9;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve9 = afterValue9;
                         if (persistentParticleSystemNestedMinMaxCurve9 != null)
                         {
                             obj.remapZ = persistentParticleSystemNestedMinMaxCurve9;
@@ -436,7 +436,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token10 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue10 = Read(oldValue10, source);
                         ProtoReader.EndSubItem(token10, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve10 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue10;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve10 = afterValue10;
                         if (persistentParticleSystemNestedMinMaxCurve10 != null)
                         {
                             obj.positionAmount = persistentParticleSystemNestedMinMaxCurve10;
@@ -455,7 +455,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token11 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue11 = Read(oldValue11, source);
                         ProtoReader.EndSubItem(token11, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve11 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue11;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve11 = afterValue11;
                         if (persistentParticleSystemNestedMinMaxCurve11 != null)
                         {
                             obj.rotationAmount = persistentParticleSystemNestedMinMaxCurve11;
@@ -474,7 +474,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token12 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue12 = Read(oldValue12, source);
                         ProtoReader.EndSubItem(token12, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve12 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue12;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve12 = afterValue12;
                         if (persistentParticleSystemNestedMinMaxCurve12 != null)
                         {
                             obj.sizeAmount = persistentParticleSystemNestedMinMaxCurve12;
@@ -646,7 +646,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue = Read(oldValue, source);
                         ProtoReader.EndSubItem(token, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = afterValue;
                         if (persistentParticleSystemNestedMinMaxCurve != null)
                         {
                             obj.x = persistentParticleSystemNestedMinMaxCurve;
@@ -677,7 +677,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue2 = Read(oldValue2, source);
                         ProtoReader.EndSubItem(token2, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue2;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = afterValue2;
                         if (persistentParticleSystemNestedMinMaxCurve2 != null)
                         {
                             obj.y = persistentParticleSystemNestedMinMaxCurve2;
@@ -708,7 +708,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue3 = Read(oldValue3, source);
                         ProtoReader.EndSubItem(token3, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = (global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)afterValue3;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = afterValue3;
                         if (persistentParticleSystemNestedMinMaxCurve3 != null)
                         {
                             obj.z = persistentParticleSystemNestedMinMaxCurve3;
@@ -753,7 +753,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentVector2 afterValue4 = Read(oldValue4, source);
                         ProtoReader.EndSubItem(token4, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = (global::UnityEngine.Battlehub.SL2.PersistentVector2)afterValue4;
+                        global::UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = afterValue4;
                         if (persistentVector != null)
                         {
                             obj.range = persistentVector;

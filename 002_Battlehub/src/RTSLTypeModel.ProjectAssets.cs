@@ -20,7 +20,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Battlehub.RTSL.Interface.AssetItem), ((object)value).GetType());
         }
         {
-            global::System.Guid typeGuid = (global::System.Guid)value.TypeGuid;
+            global::System.Guid typeGuid = value.TypeGuid;
             // Default values are omitted: here Guid.Empty, elsewhere zero numbers and null
             // strings. On load a missing field keeps the constructor's value. If a constructor
             // sets a non-default value, a saved default comes back as that constructor value.
@@ -558,7 +558,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(value.Name, writer);
         }
         {
-            global::System.Guid typeGuid = (global::System.Guid)value.TypeGuid;
+            global::System.Guid typeGuid = value.TypeGuid;
             if ((typeGuid != global::System.Guid.Empty))
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
@@ -752,7 +752,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteInt64(persistentId, writer);
         }
         {
-            global::System.Guid persistentTypeGuid = (global::System.Guid)value.PersistentTypeGuid;
+            global::System.Guid persistentTypeGuid = value.PersistentTypeGuid;
             if ((persistentTypeGuid != global::System.Guid.Empty))
             {
                 ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);

@@ -26,7 +26,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             {
                 #region field = mesh (Int64)
                 case 256:
-                    value.mesh = (long)source.ReadInt64();
+                    value.mesh = source.ReadInt64();
                     break;
                 #endregion
                 #region field = alignment (Enum:ParticleSystemRenderSpace)
@@ -48,37 +48,37 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = lengthScale (Single)
                 case 260:
-                    value.lengthScale = (float)source.ReadSingle();
+                    value.lengthScale = source.ReadSingle();
                     break;
                 #endregion
                 #region field = velocityScale (Single)
                 case 261:
-                    value.velocityScale = (float)source.ReadSingle();
+                    value.velocityScale = source.ReadSingle();
                     break;
                 #endregion
                 #region field = cameraVelocityScale (Single)
                 case 262:
-                    value.cameraVelocityScale = (float)source.ReadSingle();
+                    value.cameraVelocityScale = source.ReadSingle();
                     break;
                 #endregion
                 #region field = normalDirection (Single)
                 case 263:
-                    value.normalDirection = (float)source.ReadSingle();
+                    value.normalDirection = source.ReadSingle();
                     break;
                 #endregion
                 #region field = sortingFudge (Single)
                 case 264:
-                    value.sortingFudge = (float)source.ReadSingle();
+                    value.sortingFudge = source.ReadSingle();
                     break;
                 #endregion
                 #region field = minParticleSize (Single)
                 case 265:
-                    value.minParticleSize = (float)source.ReadSingle();
+                    value.minParticleSize = source.ReadSingle();
                     break;
                 #endregion
                 #region field = maxParticleSize (Single)
                 case 266:
-                    value.maxParticleSize = (float)source.ReadSingle();
+                    value.maxParticleSize = source.ReadSingle();
                     break;
                 #endregion
                 #region field = pivot (.Battlehub.RTSL.PersistentVector3)
@@ -107,17 +107,17 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = trailMaterial (Int64)
                 case 269:
-                    value.trailMaterial = (long)source.ReadInt64();
+                    value.trailMaterial = source.ReadInt64();
                     break;
                 #endregion
                 #region field = enableGPUInstancing (Boolean)
                 case 270:
-                    value.enableGPUInstancing = (bool)source.ReadBoolean();
+                    value.enableGPUInstancing = source.ReadBoolean();
                     break;
                 #endregion
                 #region field = shadowBias (Single)
                 case 271:
-                    value.shadowBias = (float)source.ReadSingle();
+                    value.shadowBias = source.ReadSingle();
                     break;
                 #endregion
                 #region field = flip (.Battlehub.RTSL.PersistentVector3)
@@ -135,7 +135,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = allowRoll (Boolean)
                 case 273:
-                    value.allowRoll = (bool)source.ReadBoolean();
+                    value.allowRoll = source.ReadBoolean();
                     break;
                 #endregion
                 // Unknown field numbers are skipped, not rejected. Data holding fields this reader
@@ -257,7 +257,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             {
                 #region field = sprite (Int64)
                 case 256:
-                    value.sprite = (long)source.ReadInt64();
+                    value.sprite = source.ReadInt64();
                     break;
                 #endregion
                 #region field = drawMode (Enum:SpriteDrawMode)
@@ -282,7 +282,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = adaptiveModeThreshold (Single)
                 case 259:
-                    value.adaptiveModeThreshold = (float)source.ReadSingle();
+                    value.adaptiveModeThreshold = source.ReadSingle();
                     break;
                 #endregion
                 #region field = tileMode (Enum:SpriteTileMode)
@@ -312,12 +312,12 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = flipX (Boolean)
                 case 263:
-                    value.flipX = (bool)source.ReadBoolean();
+                    value.flipX = source.ReadBoolean();
                     break;
                 #endregion
                 #region field = flipY (Boolean)
                 case 264:
-                    value.flipY = (bool)source.ReadBoolean();
+                    value.flipY = source.ReadBoolean();
                     break;
                 #endregion
                 #region field = spriteSortPoint (Enum:SpriteSortPoint)
@@ -371,7 +371,7 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
             {
                 #region field = sharedMesh (Int64)
                 case 256:
-                    value.sharedMesh = (long)source.ReadInt64();
+                    value.sharedMesh = source.ReadInt64();
                     break;
                 #endregion
                 default:

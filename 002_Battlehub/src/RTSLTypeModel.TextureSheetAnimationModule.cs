@@ -285,10 +285,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
       // A null curve writes no field at all. Otherwise the curve is written as a length-prefixed
       // sub-item whose length is settled by EndSubItem, and every StartSubItem must be paired with
       // it.
-      if ((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.frameOverTime ) != null) {
+      if (obj.frameOverTime != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.frameOverTime ), dest);
-        Write((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.frameOverTime ), dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.frameOverTime, dest);
+        Write(obj.frameOverTime, dest);
 
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       } {
@@ -300,10 +300,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
           ProtoBuf.ProtoWriter.WriteSingle(writeValue, dest);
         }
       }
-      if ((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.startFrame ) != null) {
+      if (obj.startFrame != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.startFrame ), dest);
-        Write((UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)( obj.startFrame ), dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.startFrame, dest);
+        Write(obj.startFrame, dest);
 
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       } {
@@ -353,10 +353,10 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
         }
       }
       // Nested value written as a sub-item only when non-null, the same as the curves above.
-      if ((UnityEngine.Battlehub.SL2.PersistentVector2)( obj.speedRange ) != null) {
+      if (obj.speedRange != null) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(273, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((UnityEngine.Battlehub.SL2.PersistentVector2)( obj.speedRange ), dest);
-        Write((UnityEngine.Battlehub.SL2.PersistentVector2)( obj.speedRange ), dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obj.speedRange, dest);
+        Write(obj.speedRange, dest);
 
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       } }
@@ -476,7 +476,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             // The current curve is passed in so the nested Read can merge into it. It is replaced
             // only when that Read returns non-null.
-            UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)value.frameOverTime;
+            UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = value.frameOverTime;
             // The sub-item token limits the nested Read to this field's length. EndSubItem must
             // follow even if the nested message is empty, or the outer stream position is wrong.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -503,7 +503,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               ProtoBuf.ProtoReader.NoteObject(tmp, source);
               value = tmp;
             }
-            UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = (UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve)value.startFrame;
+            UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = value.startFrame;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve newValue = Read(oldValue, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
@@ -580,7 +580,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             // The existing vector is merged into the same way the curves are, inside its own
             // length-bounded sub-item.
-            UnityEngine.Battlehub.SL2.PersistentVector2 oldValue = (UnityEngine.Battlehub.SL2.PersistentVector2)value.speedRange;
+            UnityEngine.Battlehub.SL2.PersistentVector2 oldValue = value.speedRange;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             UnityEngine.Battlehub.SL2.PersistentVector2 newValue = Read(oldValue, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
