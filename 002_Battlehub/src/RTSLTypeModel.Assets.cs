@@ -12,7 +12,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// instance throws instead of silently losing its extra data.
     /// </summary>
     private static void Write(UnityEngine.Battlehub.SL2.PersistentFlare obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentFlare instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentFlare))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentFlare), obj.GetType());
@@ -49,7 +48,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// the default only when a fresh object is created.
     /// </summary>
     private static void Write(UnityEngine.Battlehub.SL2.PersistentPhysicMaterial obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentPhysicMaterial instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentPhysicMaterial))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentPhysicMaterial), obj.GetType());
@@ -177,7 +175,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentSprite obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentSprite instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentSprite))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentSprite), obj.GetType());
@@ -203,7 +200,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentAvatar obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentAvatar instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAvatar))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAvatar), obj.GetType());
@@ -229,7 +225,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRuntimeAnimatorController), obj.GetType());
@@ -255,7 +250,6 @@ public sealed partial class RTSLTypeModel : TypeModel
     }
 
     private static void Write(UnityEngine.Battlehub.SL2.PersistentFont obj, ProtoWriter writer) {
-        UnityEngine.Battlehub.SL2.PersistentFont instance = obj;
         if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentFont))
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentFont), obj.GetType());
@@ -401,10 +395,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     Battlehub.RTSL.PersistentDescriptor[] newArr = new Battlehub.RTSL.PersistentDescriptor[oldLen + arr.Count];
                     if (oldLen != 0) oldArr.CopyTo(newArr, 0);
                     arr.CopyTo(newArr, oldLen);
-                    Battlehub.RTSL.PersistentDescriptor[] arrValue = newArr;
                     // newArr is never null at this point, so the check always passes and the
                     // property is always reassigned, even when nothing was added.
-                    if (arrValue != null) value.Descriptors = arrValue;
+                    if (newArr != null) value.Descriptors = newArr;
                     break;
                 }
                 case 2: {
@@ -429,8 +422,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     Battlehub.RTSL.PersistentObject[] newArr = new Battlehub.RTSL.PersistentObject[oldLen + arr.Count];
                     if (oldLen != 0) oldArr.CopyTo(newArr, 0);
                     arr.CopyTo(newArr, oldLen);
-                    Battlehub.RTSL.PersistentObject[] arrValue = newArr;
-                    if (arrValue != null) value.Data = arrValue;
+                    if (newArr != null) value.Data = newArr;
                     break;
                 }
                 case 3: {
@@ -473,8 +465,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     long[] newArr = new long[oldLen + arr.Count];
                     if (oldLen != 0) oldArr.CopyTo(newArr, 0);
                     arr.CopyTo(newArr, oldLen);
-                    long[] arrValue = newArr;
-                    if (arrValue != null) value.Identifiers = arrValue;
+                    if (newArr != null) value.Identifiers = newArr;
                     break;
                 }
                 case 4: {
@@ -512,8 +503,7 @@ public sealed partial class RTSLTypeModel : TypeModel
                     long[] newArr = new long[oldLen + arr.Count];
                     if (oldLen != 0) oldArr.CopyTo(newArr, 0);
                     arr.CopyTo(newArr, oldLen);
-                    long[] arrValue = newArr;
-                    if (arrValue != null) value.Dependencies = arrValue;
+                    if (newArr != null) value.Dependencies = newArr;
                     break;
                 }
                 // Field 1025 marks the scene subtype. If a plain prefab has already been created

@@ -210,7 +210,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                Battlehub.RTSL.PersistentVector3 persistentVector;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj13 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -226,10 +225,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 Battlehub.RTSL.PersistentVector3 readTransparencySortAxis = global::RTSLTypeModel.Read(transparencySortAxis, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentVector = readTransparencySortAxis;
-                if (persistentVector != null)
+                if (readTransparencySortAxis != null)
                 {
-                    a.transparencySortAxis = persistentVector;
+                    a.transparencySortAxis = readTransparencySortAxis;
                 }
                 continue;
             }
@@ -318,7 +316,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             else
             {
                 float[] array;
-                float[] layerCullDistances;
                 System.Collections.Generic.List<float> list;
                 if (a == null)
                 {
@@ -365,22 +362,19 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 {
                     length = array2.Length;
                 }
-                int num4 = length;
                 // This sizes the result as the old length plus the new count. A null old array
                 // counts as 0, so the result is never null and the null check below always passes.
-                float[] array3 = new float[num4 + list.Count];
-                if (num4 != 0)
+                float[] array3 = new float[length + list.Count];
+                if (length != 0)
                 {
                     array.CopyTo(array3, 0);
                 }
-                // New values are copied after the old ones, starting at index num4. For example,
-                // with num4 = 2 and list.Count = 3 they fill indices 2 through 4.
-                list.CopyTo(array3, num4);
-                float[] array4 = array3;
-                layerCullDistances = array4;
-                if (layerCullDistances != null)
+                // New values are copied after the old ones, starting at index length. For example,
+                // with length = 2 and list.Count = 3 they fill indices 2 through 4.
+                list.CopyTo(array3, length);
+                if (array3 != null)
                 {
-                    a.layerCullDistances = layerCullDistances;
+                    a.layerCullDistances = array3;
                 }
                 continue;
             }
@@ -404,7 +398,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                Battlehub.RTSL.PersistentColor persistentColor;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj21 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -415,10 +408,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 Battlehub.RTSL.PersistentColor persistentColor2 = global::RTSLTypeModel.Read(backgroundColor, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentColor = persistentColor2;
-                if (persistentColor != null)
+                if (persistentColor2 != null)
                 {
-                    a.backgroundColor = persistentColor;
+                    a.backgroundColor = persistentColor2;
                 }
                 continue;
             }
@@ -489,7 +481,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 newSensorSize;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj26 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -500,10 +491,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 UnityEngine.Battlehub.SL2.PersistentVector2 readSensorSize = global::RTSLTypeModel.Read(sensorSize, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                newSensorSize = readSensorSize;
-                if (newSensorSize != null)
+                if (readSensorSize != null)
                 {
-                    a.sensorSize = newSensorSize;
+                    a.sensorSize = readSensorSize;
                 }
                 continue;
             }
@@ -512,7 +502,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector5;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj27 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -523,10 +512,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector6 = global::RTSLTypeModel.Read(lensShift, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentVector5 = persistentVector6;
-                if (persistentVector5 != null)
+                if (persistentVector6 != null)
                 {
-                    a.lensShift = persistentVector5;
+                    a.lensShift = persistentVector6;
                 }
                 continue;
             }
@@ -565,7 +553,6 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene persistentScene;
                 if (a == null)
                 {
                     UnityEngine.Battlehub.SL2.PersistentCamera obj30 = new UnityEngine.Battlehub.SL2.PersistentCamera();
@@ -578,10 +565,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene persistentScene2 = global::RTSLTypeModel.Read(scene, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                persistentScene = persistentScene2;
-                if (persistentScene != null)
+                if (persistentScene2 != null)
                 {
-                    a.scene = persistentScene;
+                    a.scene = persistentScene2;
                 }
                 continue;
             }
@@ -770,8 +756,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     // The replacement is registered with the reader before Merge runs, so
                     // references noted for this position point at the new subtype.
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj2 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj2;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 // This cast is valid because a is now null or already a PersistentCamera. When a
@@ -793,8 +778,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     UnityEngine.Battlehub.SL2.PersistentBehaviour persistentBehaviour = a;
                     UnityEngine.Battlehub.SL2.PersistentLight created = new UnityEngine.Battlehub.SL2.PersistentLight();
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj4 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj4;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 global::UnityEngine.Battlehub.SL2.PersistentLight obj5 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentLight)a, b);
@@ -812,8 +796,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     UnityEngine.Battlehub.SL2.PersistentBehaviour persistentBehaviour = a;
                     UnityEngine.Battlehub.SL2.PersistentMonoBehaviour created = new UnityEngine.Battlehub.SL2.PersistentMonoBehaviour();
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj6 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj6;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 global::UnityEngine.Battlehub.SL2.PersistentMonoBehaviour obj7 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour)a, b);
@@ -831,8 +814,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     UnityEngine.Battlehub.SL2.PersistentBehaviour persistentBehaviour = a;
                     UnityEngine.Battlehub.SL2.PersistentAnimator created = new UnityEngine.Battlehub.SL2.PersistentAnimator();
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj8 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj8;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 global::UnityEngine.Battlehub.SL2.PersistentAnimator obj9 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentAnimator)a, b);
@@ -850,8 +832,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     UnityEngine.Battlehub.SL2.PersistentBehaviour persistentBehaviour = a;
                     UnityEngine.Battlehub.SL2.PersistentCanvas created = new UnityEngine.Battlehub.SL2.PersistentCanvas();
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj10 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj10;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 global::UnityEngine.Battlehub.SL2.PersistentCanvas obj11 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentCanvas)a, b);
@@ -869,8 +850,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     UnityEngine.Battlehub.SL2.PersistentBehaviour persistentBehaviour = a;
                     UnityEngine.Battlehub.SL2.PersistentSkybox created = new UnityEngine.Battlehub.SL2.PersistentSkybox();
                     global::ProtoBuf.ProtoReader.NoteObject(created, b);
-                    global::UnityEngine.Battlehub.SL2.PersistentBehaviour obj12 = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
-                    a = obj12;
+                    a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 global::UnityEngine.Battlehub.SL2.PersistentSkybox obj13 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentSkybox)a, b);

@@ -34,11 +34,10 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Battlehub.RTSL.PersistentColor obj3 = RTSLTypeModel.Read(value, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Battlehub.RTSL.PersistentColor obj4 = obj3;
                         // If the nested read produces null, the previous Value is kept.
-                        if (obj4 != null)
+                        if (obj3 != null)
                         {
-                            obj.Value = obj4;
+                            obj.Value = obj3;
                             continue;
                         }
                         continue;
@@ -233,10 +232,9 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                             value.CopyTo(obj3, 0);
                         }
                         list.CopyTo(obj3, num2);
-                        Battlehub.RTSL.PersistentVector4[] obj5 = obj3;
-                        if (obj5 != null)
+                        if (obj3 != null)
                         {
-                            obj.Value = obj5;
+                            obj.Value = obj3;
                             continue;
                         }
                         continue;
@@ -306,10 +304,9 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         Battlehub.RTSL.PersistentVector4 obj3 = RTSLTypeModel.Read(value, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        Battlehub.RTSL.PersistentVector4 obj4 = obj3;
-                        if (obj4 != null)
+                        if (obj3 != null)
                         {
-                            obj.Value = obj4;
+                            obj.Value = obj3;
                             continue;
                         }
                         continue;

@@ -67,12 +67,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue = Read(oldValue, source);
                         ProtoReader.EndSubItem(token, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = afterValue;
                         // A null result leaves the existing strength curve untouched instead of
                         // clearing it. This pattern repeats for every curve-valued field below.
-                        if (persistentParticleSystemNestedMinMaxCurve != null)
+                        if (afterValue != null)
                         {
-                            obj.strength = persistentParticleSystemNestedMinMaxCurve;
+                            obj.strength = afterValue;
                         }
                         break;
                     }
@@ -100,10 +99,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue2 = Read(oldValue2, source);
                         ProtoReader.EndSubItem(token2, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = afterValue2;
-                        if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                        if (afterValue2 != null)
                         {
-                            obj.strengthX = persistentParticleSystemNestedMinMaxCurve2;
+                            obj.strengthX = afterValue2;
                         }
                         break;
                     }
@@ -131,10 +129,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue3 = Read(oldValue3, source);
                         ProtoReader.EndSubItem(token3, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = afterValue3;
-                        if (persistentParticleSystemNestedMinMaxCurve3 != null)
+                        if (afterValue3 != null)
                         {
-                            obj.strengthY = persistentParticleSystemNestedMinMaxCurve3;
+                            obj.strengthY = afterValue3;
                         }
                         break;
                     }
@@ -162,10 +159,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue4 = Read(oldValue4, source);
                         ProtoReader.EndSubItem(token4, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = afterValue4;
-                        if (persistentParticleSystemNestedMinMaxCurve4 != null)
+                        if (afterValue4 != null)
                         {
-                            obj.strengthZ = persistentParticleSystemNestedMinMaxCurve4;
+                            obj.strengthZ = afterValue4;
                         }
                         break;
                     }
@@ -269,10 +265,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token5 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue5 = Read(oldValue5, source);
                         ProtoReader.EndSubItem(token5, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = afterValue5;
-                        if (persistentParticleSystemNestedMinMaxCurve5 != null)
+                        if (afterValue5 != null)
                         {
-                            obj.scrollSpeed = persistentParticleSystemNestedMinMaxCurve5;
+                            obj.scrollSpeed = afterValue5;
                         }
                         break;
                     }
@@ -312,10 +307,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token6 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue6 = Read(oldValue6, source);
                         ProtoReader.EndSubItem(token6, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = afterValue6;
-                        if (persistentParticleSystemNestedMinMaxCurve6 != null)
+                        if (afterValue6 != null)
                         {
-                            obj.remap = persistentParticleSystemNestedMinMaxCurve6;
+                            obj.remap = afterValue6;
                         }
                         break;
                     }
@@ -343,10 +337,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token7 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue7 = Read(oldValue7, source);
                         ProtoReader.EndSubItem(token7, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve7 = afterValue7;
-                        if (persistentParticleSystemNestedMinMaxCurve7 != null)
+                        if (afterValue7 != null)
                         {
-                            obj.remapX = persistentParticleSystemNestedMinMaxCurve7;
+                            obj.remapX = afterValue7;
                         }
                         break;
                     }
@@ -374,10 +367,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token8 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue8 = Read(oldValue8, source);
                         ProtoReader.EndSubItem(token8, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve8 = afterValue8;
-                        if (persistentParticleSystemNestedMinMaxCurve8 != null)
+                        if (afterValue8 != null)
                         {
-                            obj.remapY = persistentParticleSystemNestedMinMaxCurve8;
+                            obj.remapY = afterValue8;
                         }
                         break;
                     }
@@ -405,10 +397,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token9 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue9 = Read(oldValue9, source);
                         ProtoReader.EndSubItem(token9, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve9 = afterValue9;
-                        if (persistentParticleSystemNestedMinMaxCurve9 != null)
+                        if (afterValue9 != null)
                         {
-                            obj.remapZ = persistentParticleSystemNestedMinMaxCurve9;
+                            obj.remapZ = afterValue9;
                         }
                         break;
                     }
@@ -436,10 +427,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token10 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue10 = Read(oldValue10, source);
                         ProtoReader.EndSubItem(token10, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve10 = afterValue10;
-                        if (persistentParticleSystemNestedMinMaxCurve10 != null)
+                        if (afterValue10 != null)
                         {
-                            obj.positionAmount = persistentParticleSystemNestedMinMaxCurve10;
+                            obj.positionAmount = afterValue10;
                         }
                         break;
                     }
@@ -455,10 +445,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token11 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue11 = Read(oldValue11, source);
                         ProtoReader.EndSubItem(token11, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve11 = afterValue11;
-                        if (persistentParticleSystemNestedMinMaxCurve11 != null)
+                        if (afterValue11 != null)
                         {
-                            obj.rotationAmount = persistentParticleSystemNestedMinMaxCurve11;
+                            obj.rotationAmount = afterValue11;
                         }
                         break;
                     }
@@ -474,10 +463,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token12 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue12 = Read(oldValue12, source);
                         ProtoReader.EndSubItem(token12, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve12 = afterValue12;
-                        if (persistentParticleSystemNestedMinMaxCurve12 != null)
+                        if (afterValue12 != null)
                         {
-                            obj.sizeAmount = persistentParticleSystemNestedMinMaxCurve12;
+                            obj.sizeAmount = afterValue12;
                         }
                         break;
                     }
@@ -608,9 +596,8 @@ public sealed partial class RTSLTypeModel : TypeModel
     /// Mirror of the Write above and uses the same field numbers. Fields merge onto the incoming
     /// value, and a fresh instance is created only if the value is null.
     /// </summary>
-    private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule value, ProtoReader source)
+    private static global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule Read(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule obj, ProtoReader source)
     {
-        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule obj = value;
         int num;
         // The loop ends when ReadFieldHeader returns 0 at the end of this record's bytes.
         while ((num = source.ReadFieldHeader()) > 0)
@@ -646,10 +633,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue = Read(oldValue, source);
                         ProtoReader.EndSubItem(token, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = afterValue;
-                        if (persistentParticleSystemNestedMinMaxCurve != null)
+                        if (afterValue != null)
                         {
-                            obj.x = persistentParticleSystemNestedMinMaxCurve;
+                            obj.x = afterValue;
                         }
                         break;
                     }
@@ -677,10 +663,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue2 = Read(oldValue2, source);
                         ProtoReader.EndSubItem(token2, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = afterValue2;
-                        if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                        if (afterValue2 != null)
                         {
-                            obj.y = persistentParticleSystemNestedMinMaxCurve2;
+                            obj.y = afterValue2;
                         }
                         break;
                     }
@@ -708,10 +693,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue3 = Read(oldValue3, source);
                         ProtoReader.EndSubItem(token3, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = afterValue3;
-                        if (persistentParticleSystemNestedMinMaxCurve3 != null)
+                        if (afterValue3 != null)
                         {
-                            obj.z = persistentParticleSystemNestedMinMaxCurve3;
+                            obj.z = afterValue3;
                         }
                         break;
                     }
@@ -753,10 +737,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
                         global::UnityEngine.Battlehub.SL2.PersistentVector2 afterValue4 = Read(oldValue4, source);
                         ProtoReader.EndSubItem(token4, source);
-                        global::UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector = afterValue4;
-                        if (persistentVector != null)
+                        if (afterValue4 != null)
                         {
-                            obj.range = persistentVector;
+                            obj.range = afterValue4;
                         }
                         break;
                     }

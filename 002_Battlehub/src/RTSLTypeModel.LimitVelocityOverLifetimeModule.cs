@@ -58,12 +58,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(limitX, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve;
                     // The existing curve is replaced only when the nested read produced one, so a
                     // null result never clears a curve that is already set.
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve != null)
                     {
-                        obj.limitX = persistentParticleSystemNestedMinMaxCurve2;
+                        obj.limitX = persistentParticleSystemNestedMinMaxCurve;
                     }
                     continue;
                 }
@@ -92,10 +91,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(limitY, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve3;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve3 != null)
                     {
-                        obj.limitY = persistentParticleSystemNestedMinMaxCurve2;
+                        obj.limitY = persistentParticleSystemNestedMinMaxCurve3;
                     }
                     continue;
                 }
@@ -123,10 +121,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = Read(limitZ, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve4;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve4 != null)
                     {
-                        obj.limitZ = persistentParticleSystemNestedMinMaxCurve2;
+                        obj.limitZ = persistentParticleSystemNestedMinMaxCurve4;
                     }
                     continue;
                 }
@@ -154,10 +151,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(limit, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve5;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve5 != null)
                     {
-                        obj.limit = persistentParticleSystemNestedMinMaxCurve2;
+                        obj.limit = persistentParticleSystemNestedMinMaxCurve5;
                     }
                     continue;
                 }
@@ -223,10 +219,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = Read(drag, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve6;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve6 != null)
                     {
-                        obj.drag = persistentParticleSystemNestedMinMaxCurve2;
+                        obj.drag = persistentParticleSystemNestedMinMaxCurve6;
                     }
                     continue;
                 }
@@ -471,11 +466,10 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(limitX, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve;
                     // A null curve from the nested read leaves the current one in place.
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitX = persistentParticleSystemNestedMinMaxCurve2;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitX = persistentParticleSystemNestedMinMaxCurve;
                     }
                     continue;
                 }
@@ -503,10 +497,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(limitY, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve3;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve3 != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitY = persistentParticleSystemNestedMinMaxCurve2;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitY = persistentParticleSystemNestedMinMaxCurve3;
                     }
                     continue;
                 }
@@ -534,10 +527,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = Read(limitZ, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve4;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve4 != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitZ = persistentParticleSystemNestedMinMaxCurve2;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitZ = persistentParticleSystemNestedMinMaxCurve4;
                     }
                     continue;
                 }
@@ -565,10 +557,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(limit, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve5;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve5 != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limit = persistentParticleSystemNestedMinMaxCurve2;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limit = persistentParticleSystemNestedMinMaxCurve5;
                     }
                     continue;
                 }
@@ -632,10 +623,9 @@ public sealed partial class RTSLTypeModel : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = Read(drag, source);
                     ProtoReader.EndSubItem(token, source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve2 = persistentParticleSystemNestedMinMaxCurve6;
-                    if (persistentParticleSystemNestedMinMaxCurve2 != null)
+                    if (persistentParticleSystemNestedMinMaxCurve6 != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.drag = persistentParticleSystemNestedMinMaxCurve2;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.drag = persistentParticleSystemNestedMinMaxCurve6;
                     }
                     continue;
                 }

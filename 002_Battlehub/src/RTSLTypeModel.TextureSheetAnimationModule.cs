@@ -61,9 +61,8 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
               oldValue.CopyTo(arr, 0);
             }
             newValue.CopyTo(arr, count);
-            float[] finalValue = arr;
-            if(finalValue != null) {
-              obj.m_subEmitProbability = finalValue;
+            if(arr != null) {
+              obj.m_subEmitProbability = arr;
             }
             break;
           }

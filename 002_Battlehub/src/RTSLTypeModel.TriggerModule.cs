@@ -138,10 +138,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         { Array.Copy(values_m_colliders, 0, tmp, 0, origLen); }
                         list.CopyTo(tmp, origLen);
                         
-                        values_m_colliders = tmp;
-                        global::System.Int64[] val_m_colliders = values_m_colliders;
-                        if(val_m_colliders != null)
-                        obj.m_colliders = val_m_colliders;
+                        if(tmp != null)
+                        obj.m_colliders = tmp;
                     }
                     break;
                 
@@ -364,10 +362,8 @@ public sealed partial class RTSLTypeModel : TypeModel {
                         { Array.Copy(values_m_colliders, 0, tmp, 0, origLen); }
                         list.CopyTo(tmp, origLen);
                         
-                        values_m_colliders = tmp;
-                        global::System.Int64[] val_m_colliders = values_m_colliders;
-                        if(val_m_colliders != null)
-                        obj.m_colliders = val_m_colliders;
+                        if(tmp != null)
+                        obj.m_colliders = tmp;
                     }
                     break;
                 
