@@ -315,7 +315,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
             }
             else
             {
-                float[] array;
+                float[] oldLayerCullDistances;
                 System.Collections.Generic.List<float> list;
                 if (a == null)
                 {
@@ -326,7 +326,7 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 // Repeated float fields append to whatever array the camera already holds rather
                 // than replacing it. For example, an existing [1, 2] plus read values [3] gives
                 // [1, 2, 3].
-                array = a.layerCullDistances;
+                oldLayerCullDistances = a.layerCullDistances;
                 list = new System.Collections.Generic.List<float>();
                 // The two branches accept both unpacked encoding, with one header per float, and
                 // packed encoding, with one length-delimited block of Fixed32 values. A writer may
@@ -345,36 +345,36 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 }
                 else
                 {
-                    ProtoBuf.SubItemToken subItemToken2 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+                    ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                     while (global::ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Fixed32, b))
                     {
                         list.Add(b.ReadSingle());
                     }
-                    global::ProtoBuf.ProtoReader.EndSubItem(subItemToken2, b);
+                    global::ProtoBuf.ProtoReader.EndSubItem(packedToken, b);
                 }
-                float[] array2 = array;
+                float[] existingLayerCullDistances = oldLayerCullDistances;
                 int length;
-                if (array == null)
+                if (oldLayerCullDistances == null)
                 {
                     length = 0;
                 }
                 else
                 {
-                    length = array2.Length;
+                    length = existingLayerCullDistances.Length;
                 }
                 // This sizes the result as the old length plus the new count. A null old array
                 // counts as 0, so the result is never null and the null check below always passes.
-                float[] array3 = new float[length + list.Count];
+                float[] layerCullDistances = new float[length + list.Count];
                 if (length != 0)
                 {
-                    array.CopyTo(array3, 0);
+                    oldLayerCullDistances.CopyTo(layerCullDistances, 0);
                 }
                 // New values are copied after the old ones, starting at index length. For example,
                 // with length = 2 and list.Count = 3 they fill indices 2 through 4.
-                list.CopyTo(array3, length);
-                if (array3 != null)
+                list.CopyTo(layerCullDistances, length);
+                if (layerCullDistances != null)
                 {
-                    a.layerCullDistances = array3;
+                    a.layerCullDistances = layerCullDistances;
                 }
                 continue;
             }
@@ -406,11 +406,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 }
                 Battlehub.RTSL.PersistentColor backgroundColor = a.backgroundColor;
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                Battlehub.RTSL.PersistentColor persistentColor2 = global::RTSLTypeModel.Read(backgroundColor, b);
+                Battlehub.RTSL.PersistentColor readBackgroundColor = global::RTSLTypeModel.Read(backgroundColor, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                if (persistentColor2 != null)
+                if (readBackgroundColor != null)
                 {
-                    a.backgroundColor = persistentColor2;
+                    a.backgroundColor = readBackgroundColor;
                 }
                 continue;
             }
@@ -510,11 +510,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 }
                 UnityEngine.Battlehub.SL2.PersistentVector2 lensShift = a.lensShift;
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                UnityEngine.Battlehub.SL2.PersistentVector2 persistentVector6 = global::RTSLTypeModel.Read(lensShift, b);
+                UnityEngine.Battlehub.SL2.PersistentVector2 readLensShift = global::RTSLTypeModel.Read(lensShift, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                if (persistentVector6 != null)
+                if (readLensShift != null)
                 {
-                    a.lensShift = persistentVector6;
+                    a.lensShift = readLensShift;
                 }
                 continue;
             }
@@ -563,11 +563,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 // the other sub-items, a null result leaves the current scene untouched.
                 UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene scene = a.scene;
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene persistentScene2 = global::RTSLTypeModel.Read(scene, b);
+                UnityEngine.SceneManagement.Battlehub.SL2.PersistentScene readScene = global::RTSLTypeModel.Read(scene, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                if (persistentScene2 != null)
+                if (readScene != null)
                 {
-                    a.scene = persistentScene2;
+                    a.scene = readScene;
                 }
                 continue;
             }
@@ -761,11 +761,11 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
                 // This cast is valid because a is now null or already a PersistentCamera. When a
                 // is null, the camera reader creates the instance itself.
-                global::UnityEngine.Battlehub.SL2.PersistentCamera obj3 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentCamera)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentCamera camera = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentCamera)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
                 // a is replaced by the subtype reader's result, so later fields, including
                 // enabled, are applied to the subtype object.
-                a = obj3;
+                a = camera;
                 continue;
             }
             if (num != 1026)
@@ -781,9 +781,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::UnityEngine.Battlehub.SL2.PersistentLight obj5 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentLight)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentLight light = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentLight)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                a = obj5;
+                a = light;
                 continue;
             }
             if (num != 1027)
@@ -799,9 +799,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::UnityEngine.Battlehub.SL2.PersistentMonoBehaviour obj7 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentMonoBehaviour monoBehaviour = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentMonoBehaviour)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                a = obj7;
+                a = monoBehaviour;
                 continue;
             }
             if (num != 1030)
@@ -817,9 +817,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::UnityEngine.Battlehub.SL2.PersistentAnimator obj9 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentAnimator)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentAnimator animator = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentAnimator)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                a = obj9;
+                a = animator;
                 continue;
             }
             if (num != 1031)
@@ -835,9 +835,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::UnityEngine.Battlehub.SL2.PersistentCanvas obj11 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentCanvas)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentCanvas canvas = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentCanvas)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                a = obj11;
+                a = canvas;
                 continue;
             }
             if (num != 1032)
@@ -853,9 +853,9 @@ public sealed partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                     a = (UnityEngine.Battlehub.SL2.PersistentBehaviour)global::ProtoBuf.ProtoReader.Merge(b, persistentBehaviour, created);
                 }
                 subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                global::UnityEngine.Battlehub.SL2.PersistentSkybox obj13 = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentSkybox)a, b);
+                global::UnityEngine.Battlehub.SL2.PersistentSkybox skybox = global::RTSLTypeModel.Read((UnityEngine.Battlehub.SL2.PersistentSkybox)a, b);
                 global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, b);
-                a = obj13;
+                a = skybox;
                 continue;
             }
             // Unknown fields create a base instance if none exists yet and are then skipped. This

@@ -32,12 +32,12 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         // are merged into it rather than building a separate object.
                         Battlehub.RTSL.PersistentColor value = obj.Value;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Battlehub.RTSL.PersistentColor obj3 = RTSLTypeModel.Read(value, source);
+                        Battlehub.RTSL.PersistentColor readValue = RTSLTypeModel.Read(value, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         // If the nested read produces null, the previous Value is kept.
-                        if (obj3 != null)
+                        if (readValue != null)
                         {
-                            obj.Value = obj3;
+                            obj.Value = readValue;
                             continue;
                         }
                         continue;
@@ -116,11 +116,11 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         // instance, and is appended to whatever the list already holds.
                         do
                         {
-                            System.Collections.Generic.List<Battlehub.RTSL.PersistentColor> list2 = obj;
+                            System.Collections.Generic.List<Battlehub.RTSL.PersistentColor> items = obj;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Battlehub.RTSL.PersistentColor obj2 = RTSLTypeModel.Read((Battlehub.RTSL.PersistentColor)null, source);
+                            Battlehub.RTSL.PersistentColor item = RTSLTypeModel.Read((Battlehub.RTSL.PersistentColor)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(obj2);
+                            items.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;
@@ -195,7 +195,7 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                             obj = obj2;
                         }
                         Battlehub.RTSL.PersistentVector4[] value = obj.Value;
-                        Battlehub.RTSL.PersistentVector4[] obj3;
+                        Battlehub.RTSL.PersistentVector4[] newValue;
                         // Items go into a temporary list first because the final array size is
                         // only known after the whole run of field-1 entries has been read.
                         System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4> list = new System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4>();
@@ -205,36 +205,36 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         // any other field ends the run and falls back to the outer loop.
                         do
                         {
-                            System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4> list2 = list;
+                            System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4> items = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Battlehub.RTSL.PersistentVector4 obj4 = RTSLTypeModel.Read((Battlehub.RTSL.PersistentVector4)null, source);
+                            Battlehub.RTSL.PersistentVector4 item = RTSLTypeModel.Read((Battlehub.RTSL.PersistentVector4)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(obj4);
+                            items.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         Battlehub.RTSL.PersistentVector4[] array = value;
-                        int num2;
+                        int oldLength;
                         if (value == null)
                         {
-                            num2 = 0;
+                            oldLength = 0;
                         }
                         else
                         {
-                            num2 = array.Length;
+                            oldLength = array.Length;
                         }
                         // The new array holds the existing elements first, then the ones just
                         // read, so a repeated field 1 appends rather than replaces. Example: an
                         // existing Value of length 2 and 3 items read give a length-5 array, old
                         // items at 0 and 1 and new items at 2 to 4.
-                        obj3 = new Battlehub.RTSL.PersistentVector4[num2 + list.Count];
-                        if (num2 != 0)
+                        newValue = new Battlehub.RTSL.PersistentVector4[oldLength + list.Count];
+                        if (oldLength != 0)
                         {
-                            value.CopyTo(obj3, 0);
+                            value.CopyTo(newValue, 0);
                         }
-                        list.CopyTo(obj3, num2);
-                        if (obj3 != null)
+                        list.CopyTo(newValue, oldLength);
+                        if (newValue != null)
                         {
-                            obj.Value = obj3;
+                            obj.Value = newValue;
                             continue;
                         }
                         continue;
@@ -302,11 +302,11 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         }
                         Battlehub.RTSL.PersistentVector4 value = obj.Value;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        Battlehub.RTSL.PersistentVector4 obj3 = RTSLTypeModel.Read(value, source);
+                        Battlehub.RTSL.PersistentVector4 readValue = RTSLTypeModel.Read(value, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        if (obj3 != null)
+                        if (readValue != null)
                         {
-                            obj.Value = obj3;
+                            obj.Value = readValue;
                             continue;
                         }
                         continue;
@@ -378,11 +378,11 @@ sealed public partial class RTSLTypeModel : ProtoBuf.Meta.TypeModel {
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4> list2 = obj;
+                            System.Collections.Generic.List<Battlehub.RTSL.PersistentVector4> items = obj;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            Battlehub.RTSL.PersistentVector4 obj2 = RTSLTypeModel.Read((Battlehub.RTSL.PersistentVector4)null, source);
+                            Battlehub.RTSL.PersistentVector4 item = RTSLTypeModel.Read((Battlehub.RTSL.PersistentVector4)null, source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list2.Add(obj2);
+                            items.Add(item);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
                         continue;

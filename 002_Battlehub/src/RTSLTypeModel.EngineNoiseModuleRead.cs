@@ -513,13 +513,13 @@ public sealed partial class RTSLTypeModel : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedRotationBySpeedModule), type);
         }
-        bool flag = instance.enabled;
+        bool enabled = instance.enabled;
         // False is never written. A missing field 256 on read therefore leaves enabled at whatever
         // the target already holds.
-        if (flag)
+        if (enabled)
         {
             ProtoWriter.WriteFieldHeader(256, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(flag, dest);
+            ProtoWriter.WriteBoolean(enabled, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve x = instance.x;
         // A null curve is left out entirely, and reading then keeps the target's existing curve,
@@ -533,16 +533,16 @@ public sealed partial class RTSLTypeModel : TypeModel
             Write(x, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
-        float num = instance.xMultiplier;
+        float xMultiplier = instance.xMultiplier;
         // Zero is skipped to keep records small. Because -0f != 0f is false, a negative zero is
         // also dropped and reads back as the target's value. NaN compares unequal to 0 and is
         // written.
-        if (num != 0f)
+        if (xMultiplier != 0f)
         {
             // Floats go out as Fixed32, which is always 4 bytes after the header. The matching
             // read uses ReadSingle on the same field number.
             ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num, dest);
+            ProtoWriter.WriteSingle(xMultiplier, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve y = instance.y;
         if (y != null)
@@ -552,11 +552,11 @@ public sealed partial class RTSLTypeModel : TypeModel
             Write(y, dest);
             ProtoWriter.EndSubItem(token2, dest);
         }
-        float num2 = instance.yMultiplier;
-        if (num2 != 0f)
+        float yMultiplier = instance.yMultiplier;
+        if (yMultiplier != 0f)
         {
             ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num2, dest);
+            ProtoWriter.WriteSingle(yMultiplier, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve z = instance.z;
         if (z != null)
@@ -566,19 +566,19 @@ public sealed partial class RTSLTypeModel : TypeModel
             Write(z, dest);
             ProtoWriter.EndSubItem(token3, dest);
         }
-        float num3 = instance.zMultiplier;
-        if (num3 != 0f)
+        float zMultiplier = instance.zMultiplier;
+        if (zMultiplier != 0f)
         {
             ProtoWriter.WriteFieldHeader(262, WireType.Fixed32, dest);
-            ProtoWriter.WriteSingle(num3, dest);
+            ProtoWriter.WriteSingle(zMultiplier, dest);
         }
-        bool flag2 = instance.separateAxes;
+        bool separateAxes = instance.separateAxes;
         // Field 263 is separateAxes in this type, even though the same number holds
         // strengthYMultiplier in the noise module. Keep each type's own numbering.
-        if (flag2)
+        if (separateAxes)
         {
             ProtoWriter.WriteFieldHeader(263, WireType.Variant, dest);
-            ProtoWriter.WriteBoolean(flag2, dest);
+            ProtoWriter.WriteBoolean(separateAxes, dest);
         }
         global::UnityEngine.Battlehub.SL2.PersistentVector2 range = instance.range;
         // The range vector is written as a nested record. A null range is left out and does not
@@ -615,8 +615,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj2, source);
                             obj = obj2;
                         }
-                        bool flag = source.ReadBoolean();
-                        obj.enabled = flag;
+                        bool enabled = source.ReadBoolean();
+                        obj.enabled = enabled;
                         break;
                     }
                 case 257:
@@ -629,13 +629,13 @@ public sealed partial class RTSLTypeModel : TypeModel
                         }
                         // The existing x curve is handed to the nested reader, so its fields merge
                         // into that curve. A null result keeps the old curve.
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue = obj.x;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve x = obj.x;
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue = Read(oldValue, source);
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve readX = Read(x, source);
                         ProtoReader.EndSubItem(token, source);
-                        if (afterValue != null)
+                        if (readX != null)
                         {
-                            obj.x = afterValue;
+                            obj.x = readX;
                         }
                         break;
                     }
@@ -647,8 +647,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj4, source);
                             obj = obj4;
                         }
-                        float num2 = source.ReadSingle();
-                        obj.xMultiplier = num2;
+                        float xMultiplier = source.ReadSingle();
+                        obj.xMultiplier = xMultiplier;
                         break;
                     }
                 case 259:
@@ -659,13 +659,13 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj5, source);
                             obj = obj5;
                         }
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue2 = obj.y;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve y = obj.y;
                         SubItemToken token2 = ProtoReader.StartSubItem(source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue2 = Read(oldValue2, source);
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve readY = Read(y, source);
                         ProtoReader.EndSubItem(token2, source);
-                        if (afterValue2 != null)
+                        if (readY != null)
                         {
-                            obj.y = afterValue2;
+                            obj.y = readY;
                         }
                         break;
                     }
@@ -677,8 +677,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj6, source);
                             obj = obj6;
                         }
-                        float num3 = source.ReadSingle();
-                        obj.yMultiplier = num3;
+                        float yMultiplier = source.ReadSingle();
+                        obj.yMultiplier = yMultiplier;
                         break;
                     }
                 case 261:
@@ -689,13 +689,13 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj7, source);
                             obj = obj7;
                         }
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve oldValue3 = obj.z;
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve z = obj.z;
                         SubItemToken token3 = ProtoReader.StartSubItem(source);
-                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve afterValue3 = Read(oldValue3, source);
+                        global::UnityEngine.Battlehub.SL2.PersistentParticleSystemNestedMinMaxCurve readZ = Read(z, source);
                         ProtoReader.EndSubItem(token3, source);
-                        if (afterValue3 != null)
+                        if (readZ != null)
                         {
-                            obj.z = afterValue3;
+                            obj.z = readZ;
                         }
                         break;
                     }
@@ -707,8 +707,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj8, source);
                             obj = obj8;
                         }
-                        float num4 = source.ReadSingle();
-                        obj.zMultiplier = num4;
+                        float zMultiplier = source.ReadSingle();
+                        obj.zMultiplier = zMultiplier;
                         break;
                     }
                 case 263:
@@ -719,8 +719,8 @@ public sealed partial class RTSLTypeModel : TypeModel
                             ProtoReader.NoteObject(obj9, source);
                             obj = obj9;
                         }
-                        bool flag2 = source.ReadBoolean();
-                        obj.separateAxes = flag2;
+                        bool separateAxes = source.ReadBoolean();
+                        obj.separateAxes = separateAxes;
                         break;
                     }
                 case 264:
@@ -733,13 +733,13 @@ public sealed partial class RTSLTypeModel : TypeModel
                         }
                         // The existing range is passed in for merging. Absent or null results
                         // leave range unchanged.
-                        global::UnityEngine.Battlehub.SL2.PersistentVector2 oldValue4 = obj.range;
+                        global::UnityEngine.Battlehub.SL2.PersistentVector2 range = obj.range;
                         SubItemToken token4 = ProtoReader.StartSubItem(source);
-                        global::UnityEngine.Battlehub.SL2.PersistentVector2 afterValue4 = Read(oldValue4, source);
+                        global::UnityEngine.Battlehub.SL2.PersistentVector2 readRange = Read(range, source);
                         ProtoReader.EndSubItem(token4, source);
-                        if (afterValue4 != null)
+                        if (readRange != null)
                         {
-                            obj.range = afterValue4;
+                            obj.range = readRange;
                         }
                         break;
                     }

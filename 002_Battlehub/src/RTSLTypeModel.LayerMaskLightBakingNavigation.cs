@@ -11,25 +11,25 @@ using ProtoBuf;
 		{
 			var obj  = (UnityEngine.Battlehub.SL2.PersistentKeyframe)value;
 			if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentKeyframe)) ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentKeyframe), obj.GetType());
-			float tmp0 = obj.time;
+			float time = obj.time;
             // Zero is never written, and Read leaves an absent field at its default, so a stored
             // zero and a missing field read back the same. Field numbers start at 256 and must
             // stay fixed for old saves to load.
-            if (tmp0 != 0.0F) { ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp0, writer); }
-			float tmp1 = obj.value;
-            if (tmp1 != 0.0F) { ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp1, writer); }
-			float tmp2 = obj.inTangent;
-            if (tmp2 != 0.0F) { ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp2, writer); }
-			float tmp3 = obj.outTangent;
-            if (tmp3 != 0.0F) { ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp3, writer); }
-			float tmp4 = obj.inWeight;
-            if (tmp4 != 0.0F) { ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp4, writer); }
-			float tmp5 = obj.outWeight;
-            if (tmp5 != 0.0F) { ProtoWriter.WriteFieldHeader(261, WireType.Fixed32, writer); ProtoWriter.WriteSingle(tmp5, writer); }
-			UnityEngine.WeightedMode tmp6 = obj.weightedMode;
+            if (time != 0.0F) { ProtoWriter.WriteFieldHeader(256, WireType.Fixed32, writer); ProtoWriter.WriteSingle(time, writer); }
+			float keyValue = obj.value;
+            if (keyValue != 0.0F) { ProtoWriter.WriteFieldHeader(257, WireType.Fixed32, writer); ProtoWriter.WriteSingle(keyValue, writer); }
+			float inTangent = obj.inTangent;
+            if (inTangent != 0.0F) { ProtoWriter.WriteFieldHeader(258, WireType.Fixed32, writer); ProtoWriter.WriteSingle(inTangent, writer); }
+			float outTangent = obj.outTangent;
+            if (outTangent != 0.0F) { ProtoWriter.WriteFieldHeader(259, WireType.Fixed32, writer); ProtoWriter.WriteSingle(outTangent, writer); }
+			float inWeight = obj.inWeight;
+            if (inWeight != 0.0F) { ProtoWriter.WriteFieldHeader(260, WireType.Fixed32, writer); ProtoWriter.WriteSingle(inWeight, writer); }
+			float outWeight = obj.outWeight;
+            if (outWeight != 0.0F) { ProtoWriter.WriteFieldHeader(261, WireType.Fixed32, writer); ProtoWriter.WriteSingle(outWeight, writer); }
+			UnityEngine.WeightedMode weightedMode = obj.weightedMode;
             // The enum is stored as its integer value; renumbering WeightedMode members would
             // change how existing saves decode.
-            if (tmp6 != default(UnityEngine.WeightedMode)) { ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer); ProtoWriter.WriteInt32((int)tmp6, writer); }
+            if (weightedMode != default(UnityEngine.WeightedMode)) { ProtoWriter.WriteFieldHeader(262, WireType.Variant, writer); ProtoWriter.WriteInt32((int)weightedMode, writer); }
 		}
 		private static UnityEngine.Keyframe Read(UnityEngine.Keyframe value, ProtoReader source)
 		{
@@ -77,9 +77,9 @@ using ProtoBuf;
 		private static void Write(UnityEngine.Battlehub.SL2.PersistentLayerMask value, ProtoWriter writer)
 		{
 			if (value.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentLayerMask)) ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentLayerMask), value.GetType());
-			int tmp0 = value.value;
+			int mask = value.value;
 			// A mask of 0, meaning no layers, is omitted and reads back as 0.
-			if (tmp0 != 0) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32(tmp0, writer); }
+			if (mask != 0) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32(mask, writer); }
 		}
 		private static UnityEngine.Battlehub.SL2.PersistentLayerMask Read(UnityEngine.Battlehub.SL2.PersistentLayerMask value, ProtoReader source)
 		{
@@ -102,8 +102,8 @@ using ProtoBuf;
 		{
 			var obj  = (UnityEngine.Battlehub.SL2.PersistentLayerMask)value;
 			if (obj.GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentLayerMask)) ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentLayerMask), obj.GetType());
-			int tmp0 = obj.value;
-			if (tmp0 != 0) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32(tmp0, writer); }
+			int mask = obj.value;
+			if (mask != 0) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32(mask, writer); }
 		}
 		private static UnityEngine.LayerMask Read(UnityEngine.LayerMask value, ProtoReader source)
 		{
@@ -164,18 +164,18 @@ using ProtoBuf;
 		private static void Write(UnityEngine.UI.Battlehub.SL2.PersistentNavigation value, ProtoWriter writer)
 		{
 			if (value.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentNavigation)) ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentNavigation), value.GetType());
-			UnityEngine.UI.Navigation.Mode tmp0 = value.mode;
+			UnityEngine.UI.Navigation.Mode mode = value.mode;
             // Mode is skipped when it equals the enum default, which is the member with integer
             // value 0; Read then leaves mode at its default, so that value still round-trips.
-            if (tmp0 != default(UnityEngine.UI.Navigation.Mode)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32((int)tmp0, writer); }
-			long tmp1 = value.selectOnUp;
-            if (tmp1 != 0) { ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp1, writer); }
-			long tmp2 = value.selectOnDown;
-            if (tmp2 != 0) { ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp2, writer); }
-			long tmp3 = value.selectOnLeft;
-            if (tmp3 != 0) { ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp3, writer); }
-			long tmp4 = value.selectOnRight;
-            if (tmp4 != 0) { ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp4, writer); }
+            if (mode != default(UnityEngine.UI.Navigation.Mode)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32((int)mode, writer); }
+			long selectOnUp = value.selectOnUp;
+            if (selectOnUp != 0) { ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnUp, writer); }
+			long selectOnDown = value.selectOnDown;
+            if (selectOnDown != 0) { ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnDown, writer); }
+			long selectOnLeft = value.selectOnLeft;
+            if (selectOnLeft != 0) { ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnLeft, writer); }
+			long selectOnRight = value.selectOnRight;
+            if (selectOnRight != 0) { ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnRight, writer); }
 		}
 		private static UnityEngine.UI.Battlehub.SL2.PersistentNavigation Read(UnityEngine.UI.Battlehub.SL2.PersistentNavigation value, ProtoReader source)
 		{
@@ -206,16 +206,16 @@ using ProtoBuf;
 		{
 			var obj  = (UnityEngine.UI.Battlehub.SL2.PersistentNavigation)value;
 			if (obj.GetType() != typeof(UnityEngine.UI.Battlehub.SL2.PersistentNavigation)) ThrowUnexpectedSubtype(typeof(UnityEngine.UI.Battlehub.SL2.PersistentNavigation), obj.GetType());
-			UnityEngine.UI.Navigation.Mode tmp0 = obj.mode;
-            if (tmp0 != default(UnityEngine.UI.Navigation.Mode)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32((int)tmp0, writer); }
-			long tmp1 = obj.selectOnUp;
-            if (tmp1 != 0) { ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp1, writer); }
-			long tmp2 = obj.selectOnDown;
-            if (tmp2 != 0) { ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp2, writer); }
-			long tmp3 = obj.selectOnLeft;
-            if (tmp3 != 0) { ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp3, writer); }
-			long tmp4 = obj.selectOnRight;
-            if (tmp4 != 0) { ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer); ProtoWriter.WriteInt64(tmp4, writer); }
+			UnityEngine.UI.Navigation.Mode mode = obj.mode;
+            if (mode != default(UnityEngine.UI.Navigation.Mode)) { ProtoWriter.WriteFieldHeader(256, WireType.Variant, writer); ProtoWriter.WriteInt32((int)mode, writer); }
+			long selectOnUp = obj.selectOnUp;
+            if (selectOnUp != 0) { ProtoWriter.WriteFieldHeader(257, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnUp, writer); }
+			long selectOnDown = obj.selectOnDown;
+            if (selectOnDown != 0) { ProtoWriter.WriteFieldHeader(258, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnDown, writer); }
+			long selectOnLeft = obj.selectOnLeft;
+            if (selectOnLeft != 0) { ProtoWriter.WriteFieldHeader(259, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnLeft, writer); }
+			long selectOnRight = obj.selectOnRight;
+            if (selectOnRight != 0) { ProtoWriter.WriteFieldHeader(260, WireType.Variant, writer); ProtoWriter.WriteInt64(selectOnRight, writer); }
 		}
 		private static UnityEngine.UI.Navigation Read(UnityEngine.UI.Navigation value, ProtoReader source)
 		{

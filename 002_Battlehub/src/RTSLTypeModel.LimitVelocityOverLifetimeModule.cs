@@ -56,13 +56,13 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // must stay paired around the nested Read, or the reader's position falls out
                     // of step with the enclosing message.
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(limitX, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitX = Read(limitX, source);
                     ProtoReader.EndSubItem(token, source);
                     // The existing curve is replaced only when the nested read produced one, so a
                     // null result never clears a curve that is already set.
-                    if (persistentParticleSystemNestedMinMaxCurve != null)
+                    if (readLimitX != null)
                     {
-                        obj.limitX = persistentParticleSystemNestedMinMaxCurve;
+                        obj.limitX = readLimitX;
                     }
                     continue;
                 }
@@ -89,11 +89,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limitY = obj.limitY;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(limitY, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitY = Read(limitY, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve3 != null)
+                    if (readLimitY != null)
                     {
-                        obj.limitY = persistentParticleSystemNestedMinMaxCurve3;
+                        obj.limitY = readLimitY;
                     }
                     continue;
                 }
@@ -119,11 +119,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limitZ = obj.limitZ;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = Read(limitZ, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitZ = Read(limitZ, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve4 != null)
+                    if (readLimitZ != null)
                     {
-                        obj.limitZ = persistentParticleSystemNestedMinMaxCurve4;
+                        obj.limitZ = readLimitZ;
                     }
                     continue;
                 }
@@ -149,11 +149,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limit = obj.limit;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(limit, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimit = Read(limit, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve5 != null)
+                    if (readLimit != null)
                     {
-                        obj.limit = persistentParticleSystemNestedMinMaxCurve5;
+                        obj.limit = readLimit;
                     }
                     continue;
                 }
@@ -217,11 +217,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve drag = obj.drag;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = Read(drag, source);
+                    PersistentParticleSystemNestedMinMaxCurve readDrag = Read(drag, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve6 != null)
+                    if (readDrag != null)
                     {
-                        obj.drag = persistentParticleSystemNestedMinMaxCurve6;
+                        obj.drag = readDrag;
                     }
                     continue;
                 }
@@ -464,12 +464,12 @@ public sealed partial class RTSLTypeModel : TypeModel
                     // The same paired sub-item framing as in Write applies here. EndSubItem must
                     // run after the nested Read has consumed the whole curve.
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve = Read(limitX, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitX = Read(limitX, source);
                     ProtoReader.EndSubItem(token, source);
                     // A null curve from the nested read leaves the current one in place.
-                    if (persistentParticleSystemNestedMinMaxCurve != null)
+                    if (readLimitX != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitX = persistentParticleSystemNestedMinMaxCurve;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitX = readLimitX;
                     }
                     continue;
                 }
@@ -495,11 +495,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limitY = persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitY;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve3 = Read(limitY, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitY = Read(limitY, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve3 != null)
+                    if (readLimitY != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitY = persistentParticleSystemNestedMinMaxCurve3;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitY = readLimitY;
                     }
                     continue;
                 }
@@ -525,11 +525,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limitZ = persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitZ;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve4 = Read(limitZ, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimitZ = Read(limitZ, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve4 != null)
+                    if (readLimitZ != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitZ = persistentParticleSystemNestedMinMaxCurve4;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limitZ = readLimitZ;
                     }
                     continue;
                 }
@@ -555,11 +555,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve limit = persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limit;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve5 = Read(limit, source);
+                    PersistentParticleSystemNestedMinMaxCurve readLimit = Read(limit, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve5 != null)
+                    if (readLimit != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limit = persistentParticleSystemNestedMinMaxCurve5;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.limit = readLimit;
                     }
                     continue;
                 }
@@ -621,11 +621,11 @@ public sealed partial class RTSLTypeModel : TypeModel
                     }
                     PersistentParticleSystemNestedMinMaxCurve drag = persistentParticleSystemNestedLimitVelocityOverLifetimeModule.drag;
                     SubItemToken token = ProtoReader.StartSubItem(source);
-                    PersistentParticleSystemNestedMinMaxCurve persistentParticleSystemNestedMinMaxCurve6 = Read(drag, source);
+                    PersistentParticleSystemNestedMinMaxCurve readDrag = Read(drag, source);
                     ProtoReader.EndSubItem(token, source);
-                    if (persistentParticleSystemNestedMinMaxCurve6 != null)
+                    if (readDrag != null)
                     {
-                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.drag = persistentParticleSystemNestedMinMaxCurve6;
+                        persistentParticleSystemNestedLimitVelocityOverLifetimeModule.drag = readDrag;
                     }
                     continue;
                 }

@@ -6,105 +6,105 @@ private static void Write(UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj, Pro
 // A subclass would carry fields this writer does not know about, so any type other than the exact
 // one throws instead of silently losing data.
 if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4), ((object)obj).GetType());
-float val = obj.m00;
+float m00 = obj.m00;
 // Zero is the implied default, so a zero element is omitted; the reader never writes to elements
 // that are absent, so they must already be zero on a new object.
-if(val != 0F)
+if(m00 != 0F)
 {
 // Elements go out in column-major order, m00, m10, m20, m30, then the next column, with field
 // numbers 256 through 271 following that same order.
 ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m00, dest);
 }
-float val1 = obj.m10;
-if(val1 != 0F)
+float m10 = obj.m10;
+if(m10 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m10, dest);
 }
-float val2 = obj.m20;
-if(val2 != 0F)
+float m20 = obj.m20;
+if(m20 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m20, dest);
 }
-float val3 = obj.m30;
-if(val3 != 0F)
+float m30 = obj.m30;
+if(m30 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m30, dest);
 }
-float val4 = obj.m01;
-if(val4 != 0F)
+float m01 = obj.m01;
+if(m01 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val4, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m01, dest);
 }
-float val5 = obj.m11;
-if(val5 != 0F)
+float m11 = obj.m11;
+if(m11 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val5, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m11, dest);
 }
-float val6 = obj.m21;
-if(val6 != 0F)
+float m21 = obj.m21;
+if(m21 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val6, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m21, dest);
 }
-float val7 = obj.m31;
-if(val7 != 0F)
+float m31 = obj.m31;
+if(m31 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val7, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m31, dest);
 }
-float val8 = obj.m02;
-if(val8 != 0F)
+float m02 = obj.m02;
+if(m02 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val8, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m02, dest);
 }
-float val9 = obj.m12;
-if(val9 != 0F)
+float m12 = obj.m12;
+if(m12 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val9, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m12, dest);
 }
-float val10 = obj.m22;
-if(val10 != 0F)
+float m22 = obj.m22;
+if(m22 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m22, dest);
 }
-float val11 = obj.m32;
-if(val11 != 0F)
+float m32 = obj.m32;
+if(m32 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val11, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m32, dest);
 }
-float val12 = obj.m03;
-if(val12 != 0F)
+float m03 = obj.m03;
+if(m03 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val12, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m03, dest);
 }
-float val13 = obj.m13;
-if(val13 != 0F)
+float m13 = obj.m13;
+if(m13 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val13, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m13, dest);
 }
-float val14 = obj.m23;
-if(val14 != 0F)
+float m23 = obj.m23;
+if(m23 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val14, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m23, dest);
 }
-float val15 = obj.m33;
-if(val15 != 0F)
+float m33 = obj.m33;
+if(m33 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val15, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m33, dest);
 }
 }
 private static UnityEngine.Battlehub.SL2.PersistentMatrix4x4 Read(UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj, ProtoBuf.ProtoReader source)
@@ -196,101 +196,101 @@ private static void Write(UnityEngine.Matrix4x4 val, ProtoBuf.ProtoWriter dest)
 {
 UnityEngine.Battlehub.SL2.PersistentMatrix4x4 obj = (UnityEngine.Battlehub.SL2.PersistentMatrix4x4)val;
 if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentMatrix4x4), ((object)obj).GetType());
-float val1 = obj.m00;
-if(val1 != 0F)
+float m00 = obj.m00;
+if(m00 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m00, dest);
 }
-float val2 = obj.m10;
-if(val2 != 0F)
+float m10 = obj.m10;
+if(m10 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m10, dest);
 }
-float val3 = obj.m20;
-if(val3 != 0F)
+float m20 = obj.m20;
+if(m20 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m20, dest);
 }
-float val4 = obj.m30;
-if(val4 != 0F)
+float m30 = obj.m30;
+if(m30 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(259, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val4, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m30, dest);
 }
-float val5 = obj.m01;
-if(val5 != 0F)
+float m01 = obj.m01;
+if(m01 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(260, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val5, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m01, dest);
 }
-float val6 = obj.m11;
-if(val6 != 0F)
+float m11 = obj.m11;
+if(m11 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(261, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val6, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m11, dest);
 }
-float val7 = obj.m21;
-if(val7 != 0F)
+float m21 = obj.m21;
+if(m21 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(262, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val7, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m21, dest);
 }
-float val8 = obj.m31;
-if(val8 != 0F)
+float m31 = obj.m31;
+if(m31 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(263, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val8, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m31, dest);
 }
-float val9 = obj.m02;
-if(val9 != 0F)
+float m02 = obj.m02;
+if(m02 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(264, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val9, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m02, dest);
 }
-float val10 = obj.m12;
-if(val10 != 0F)
+float m12 = obj.m12;
+if(m12 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(265, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val10, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m12, dest);
 }
-float val11 = obj.m22;
-if(val11 != 0F)
+float m22 = obj.m22;
+if(m22 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(266, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val11, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m22, dest);
 }
-float val12 = obj.m32;
-if(val12 != 0F)
+float m32 = obj.m32;
+if(m32 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(267, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val12, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m32, dest);
 }
-float val13 = obj.m03;
-if(val13 != 0F)
+float m03 = obj.m03;
+if(m03 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(268, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val13, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m03, dest);
 }
-float val14 = obj.m13;
-if(val14 != 0F)
+float m13 = obj.m13;
+if(m13 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(269, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val14, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m13, dest);
 }
-float val15 = obj.m23;
-if(val15 != 0F)
+float m23 = obj.m23;
+if(m23 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(270, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val15, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m23, dest);
 }
-float val16 = obj.m33;
-if(val16 != 0F)
+float m33 = obj.m33;
+if(m33 != 0F)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(271, ProtoBuf.WireType.Fixed32, dest);
-ProtoBuf.ProtoWriter.WriteSingle(val16, dest);
+ProtoBuf.ProtoWriter.WriteSingle(m33, dest);
 }
 }
 private static UnityEngine.Matrix4x4 Read(UnityEngine.Matrix4x4 val, ProtoBuf.ProtoReader source)
@@ -380,10 +380,10 @@ return val;
 private static void Write(UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj, ProtoBuf.ProtoWriter dest)
 {
 if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve), ((object)obj).GetType());
-UnityEngine.Battlehub.SL2.PersistentKeyframe[] value = obj.keys;
-if(value != null)
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] keys = obj.keys;
+if(keys != null)
 {
-foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in value)
+foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in keys)
 {
 // Null entries in the keys array are dropped rather than written, so a saved curve can reload with
 // fewer keys than it had in memory.
@@ -396,19 +396,19 @@ Write(item, dest);
 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 }
 }
-UnityEngine.WrapMode value1 = obj.preWrapMode;
+UnityEngine.WrapMode preWrapMode = obj.preWrapMode;
 // WrapMode.Default is never written, so a reader that finds no field 257 must leave preWrapMode at
 // its default for the round trip to hold.
-if(value1 != UnityEngine.WrapMode.Default)
+if(preWrapMode != UnityEngine.WrapMode.Default)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteInt32((int)value1, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)preWrapMode, dest);
 }
-UnityEngine.WrapMode value2 = obj.postWrapMode;
-if(value2 != UnityEngine.WrapMode.Default)
+UnityEngine.WrapMode postWrapMode = obj.postWrapMode;
+if(postWrapMode != UnityEngine.WrapMode.Default)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteInt32((int)value2, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)postWrapMode, dest);
 }
 }
 private static UnityEngine.Battlehub.SL2.PersistentAnimationCurve Read(UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj, ProtoBuf.ProtoReader source)
@@ -461,13 +461,13 @@ case 257:
 if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
 // The stored integer is cast without range checking, so a value outside the defined WrapMode
 // members passes through unchanged.
-UnityEngine.WrapMode value = (UnityEngine.WrapMode)source.ReadInt32();
-obj.preWrapMode = value;
+UnityEngine.WrapMode preWrapMode = (UnityEngine.WrapMode)source.ReadInt32();
+obj.preWrapMode = preWrapMode;
 continue;
 case 258:
 if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
-UnityEngine.WrapMode value1 = (UnityEngine.WrapMode)source.ReadInt32();
-obj.postWrapMode = value1;
+UnityEngine.WrapMode postWrapMode = (UnityEngine.WrapMode)source.ReadInt32();
+obj.postWrapMode = postWrapMode;
 continue;
 default:
 if(obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new UnityEngine.Battlehub.SL2.PersistentAnimationCurve(), source); }
@@ -485,10 +485,10 @@ UnityEngine.Battlehub.SL2.PersistentAnimationCurve obj = (UnityEngine.Battlehub.
 // Only the exact PersistentAnimationCurve type is accepted; a derived type returned by the
 // conversion operator throws rather than being written with missing fields.
 if(((object)obj).GetType() != typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentAnimationCurve), ((object)obj).GetType());
-UnityEngine.Battlehub.SL2.PersistentKeyframe[] value = obj.keys;
-if(value != null)
+UnityEngine.Battlehub.SL2.PersistentKeyframe[] keys = obj.keys;
+if(keys != null)
 {
-foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in value)
+foreach (UnityEngine.Battlehub.SL2.PersistentKeyframe item in keys)
 {
 if(item == null) continue;
 ProtoBuf.ProtoWriter.WriteFieldHeader(256, ProtoBuf.WireType.String, dest);
@@ -497,17 +497,17 @@ Write(item, dest);
 ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
 }
 }
-UnityEngine.WrapMode value1 = obj.preWrapMode;
-if(value1 != UnityEngine.WrapMode.Default)
+UnityEngine.WrapMode preWrapMode = obj.preWrapMode;
+if(preWrapMode != UnityEngine.WrapMode.Default)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(257, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteInt32((int)value1, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)preWrapMode, dest);
 }
-UnityEngine.WrapMode value2 = obj.postWrapMode;
-if(value2 != UnityEngine.WrapMode.Default)
+UnityEngine.WrapMode postWrapMode = obj.postWrapMode;
+if(postWrapMode != UnityEngine.WrapMode.Default)
 {
 ProtoBuf.ProtoWriter.WriteFieldHeader(258, ProtoBuf.WireType.Variant, dest);
-ProtoBuf.ProtoWriter.WriteInt32((int)value2, dest);
+ProtoBuf.ProtoWriter.WriteInt32((int)postWrapMode, dest);
 }
 }
 }

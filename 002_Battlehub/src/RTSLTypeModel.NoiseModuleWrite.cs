@@ -57,13 +57,13 @@ public sealed partial class RTSLTypeModel : TypeModel
 				// EndSubItem must be called with the same token to restore the outer message;
 				// skipping it leaves the reader positioned inside the child.
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::UnityEngine.Battlehub.SL2.PersistentGradient persistentGradient = Read(gradientMax, source);
+				global::UnityEngine.Battlehub.SL2.PersistentGradient readGradientMax = Read(gradientMax, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 				// A null result keeps the existing gradient, so an empty or absent sub-message
 				// never clears a value already present.
-				if (persistentGradient != null)
+				if (readGradientMax != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.gradientMax = persistentGradient;
+					persistentParticleSystemNestedMinMaxGradient.gradientMax = readGradientMax;
 				}
 				continue;
 			}
@@ -78,11 +78,11 @@ public sealed partial class RTSLTypeModel : TypeModel
 
 				global::UnityEngine.Battlehub.SL2.PersistentGradient gradientMin = persistentParticleSystemNestedMinMaxGradient.gradientMin;
 				global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::UnityEngine.Battlehub.SL2.PersistentGradient persistentGradient2 = Read(gradientMin, source);
+				global::UnityEngine.Battlehub.SL2.PersistentGradient readGradientMin = Read(gradientMin, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-				if (persistentGradient2 != null)
+				if (readGradientMin != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.gradientMin = persistentGradient2;
+					persistentParticleSystemNestedMinMaxGradient.gradientMin = readGradientMin;
 				}
 				continue;
 			}
@@ -97,11 +97,11 @@ public sealed partial class RTSLTypeModel : TypeModel
 
 				PersistentColor colorMax = persistentParticleSystemNestedMinMaxGradient.colorMax;
 				global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				PersistentColor persistentColor = Read(colorMax, source);
+				PersistentColor readColorMax = Read(colorMax, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-				if (persistentColor != null)
+				if (readColorMax != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.colorMax = persistentColor;
+					persistentParticleSystemNestedMinMaxGradient.colorMax = readColorMax;
 				}
 				continue;
 			}
@@ -116,11 +116,11 @@ public sealed partial class RTSLTypeModel : TypeModel
 
 				PersistentColor colorMin = persistentParticleSystemNestedMinMaxGradient.colorMin;
 				global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				PersistentColor persistentColor2 = Read(colorMin, source);
+				PersistentColor readColorMin = Read(colorMin, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
-				if (persistentColor2 != null)
+				if (readColorMin != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.colorMin = persistentColor2;
+					persistentParticleSystemNestedMinMaxGradient.colorMin = readColorMin;
 				}
 				continue;
 			}
@@ -135,11 +135,11 @@ public sealed partial class RTSLTypeModel : TypeModel
 
 				PersistentColor color = persistentParticleSystemNestedMinMaxGradient.color;
 				global::ProtoBuf.SubItemToken token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				PersistentColor persistentColor3 = Read(color, source);
+				PersistentColor readColor = Read(color, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-				if (persistentColor3 != null)
+				if (readColor != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.color = persistentColor3;
+					persistentParticleSystemNestedMinMaxGradient.color = readColor;
 				}
 				continue;
 			}
@@ -154,11 +154,11 @@ public sealed partial class RTSLTypeModel : TypeModel
 
 				global::UnityEngine.Battlehub.SL2.PersistentGradient gradient = persistentParticleSystemNestedMinMaxGradient.gradient;
 				global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-				global::UnityEngine.Battlehub.SL2.PersistentGradient persistentGradient3 = Read(gradient, source);
+				global::UnityEngine.Battlehub.SL2.PersistentGradient readGradient = Read(gradient, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token6, source);
-				if (persistentGradient3 != null)
+				if (readGradient != null)
 				{
-					persistentParticleSystemNestedMinMaxGradient.gradient = persistentGradient3;
+					persistentParticleSystemNestedMinMaxGradient.gradient = readGradient;
 				}
 				continue;
 			}

@@ -86,17 +86,17 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                     // The current pivot is passed in so the nested Read can merge into it. The
                     // assignment below happens only when a non-null result comes back, so an
                     // existing pivot is never replaced by null.
-                    Battlehub.RTSL.PersistentVector3 t4;
-                    var t5 = value.pivot;
+                    Battlehub.RTSL.PersistentVector3 readPivot;
+                    var pivot = value.pivot;
                     // StartSubItem and EndSubItem must bracket the nested Read. The header loop
                     // inside it stops at the sub-item's length boundary, and EndSubItem moves the
                     // reader back to the parent message.
-                    var t6 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    t4 = Read(t5, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(t6, source);
-                    if (t4 != null)
+                    var pivotToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    readPivot = Read(pivot, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(pivotToken, source);
+                    if (readPivot != null)
                     {
-                        value.pivot = t4;
+                        value.pivot = readPivot;
                     }
                     break;
                 #endregion
@@ -122,14 +122,14 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = flip (.Battlehub.RTSL.PersistentVector3)
                 case 272:
-                    Battlehub.RTSL.PersistentVector3 t9;
-                    var t10 = value.flip;
-                    var t11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    t9 = Read(t10, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(t11, source);
-                    if (t9 != null)
+                    Battlehub.RTSL.PersistentVector3 readFlip;
+                    var flip = value.flip;
+                    var flipToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    readFlip = Read(flip, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(flipToken, source);
+                    if (readFlip != null)
                     {
-                        value.flip = t9;
+                        value.flip = readFlip;
                     }
                     break;
                 #endregion
@@ -165,77 +165,77 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         // carried would have no field numbers here and would be dropped without notice.
         if (objType != typeof(UnityEngine.Battlehub.SL2.PersistentSpriteRenderer)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentSpriteRenderer), objType);
         {
-            long val = obj.sprite;
-            if (val != 0L)
+            long sprite = obj.sprite;
+            if (sprite != 0L)
             {
                 // The header packs the field number and wire type as (number << 3) | type. For
                 // field 256 as a Variant that is 2048, written as the two varint bytes 0x80 0x10.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(val, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt64(sprite, dest);
             }
-            UnityEngine.SpriteDrawMode val0 = obj.drawMode;
-            if (val0 != default(UnityEngine.SpriteDrawMode))
+            UnityEngine.SpriteDrawMode drawMode = obj.drawMode;
+            if (drawMode != default(UnityEngine.SpriteDrawMode))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val0, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)drawMode, dest);
             }
-            UnityEngine.Battlehub.SL2.PersistentVector2 val1 = obj.size;
-            if (val1 != null)
+            UnityEngine.Battlehub.SL2.PersistentVector2 size = obj.size;
+            if (size != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.String, dest);
                 // Nested messages use the length-prefixed String wire type. StartSubItem and
                 // EndSubItem write the length of whatever the nested Write produced.
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val1, dest); Write(val1, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(size, dest); Write(size, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            float val2 = obj.adaptiveModeThreshold;
+            float adaptiveModeThreshold = obj.adaptiveModeThreshold;
             // The comparison treats -0F as equal to 0F, so negative zero is not written and reads
             // back as the default. NaN compares unequal to 0F and is written.
-            if (val2 != 0F)
+            if (adaptiveModeThreshold != 0F)
             {
                 // Singles use Fixed32, which is always 4 bytes after the header. For field 259 the
                 // header is (259 << 3) | 5 = 2077.
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(adaptiveModeThreshold, dest);
             }
-            UnityEngine.SpriteTileMode val3 = obj.tileMode;
-            if (val3 != default(UnityEngine.SpriteTileMode))
+            UnityEngine.SpriteTileMode tileMode = obj.tileMode;
+            if (tileMode != default(UnityEngine.SpriteTileMode))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(260, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val3, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)tileMode, dest);
             }
-            Battlehub.RTSL.PersistentColor val4 = obj.color;
-            if (val4 != null)
+            Battlehub.RTSL.PersistentColor color = obj.color;
+            if (color != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val4, dest); Write(val4, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(color, dest); Write(color, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            UnityEngine.SpriteMaskInteraction val5 = obj.maskInteraction;
-            if (val5 != default(UnityEngine.SpriteMaskInteraction))
+            UnityEngine.SpriteMaskInteraction maskInteraction = obj.maskInteraction;
+            if (maskInteraction != default(UnityEngine.SpriteMaskInteraction))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val5, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)maskInteraction, dest);
             }
-            bool val6 = obj.flipX;
+            bool flipX = obj.flipX;
             // Booleans are written only when true. A false value is absent from the data and reads
             // back as the new object's default.
-            if (val6)
+            if (flipX)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(263, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(flipX, dest);
             }
-            bool val7 = obj.flipY;
-            if (val7)
+            bool flipY = obj.flipY;
+            if (flipY)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val7, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(flipY, dest);
             }
-            UnityEngine.SpriteSortPoint val8 = obj.spriteSortPoint;
-            if (val8 != default(UnityEngine.SpriteSortPoint))
+            UnityEngine.SpriteSortPoint spriteSortPoint = obj.spriteSortPoint;
+            if (spriteSortPoint != default(UnityEngine.SpriteSortPoint))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(265, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)spriteSortPoint, dest);
             }
         }
     }
@@ -267,16 +267,16 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = size (.UnityEngine.Battlehub.SL2.PersistentVector2)
                 case 258:
-                    UnityEngine.Battlehub.SL2.PersistentVector2 t1;
-                    var t2 = value.size;
-                    var t3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    UnityEngine.Battlehub.SL2.PersistentVector2 readSize;
+                    var size = value.size;
+                    var sizeToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The nested Read merges into the existing size, and a null result leaves
                     // value.size as it was.
-                    t1 = Read(t2, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(t3, source);
-                    if (t1 != null)
+                    readSize = Read(size, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(sizeToken, source);
+                    if (readSize != null)
                     {
-                        value.size = t1;
+                        value.size = readSize;
                     }
                     break;
                 #endregion
@@ -292,16 +292,16 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
                 #endregion
                 #region field = color (.Battlehub.RTSL.PersistentColor)
                 case 261:
-                    Battlehub.RTSL.PersistentColor t6;
-                    var t7 = value.color;
-                    var t8 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    Battlehub.RTSL.PersistentColor readColor;
+                    var color = value.color;
+                    var colorToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // The nested Read merges into the existing color, and a null result leaves
                     // value.color as it was.
-                    t6 = Read(t7, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(t8, source);
-                    if (t6 != null)
+                    readColor = Read(color, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(colorToken, source);
+                    if (readColor != null)
                     {
-                        value.color = t6;
+                        value.color = readColor;
                     }
                     break;
                 #endregion
@@ -398,140 +398,140 @@ public sealed partial class RTSLTypeModel : global::ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted; a subclass throws.
         if (objType != typeof(UnityEngine.Battlehub.SL2.PersistentRigidbody)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(UnityEngine.Battlehub.SL2.PersistentRigidbody), objType);
         {
-            Battlehub.RTSL.PersistentVector3 val = obj.velocity;
+            Battlehub.RTSL.PersistentVector3 velocity = obj.velocity;
             // A null nested vector is omitted, not written as an empty sub-message. On reading,
             // the field then keeps whatever the new object holds.
-            if (val != null)
+            if (velocity != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(256, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest); Write(val, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(velocity, dest); Write(velocity, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            Battlehub.RTSL.PersistentVector3 val0 = obj.angularVelocity;
-            if (val0 != null)
+            Battlehub.RTSL.PersistentVector3 angularVelocity = obj.angularVelocity;
+            if (angularVelocity != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(257, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest); Write(val0, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(angularVelocity, dest); Write(angularVelocity, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            float val1 = obj.drag;
-            if (val1 != 0F)
+            float drag = obj.drag;
+            if (drag != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(258, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val1, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(drag, dest);
             }
-            float val2 = obj.angularDrag;
-            if (val2 != 0F)
+            float angularDrag = obj.angularDrag;
+            if (angularDrag != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(259, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val2, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(angularDrag, dest);
             }
-            float val3 = obj.mass;
+            float mass = obj.mass;
             // A mass of exactly 0 is not written. On reading, mass then comes from the new
             // object's initial value, not from the saved 0.
-            if (val3 != 0F)
+            if (mass != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(260, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val3, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(mass, dest);
             }
-            bool val4 = obj.useGravity;
+            bool useGravity = obj.useGravity;
             // useGravity and detectCollisions are written only when true. A saved false reads back
             // as the new object's initial value for that field.
-            if (val4)
+            if (useGravity)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(261, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(useGravity, dest);
             }
-            float val5 = obj.maxDepenetrationVelocity;
-            if (val5 != 0F)
+            float maxDepenetrationVelocity = obj.maxDepenetrationVelocity;
+            if (maxDepenetrationVelocity != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(262, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val5, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(maxDepenetrationVelocity, dest);
             }
-            bool val6 = obj.isKinematic;
-            if (val6)
+            bool isKinematic = obj.isKinematic;
+            if (isKinematic)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(263, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val6, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(isKinematic, dest);
             }
-            bool val7 = obj.freezeRotation;
-            if (val7)
+            bool freezeRotation = obj.freezeRotation;
+            if (freezeRotation)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(264, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val7, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(freezeRotation, dest);
             }
-            UnityEngine.RigidbodyConstraints val8 = obj.constraints;
-            if (val8 != default(UnityEngine.RigidbodyConstraints))
+            UnityEngine.RigidbodyConstraints constraints = obj.constraints;
+            if (constraints != default(UnityEngine.RigidbodyConstraints))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(265, global::ProtoBuf.WireType.Variant, dest);
                 // The enum is written as its int value. The reader casts the int back without
                 // checking it, so the numeric values of enum members must stay stable.
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val8, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)constraints, dest);
             }
-            UnityEngine.CollisionDetectionMode val9 = obj.collisionDetectionMode;
-            if (val9 != default(UnityEngine.CollisionDetectionMode))
+            UnityEngine.CollisionDetectionMode collisionDetectionMode = obj.collisionDetectionMode;
+            if (collisionDetectionMode != default(UnityEngine.CollisionDetectionMode))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(266, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val9, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)collisionDetectionMode, dest);
             }
-            Battlehub.RTSL.PersistentVector3 val10 = obj.centerOfMass;
-            if (val10 != null)
+            Battlehub.RTSL.PersistentVector3 centerOfMass = obj.centerOfMass;
+            if (centerOfMass != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(267, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val10, dest); Write(val10, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(centerOfMass, dest); Write(centerOfMass, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            bool val11 = obj.detectCollisions;
-            if (val11)
+            bool detectCollisions = obj.detectCollisions;
+            if (detectCollisions)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(270, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteBoolean(val11, dest);
+                global::ProtoBuf.ProtoWriter.WriteBoolean(detectCollisions, dest);
             }
-            Battlehub.RTSL.PersistentVector3 val12 = obj.position;
-            if (val12 != null)
+            Battlehub.RTSL.PersistentVector3 position = obj.position;
+            if (position != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(271, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val12, dest); Write(val12, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(position, dest); Write(position, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            Battlehub.RTSL.PersistentQuaternion val13 = obj.rotation;
-            if (val13 != null)
+            Battlehub.RTSL.PersistentQuaternion rotation = obj.rotation;
+            if (rotation != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(272, global::ProtoBuf.WireType.String, dest);
-                var token = global::ProtoBuf.ProtoWriter.StartSubItem(val13, dest); Write(val13, dest);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(rotation, dest); Write(rotation, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            UnityEngine.RigidbodyInterpolation val14 = obj.interpolation;
-            if (val14 != default(UnityEngine.RigidbodyInterpolation))
+            UnityEngine.RigidbodyInterpolation interpolation = obj.interpolation;
+            if (interpolation != default(UnityEngine.RigidbodyInterpolation))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(273, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)val14, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)interpolation, dest);
             }
-            int val15 = obj.solverIterations;
+            int solverIterations = obj.solverIterations;
             // A 0 here is omitted. WriteInt32 takes a plain int, so any non-zero value is written,
             // including negatives.
-            if (val15 != 0)
+            if (solverIterations != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(274, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val15, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(solverIterations, dest);
             }
-            float val16 = obj.sleepThreshold;
-            if (val16 != 0F)
+            float sleepThreshold = obj.sleepThreshold;
+            if (sleepThreshold != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(275, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val16, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(sleepThreshold, dest);
             }
-            float val17 = obj.maxAngularVelocity;
-            if (val17 != 0F)
+            float maxAngularVelocity = obj.maxAngularVelocity;
+            if (maxAngularVelocity != 0F)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(276, global::ProtoBuf.WireType.Fixed32, dest);
-                global::ProtoBuf.ProtoWriter.WriteSingle(val17, dest);
+                global::ProtoBuf.ProtoWriter.WriteSingle(maxAngularVelocity, dest);
             }
-            int val18 = obj.solverVelocityIterations;
-            if (val18 != 0)
+            int solverVelocityIterations = obj.solverVelocityIterations;
+            if (solverVelocityIterations != 0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(277, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(val18, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(solverVelocityIterations, dest);
             }
         }
     }
