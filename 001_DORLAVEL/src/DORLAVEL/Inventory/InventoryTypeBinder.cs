@@ -26,8 +26,6 @@ namespace DORLAVEL.Inventory
 
         private static bool IsAllowed(Type type)
         {
-            if (type.IsArray) return IsAllowed(type.GetElementType());
-            if (type.IsPrimitive || type == typeof(string)) return true;
             if (type.IsGenericType)
             {
                 foreach (var arg in type.GetGenericArguments())
